@@ -6,7 +6,7 @@ namespace Com.Obvivio.NursingStation.Signs
         /// 必需的设计器变量。
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private Common.Controls.CtrlPatientTree PatientTree;
+        private Com.Obvivio.NursingStation.Common.Controls.CtrlPatientTree PatientTree;
         /// <summary> 
         /// 清理所有正在使用的资源。
         /// </summary>

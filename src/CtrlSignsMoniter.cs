@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.MenuConfig;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.NursingStation.Common;
 using Com.Obvivio.NursingStation.Common.Handler;

@@ -8,12 +8,8 @@ using com.obvivio.his.model.common;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using ZedGraph;
-using ZedGraph.Web;
-using com.obvivio.his.model.mobilepc.dto;
 using com.obvivio.his.model.mobilepc.ext;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.model.emr.extdto;
-using NursingStationEntity;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Util;
 

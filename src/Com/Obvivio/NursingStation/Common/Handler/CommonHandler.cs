@@ -1,0 +1,29 @@
+// The nursing station's common calls: lists for the drop-downs, read from the database.
+using System;
+using System.Collections;
+using System.Data;
+using Com.Obvivio.PubSystem.Common.sqlite;
+using Com.Obvivio.NursingStation.Entity.Common;
+
+namespace Com.Obvivio.NursingStation.Common.Handler
+{
+    public class CommonHandler
+    {
+        public static ArrayList getComboxList(string nameField, string valueField, string table, string where)
+        {
+            return getComboxList(nameField, valueField, table, where, null, null, 0);
+        }
+
+        // Name and value of each row of "select nameField, valueField from table where", after
+        // a first item (such as "全部", "-1") when firstName is given.
+        public static ArrayList getComboxList(string nameField, string valueField, string table, string where, string firstName, string firstValue, int type)
+        {
+            ArrayList list = new ArrayList();
+            if (firstName != null) list.Add(new NameValueEntity { Name = firstName, Value = firstValue });
+            DataTable rows = SqliteQueryMgr.getInstance().queryDataServiceOracle("select " + nameField + ", " + valueField + " from " + table + " " + where);
+            foreach (DataRow row in rows.Rows)
+                list.Add(new NameValueEntity { Name = Convert.ToString(row[0]), Value = Convert.ToString(row[1]) });
+            return list;
+        }
+    }
+}

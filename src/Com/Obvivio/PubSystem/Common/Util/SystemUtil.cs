@@ -1,0 +1,16 @@
+// The client framework's system settings: the hospital's parameters in XT_XTCS00.
+using System;
+using BackEnd;
+
+namespace Com.Obvivio.PubSystem.Common.Util
+{
+    public class SystemUtil
+    {
+        // The parameter's value, or defaultValue where the hospital has not set it.
+        public static string GetSystemParameter(string name, string defaultValue)
+        {
+            object value = Server.Scalar("select CSZ000 from XT_XTCS00 where CSMC00 = @name", new { name });
+            return value == null || value is DBNull ? defaultValue : Convert.ToString(value);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Data class of the hospital back end, written from its callers in this module.
+namespace com.obvivio.his.model.extdto
+{
+    public class Bq_threevalueExtDTO
+    {
+        public string Str2 { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+// Data class of the hospital back end, written from its callers in this module.
+namespace com.obvivio.his.model.extdto
+{
+    public class Bq_tz_zybr00ExtDTO
+    {
+        public int? Dqbq00 { get; set; }
+    }
+}

@@ -1,0 +1,120 @@
+// Stand-in for the DevComponents DotNetBar controls (ButtonX, LabelX, PanelEx, ExpandableSplitter, ComboBoxEx, TextBoxX, DataGridViewX, CheckBoxX) on the Windows Forms ones.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar
+{
+    public class ButtonX : Button
+    {
+        public eButtonColor ColorTable { get; set; }
+        public eHotTrackingStyle HotTrackingStyle { get; set; }
+        public eImagePosition ImagePosition { get; set; }
+        public ePopupSide PopupSide { get; set; }
+        public eRenderMode RenderMode { get; set; }
+        public eDotNetBarStyle Style { get; set; }
+        public eButtonTextAlignment TextAlignment { get; set; }
+    }
+
+    public class LabelX : Label
+    {
+        private StringAlignment textAlignment, textLineAlignment;
+
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+        public eBorderSide BorderSide { get; set; }
+        public eBorderType BorderType { get; set; }
+        public eImagePosition ImagePosition { get; set; }
+        public eRenderMode RenderMode { get; set; }
+        public eDotNetBarStyle Style { get; set; }
+        public eOrientation TextOrientation { get; set; }
+
+        public StringAlignment TextAlignment
+        {
+            get { return textAlignment; }
+            set { textAlignment = value; Align(); }
+        }
+
+        public StringAlignment TextLineAlignment
+        {
+            get { return textLineAlignment; }
+            set { textLineAlignment = value; Align(); }
+        }
+
+        private void Align()
+        {
+            TextAlign = (ContentAlignment)((1 << (int)textAlignment) << (4 * (int)textLineAlignment));
+        }
+    }
+
+    public class PanelEx : Panel
+    {
+        public Color CanvasColor { get; set; }
+        public eDotNetBarStyle ColorSchemeStyle { get; set; }
+        public DialogResult DialogResult { get; set; }
+        public ItemStyle Style { get; } = new ItemStyle();
+        public ItemStyle StyleMouseDown { get; } = new ItemStyle();
+        public ItemStyle StyleMouseOver { get; } = new ItemStyle();
+    }
+
+    public class ExpandableSplitter : Splitter
+    {
+        public Control ExpandableControl { get; set; }
+        public eSplitterStyle Style { get; set; }
+        public eShortcut Shortcut { get; set; }
+        public Color BackColor2 { get; set; }
+        public Color ExpandFillColor { get; set; }
+        public Color ExpandLineColor { get; set; }
+        public Color GripDarkColor { get; set; }
+        public Color GripLightColor { get; set; }
+        public Color HotBackColor { get; set; }
+        public Color HotBackColor2 { get; set; }
+        public Color HotExpandFillColor { get; set; }
+        public Color HotExpandLineColor { get; set; }
+        public Color HotGripDarkColor { get; set; }
+        public Color HotGripLightColor { get; set; }
+        public eColorSchemePart BackColorSchemePart { get; set; }
+        public eColorSchemePart BackColor2SchemePart { get; set; }
+        public eColorSchemePart ExpandFillColorSchemePart { get; set; }
+        public eColorSchemePart ExpandLineColorSchemePart { get; set; }
+        public eColorSchemePart GripDarkColorSchemePart { get; set; }
+        public eColorSchemePart GripLightColorSchemePart { get; set; }
+        public eColorSchemePart HotBackColorSchemePart { get; set; }
+        public eColorSchemePart HotBackColor2SchemePart { get; set; }
+        public eColorSchemePart HotExpandFillColorSchemePart { get; set; }
+        public eColorSchemePart HotExpandLineColorSchemePart { get; set; }
+        public eColorSchemePart HotGripDarkColorSchemePart { get; set; }
+        public eColorSchemePart HotGripLightColorSchemePart { get; set; }
+    }
+}
+
+namespace DevComponents.DotNetBar.Controls
+{
+    public class ComboBoxEx : ComboBox
+    {
+        public eDotNetBarStyle Style { get; set; }
+        public eWatermarkBehavior WatermarkBehavior { get; set; }
+    }
+
+    public class TextBoxX : TextBox
+    {
+        public ElementStyle Border { get; } = new ElementStyle();
+        public InputButtonSettings ButtonCustom { get; } = new InputButtonSettings();
+        public InputButtonSettings ButtonCustom2 { get; } = new InputButtonSettings();
+        public eRenderMode RenderMode { get; set; }
+        public eWatermarkBehavior WatermarkBehavior { get; set; }
+    }
+
+    public class DataGridViewX : DataGridView
+    {
+        public bool HighlightSelectedColumnHeaders { get; set; }
+    }
+
+    public class CheckBoxX : CheckBox
+    {
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+        public eCheckBoxPosition CheckBoxPosition { get; set; }
+        public eCheckBoxStyle CheckBoxStyle { get; set; }
+        public object CheckValue { get; set; }
+        public eRenderMode RenderMode { get; set; }
+        public eDotNetBarStyle Style { get; set; }
+    }
+}
