@@ -92,6 +92,14 @@ namespace DevComponents.DotNetBar.Controls
     {
         public eDotNetBarStyle Style { get; set; }
         public eWatermarkBehavior WatermarkBehavior { get; set; }
+
+        // The control draws its own items, as its designers set owner drawing.
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0) TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left);
+            base.OnDrawItem(e);
+        }
     }
 
     public class TextBoxX : TextBox

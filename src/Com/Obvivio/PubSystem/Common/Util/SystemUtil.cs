@@ -6,6 +6,23 @@ namespace Com.Obvivio.PubSystem.Common.Util
 {
     public class SystemUtil
     {
+        // The time of the hospital's server, which runs here in process.
+        public static DateTime Now
+        {
+            get { return DateTime.Now; }
+        }
+
+        // Writes an error to the client's log, the standard error here.
+        public static void LogError(Exception ex)
+        {
+            LogError(ex, "");
+        }
+
+        public static void LogError(Exception ex, string message)
+        {
+            Console.Error.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ") + message + " " + ex);
+        }
+
         // The parameter's value, or defaultValue where the hospital has not set it.
         public static string GetSystemParameter(string name, string defaultValue)
         {
