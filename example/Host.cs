@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using BackEnd;
 using com.obvivio.his.model.dto;
+using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Signs;
 using Com.Obvivio.PubSystem.Common.Util;
 
@@ -16,7 +17,15 @@ namespace SignsHost
         public static readonly Dictionary<string, Func<Vw_bq_zybrlb_ydhlDTO, Control>> Screens = new Dictionary<string, Func<Vw_bq_zybrlb_ydhlDTO, Control>>
         {
             { "CtrlSignsMoniter", p => new CtrlSignsMoniter() },
+            { "FrmBatchPrintOption", p => new FrmBatchPrintOption(p, "AnimalHeatReport2") { MaxPage = Pages(p) } },
         };
+
+        // The chart pages of a stay, from admission to discharge or to now, as the chart pages count them.
+        private static int Pages(Vw_bq_zybrlb_ydhlDTO p)
+        {
+            DateTime end = string.IsNullOrEmpty(p.Sjcyrq) ? SystemUtil.Now : CommonHandler.GetDateTime(p.Sjcyrq);
+            return CommonHandler.GetCompareMinutes(CommonHandler.GetDateTime(p.Ryrq00), end) / 10080 + 1;
+        }
 
         // Opens the back end (made from its schema and seed when missing) and logs the nurse in.
         public static void Start()

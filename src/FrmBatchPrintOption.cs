@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Com.Obvivio.NursingStationEntity;
 using com.obvivio.his.model.dto;
 
 namespace Com.Obvivio.NursingStation.Signs

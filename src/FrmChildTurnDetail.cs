@@ -7,7 +7,6 @@ using Com.Obvivio.NursingStation.Common.Handler;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.LogManager;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using com.obvivio.his.model.common;
 using Com.Obvivio.PubSystem.Common;

@@ -58,7 +58,8 @@ namespace BackEnd
             {
                 if (cmd.Parameters.Contains(m.Value)) continue;
                 object value = Get(args, m.Groups[1].Value);
-                cmd.Parameters.Add(new SqliteParameter(m.Value, value ?? DBNull.Value));
+                // Oracle keeps an empty string as NULL.
+                cmd.Parameters.Add(new SqliteParameter(m.Value, value == null || "".Equals(value) ? DBNull.Value : value));
             }
             return cmd;
         }

@@ -1,4 +1,5 @@
 // The service codes of the back-end stand-in: each one computes its answer from the tables.
+using System;
 using System.Collections;
 
 namespace BackEnd
@@ -7,6 +8,7 @@ namespace BackEnd
     {
         private const string Dto = "com.obvivio.his.model.dto.";
         private const string ExtDto = "com.obvivio.his.model.extdto.";
+        private const string EmrDto = "com.obvivio.his.model.emr.dto.";
 
         public static object Call(string code, object request)
         {
@@ -20,6 +22,64 @@ namespace BackEnd
                 case "HS_BACK_VITAL_0020":
                     return Rows("select * from VIEW_BQ_BRTZXX_TZLB where ZYID00 = @Zyid00 and JLRQ00 between @Jlrq00start and @Jlrq00end"
                         + " and (@Tzlbid is null or TZLBID = @Tzlbid) order by JLRQ00, JLSJ00, PXXSXH", request, ExtDto + "Bq_brtzxxExtDTO");
+                case "HS_BACK_VITAL_0003":
+                    return Rows("select ID0000 BQ_BRTZXX_ID0000, ZYID00 BQ_BRTZXX_ZYID00, TZLBID BQ_BRTZXX_TZLBID, JLRQ00 BQ_BRTZXX_JLRQ00,"
+                        + " JLSJ00 BQ_BRTZXX_JLSJ00, TZNR00 BQ_BRTZXX_TZNR00, BZ0000 BQ_BRTZXX_BZ0000, YEXM00 BQ_BRTZXX_YEXM00, TZLBMC BQ_TZLB00_TZLBMC,"
+                        + " DW0000 BQ_TZLB00_DW0000, HLDLB0 BQ_TZLB00_HLDLB0 from VIEW_BQ_BRTZXX_TZLB where ZYID00 = @Bq_brtzxx_zyid00"
+                        + " and HLDLB0 = @Bq_tzlb00_hldlb0 and coalesce(YEXM00, '') = coalesce(@Bq_brtzxx_yexm00, '')"
+                        + " and (@JlrqStart is null or JLRQ00 >= @JlrqStart) and (@JlrqEnd is null or JLRQ00 <= @JlrqEnd) order by JLRQ00, JLSJ00, PXXSXH",
+                        request, ExtDto + "View_bq_brtzxx_tzlbExtDTO");
+                case "HS_BACK_VITAL_0012":
+                    // The rows under the chart: the labelled categories shown by default, and those
+                    // the patient (Szqymc, newborn Dybz00) has records of from Tzlbmc to Tzlx00.
+                    return Rows("select * from BQ_TZLB00 l where HLDLB0 = @Hldlb0 and DYBZ00 is not null and (SFMRTZ = '1' or exists"
+                        + " (select 1 from BQ_BRTZXX t where t.TZLBID = l.TZLBID and t.ZYID00 = @Szqymc and coalesce(t.YEXM00, '') = coalesce(@Dybz00, '')"
+                        + " and (@Tzlbmc is null or t.JLRQ00 >= @Tzlbmc) and (@Tzlx00 is null or t.JLRQ00 <= @Tzlx00))) order by PXXSXH, TZLBID",
+                        request, Dto + "Bq_tzlb00DTO");
+                case "HS_BACK_VITAL_0014":
+                    return Rows("select * from BA_BRZYXX where LSH000 = @Lsh000", request, Dto + "Ba_brzyxxDTO");
+                case "HS_BACK_VITAL_0015":
+                    return Rows("select * from BA_BRSSXX where LSH000 = @Lsh000 order by SSRQ00, SSSJ00", request, EmrDto + "Ba_brssxxDTO");
+                case "HS_BACK_VITAL_0016":
+                    return Rows("select * from BQ_BRLDXX where ZYID00 = @Zyid00 order by LDLSH0", request, Dto + "Bq_brldxxDTO");
+                case "HS_BACK_VITAL_0018":
+                    // The after-surgery day text of a date: one 手术日数 record, replaced.
+                    Execute("delete from BQ_BRTZXX where ZYID00 = @Zyid00 and JLRQ00 = @Jlrq00 and coalesce(YEXM00, '') = coalesce(@Yexm00, '')"
+                        + " and TZLBID in (select TZLBID from BQ_TZLB00 where TZLBMC = '手术日数')", request);
+                    Execute("insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, YEXM00, LRR000, LRRQ00, LRSJ00) select @Zyid00, TZLBID,"
+                        + " @Jlrq00, @Jlsj00, @Tznr00, @Yexm00, @Lrr000, strftime('%Y%m%d', 'now', 'localtime'), strftime('%H:%M:%S', 'now', 'localtime')"
+                        + " from BQ_TZLB00 where TZLBMC = '手术日数'", request);
+                    return null;
+                case "HS_BACK_VITAL_0021":
+                    return InDeathList(Get(request, "Bq_brtzxxExtDTO"));
+                case "HS_BACK_VITAL_0022":
+                    // Surgery 0 tidies the stay's 手术日数 records; the pages write them again.
+                    if (Convert.ToInt64(Get(request, "Ssdh00")) == 0)
+                        Execute("delete from BQ_BRTZXX where ZYID00 = @Zyghid and TZLBID in (select TZLBID from BQ_TZLB00 where TZLBMC = '手术日数')", request);
+                    return null;
+                case "HS_BACK_VITAL_0025":
+                    // A drain category: a chart row when the patient has its records.
+                    Execute("insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH, DYBZ00) select max(TZLBID) + 1, @Tzlbmc, @Dw0000, '0', '0',"
+                        + " max(PXXSXH) + 1, @Tzlbmc || coalesce('(' || @Dw0000 || ')', '') from BQ_TZLB00", request);
+                    return null;
+                case "HS_BACK_EMR_HLJLD0_QUERY_SINGLE":
+                    ArrayList found = Rows("select * from BQ_BRTZXX where ZYID00 = @Zyid00 and TZLBID = @Tzlbid and JLRQ00 = @Jlrq00 and JLSJ00 = @Jlsj00 order by ID0000",
+                        request, ExtDto + "Bq_brtzxxExtDTO");
+                    return found.Count > 0 ? found : null;
+                case "HS_BACK_EMR_HLJLD0_DELETE":
+                    Execute("delete from BQ_BRTZXX where ID0000 = @Id0000", request);
+                    return null;
+                case "HS_BACK_BRJSXX_00002":
+                    return Rows("select * from BQ_JSXX00 where ZYID00 = @Zyid00 order by YECSRQ, YECSSJ", request, "com.obvivio.his.model.mobilepc.ext.Vw_bq_jsxx00ExtDTO");
+                case "OE_BACK_HLJLWH_00003":
+                    return Rows("select * from VIEW_BQ_BRTZXX_TZLB where ZYID00 = @Zyid00 and HLDLB0 = @Hldlb0 order by JLRQ00, JLSJ00", request, ExtDto + "Bq_brtzxxExtDTO");
+                case "OE_BACK_HLJLWH_00021":
+                    // A page text or a transfer time, replacing the one kept before.
+                    object header = Get(request, "Bq_brhlbtExtDTO");
+                    Execute("delete from BQ_BRHLBT where ZYID00 = @Zyid00 and HLDLB0 = @Hldlb0 and BZ0000 = @Bz0000 and coalesce(YM0000, -1) = coalesce(@Ym0000, -1)"
+                        + " and coalesce(LDLSH0, -1) = coalesce(@Ldlsh0, -1)", header);
+                    Save("BQ_BRHLBT", "ID0000", header);
+                    return null;
             }
             throw new BackEndException("未知的服务：" + code, code);
         }

@@ -17,3 +17,26 @@ create view VIEW_BQ_BRTZXX_TZLB as
     select t.*, l.TZLBMC, l.DW0000, l.HLDLB0, l.SFMRTZ, l.PXXSXH, z.XM0000, y.ZWXM00 LRRXM0
     from BQ_BRTZXX t join BQ_TZLB00 l on l.TZLBID = t.TZLBID join ZY_BRXXB0 z on z.ZYID00 = t.ZYID00
     left join BM_YGBM00 y on y.YGBH00 = t.LRR000;
+-- A stay's movements: admission (新入), transfers (转出/转入), bed moves, discharge (出院); BZ0000
+-- names the department.
+create table BQ_BRLDXX (LDLSH0 integer primary key autoincrement, ZYID00 integer, KSH000 integer, BQH000 integer,
+    CH0000 text, QSZT00 text, QSRQ00 text, QSSJ00 text, QSCZRQ text, QSCZSJ text, JSZT00 text, JSRQ00 text, JSSJ00 text,
+    BZ0000 text);
+-- A stay's record (LSH000 is its ZYID00): the death date and time.
+create table BA_BRZYXX (LSH000 integer primary key, SWRQ00 text, SWSJ00 text);
+-- A stay's surgeries: the surgery date and time, or when it was entered.
+create table BA_BRSSXX (ID0000 integer primary key autoincrement, LSH000 integer, SSRQ00 text, SSSJ00 text,
+    CZRQ00 text, CZSJ00 text);
+-- Texts kept for a patient's nursing record pages: 科室流转 and 床位流转 of a page (YM0000), the
+-- corrected 转科时间 of a movement (LDLSH0, 'yyyyMMdd HH:mm:ss').
+create table BQ_BRHLBT (ID0000 integer primary key autoincrement, ZYID00 integer, HLDLB0 text, YM0000 integer,
+    BTNR00 text, BZ0000 text, LDLSH0 integer);
+-- Births recorded on the mother's stay: the newborn's name, birth date ('yyyy-MM-dd') and time,
+-- delivery method, whether it is shown on the chart (SFTWXS), height and weight (g).
+create table BQ_JSXX00 (ID0000 integer primary key autoincrement, ZYID00 integer, YEXM00 text, YECSRQ text,
+    YECSSJ text, FMFS00 text, SFTWXS text, YESG00 numeric, YETZ00 numeric);
+-- Front-end functions granted to a user.
+create table XT_YHGNQX (YGBH00 integer, GNID00 text);
+-- A category's row label under the temperature chart (DYBZ00) and the departments it is for (KSTYXM).
+alter table BQ_TZLB00 add column DYBZ00 text;
+alter table BQ_TZLB00 add column KSTYXM text;

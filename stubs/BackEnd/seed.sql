@@ -16,3 +16,17 @@ insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000, LRRQ00, L
     (1, 1, '20261201', '10', '37.2', 1001, '20261201', '10:05:00'), (1, 2, '20261201', '10', '80', 1001, '20261201', '10:05:00'),
     (1, 3, '20261201', '10', '18', 1001, '20261201', '10:05:00'), (1, 1, '20261202', '06', '38.1', 1001, '20261202', '06:10:00'),
     (2, 1, '20261205', '14', '36.8', 1001, '20261205', '14:20:00'), (2, 2, '20261205', '14', '76', 1001, '20261205', '14:20:00');
+-- The chart rows and the categories of the chart's events; the nurse may add drain categories.
+update BQ_TZLB00 set DYBZ00 = TZLBMC || '(' || DW0000 || ')' where TZLBID in (5, 6, 7, 8);
+insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH) values
+    (16, '手术日数', null, '0', '0', null), (17, '婴儿转出', null, '0', '0', null), (18, '婴儿转院', null, '0', '0', null),
+    (19, '科室手术', null, '0', '0', null), (20, '死亡时间', null, '0', '0', null);
+insert into XT_YHGNQX values (1001, 'HS_FRONT_RCGL00_0024');
+-- The stays' movements: 王建国 moved to 心外科 on his 9th day, 陈秀英 is to leave on 12-12.
+insert into BQ_BRLDXX (ZYID00, KSH000, BQH000, CH0000, QSZT00, QSRQ00, QSSJ00, JSZT00, JSRQ00, JSSJ00, BZ0000) values
+    (1, 201, 101, '101-01', '新入', '20261201', '09:30:00', '转出', '20261209', '15:20:00', '心内科'),
+    (1, 202, 101, '101-05', '转入', '20261209', '15:20:00', null, null, null, '心外科'),
+    (2, 201, 101, '101-02', '新入', '20261205', '14:10:00', '出院', '20261212', '10:00:00', '心内科'),
+    (3, 201, 101, '101-03', '新入', '20261210', '10:00:00', null, null, null, '心内科');
+update ZY_BRXXB0 set SJCYRQ = '20261212', SJCYSJ = '10:00:00' where ZYID00 = 2;
+insert into BA_BRSSXX (LSH000, SSRQ00, SSSJ00) values (1, '20261210', '10:00:00');

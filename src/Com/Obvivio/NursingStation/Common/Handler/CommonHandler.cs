@@ -25,5 +25,23 @@ namespace Com.Obvivio.NursingStation.Common.Handler
                 list.Add(new NameValueEntity { Name = Convert.ToString(row[0]), Value = Convert.ToString(row[1]) });
             return list;
         }
+
+        // A date "yyyyMMdd" with a time "HH:mm:ss" or "HH:mm" (none: midnight).
+        public static DateTime GetDateTime(string date, string time)
+        {
+            DateTime day = DateTime.ParseExact(date.Trim(), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+            return string.IsNullOrEmpty(time) ? day : day.Add(TimeSpan.Parse(time.Trim()));
+        }
+
+        public static DateTime GetDateTime(string date)
+        {
+            return GetDateTime(date, "");
+        }
+
+        // Whole minutes from start to end.
+        public static int GetCompareMinutes(DateTime start, DateTime end)
+        {
+            return (int)(end - start).TotalMinutes;
+        }
     }
 }

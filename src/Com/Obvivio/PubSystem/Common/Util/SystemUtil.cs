@@ -29,5 +29,24 @@ namespace Com.Obvivio.PubSystem.Common.Util
             object value = Server.Scalar("select CSZ000 from XT_XTCS00 where CSMC00 = @name", new { name });
             return value == null || value is DBNull ? defaultValue : Convert.ToString(value);
         }
+
+        // Whether the logged-in user holds the front-end function (a right granted in XT_YHGNQX).
+        public static bool HaveFrontFunctionNameById(string functionId)
+        {
+            object count = Server.Scalar("select count(*) from XT_YHGNQX where YGBH00 = @ygbh00 and GNID00 = @functionId",
+                new { ygbh00 = CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00(), functionId });
+            return Convert.ToInt32(count) > 0;
+        }
+
+        // The hospital parameter YS_SFXMKQYY ("Y" or "N").
+        public static string YS_SFXMKQYY
+        {
+            get { return GetSystemParameter("YS_SFXMKQYY", "N"); }
+        }
+
+        public static int Compare(DateTime t1, DateTime t2)
+        {
+            return DateTime.Compare(t1, t2);
+        }
     }
 }
