@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Common.DBUtility;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;

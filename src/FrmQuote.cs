@@ -1,7 +1,6 @@
 namespace Com.Obvivio.NursingStation.Signs
 {
     using com.obvivio.his.model.dto;
-    using com.obvivio.his.util;
     using Com.Obvivio.NursingStation.Common.Handler;
     using Com.Obvivio.PubSystem.Common.Sevicetransfer;
     using Com.Obvivio.PubSystem.Common.Util;

@@ -29,5 +29,11 @@ namespace Com.Obvivio.PubSystem.Common.Util
             object value = Server.Scalar("select CSZ000 from XT_XTCS00 where CSMC00 = @name", new { name });
             return value == null || value is DBNull ? defaultValue : Convert.ToString(value);
         }
+
+        // The hospital's setting YS_SFXMKQYY ("Y" or "N").
+        public static string YS_SFXMKQYY
+        {
+            get { return GetSystemParameter("YS_SFXMKQYY", "N"); }
+        }
     }
 }
