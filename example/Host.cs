@@ -16,11 +16,14 @@ namespace SignsHost
         public static readonly Dictionary<string, Func<Vw_bq_zybrlb_ydhlDTO, Control>> Screens = new Dictionary<string, Func<Vw_bq_zybrlb_ydhlDTO, Control>>
         {
             { "CtrlSignsMoniter", p => new CtrlSignsMoniter() },
+            { "FrmAnimalHeatEntry", p => new FrmAnimalHeatEntry(p, SystemUtil.Now.ToString("yyyyMMdd"), SystemUtil.Now.ToString("yyyyMMdd"), "") },
         };
 
         // Opens the back end (made from its schema and seed when missing) and logs the nurse in.
         public static void Start()
         {
+            // The shell runs in its own folder, where the module's files lie (animalheatConfig.xml).
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Server.Open();
             DataRow nurse = Server.Query("select y.YGBH00, y.ZWXM00, b.BMBH00, b.BMMC00 from BM_YGBM00 y join BM_BMBM00 b on b.BMBH00 = y.BMBH00 order by y.YGBH00 limit 1", null).Rows[0];
             CommonUIUtil.SetCurUserContext(new UserContext(Convert.ToInt64(nurse[0]), (string)nurse[1], Convert.ToString(nurse[2]), (string)nurse[3]));

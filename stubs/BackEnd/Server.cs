@@ -58,6 +58,8 @@ namespace BackEnd
             {
                 if (cmd.Parameters.Contains(m.Value)) continue;
                 object value = Get(args, m.Groups[1].Value);
+                // Oracle keeps an empty text as null.
+                if ("".Equals(value)) value = null;
                 cmd.Parameters.Add(new SqliteParameter(m.Value, value ?? DBNull.Value));
             }
             return cmd;

@@ -20,6 +20,68 @@ namespace BackEnd
                 case "HS_BACK_VITAL_0020":
                     return Rows("select * from VIEW_BQ_BRTZXX_TZLB where ZYID00 = @Zyid00 and JLRQ00 between @Jlrq00start and @Jlrq00end"
                         + " and (@Tzlbid is null or TZLBID = @Tzlbid) order by JLRQ00, JLSJ00, PXXSXH", request, ExtDto + "Bq_brtzxxExtDTO");
+                case "HS_BACK_VITAL_0013":
+                    return Rows("select * from BQ_TZLB00 where HLDLB0 = @Hldlb0 and (@Sfmrtz is null or SFMRTZ = @Sfmrtz) and PXXSXH is not null order by PXXSXH", request, Dto + "Bq_tzlb00DTO");
+                case "HS_BACK_VITAL_0019":
+                {
+                    // The day's records of the patient (or infant) and kind; given a range, also the
+                    // range's other free categories, with no value for the day.
+                    string where = " where ZYID00 = @Zyid00 and HLDLB0 = @Hldlb0 and SFMRTZ = @Sfmrtz and ifnull(YEXM00, '') = ifnull(@Yexm00, '')";
+                    ArrayList day = Rows("select * from VIEW_BQ_BRTZXX_TZLB" + where + " and JLRQ00 = @Jlrq00 order by PXXSXH, JLSJ00", request, ExtDto + "Bq_brtzxxExtDTO");
+                    if (Get(request, "Jlrq00start") != null)
+                        day.AddRange(Rows("select distinct TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH from VIEW_BQ_BRTZXX_TZLB" + where + " and JLRQ00 between @Jlrq00start and @Jlrq00end"
+                            + " and TZLBID not in (select TZLBID from VIEW_BQ_BRTZXX_TZLB" + where + " and JLRQ00 = @Jlrq00) order by PXXSXH", request, ExtDto + "Bq_brtzxxExtDTO"));
+                    return day;
+                }
+                case "HS_BACK_VITAL_0002":
+                    foreach (object item in Items(request))
+                        Execute("delete from BQ_BRTZXX where ZYID00 = @Bq_brtzxx_zyid00 and JLRQ00 = @Bq_brtzxx_jlrq00 and (@Bq_brtzxx_jlsj00 is null or JLSJ00 = @Bq_brtzxx_jlsj00)"
+                            + " and (@Bq_brtzxx_tzlbid is null or TZLBID = @Bq_brtzxx_tzlbid) and ifnull(YEXM00, '') = ifnull(@Bq_brtzxx_yexm00, '')"
+                            + " and (@Bq_tzlb00_hldlb0 is null or TZLBID in (select TZLBID from BQ_TZLB00 where HLDLB0 = @Bq_tzlb00_hldlb0))", item);
+                    return null;
+                case "HS_BACK_EMR_HLJLD0_DELETE":
+                    Execute("delete from BQ_BRTZXX where ID0000 = @Id0000", request);
+                    return null;
+                case "HS_BACK_VITAL_0016":
+                    return Rows("select * from BQ_BRLDXX where ZYID00 = @Zyid00 order by QSRQ00, QSSJ00", request, Dto + "Bq_brldxxDTO");
+                case "HS_BACK_VITAL_0021":
+                {
+                    // The patient's records of the categories named in Tzlbmc ("'入院时间','死亡时间'"),
+                    // and those categories.
+                    object query = Get(request, "Bq_brtzxxExtDTO");
+                    string named = "HLDLB0 = ifnull(@Hldlb0, '0') and instr(@Tzlbmc, '''' || TZLBMC || '''') > 0";
+                    return new Hashtable
+                    {
+                        { "Bq_brtzxxExtDTO", Rows("select * from VIEW_BQ_BRTZXX_TZLB where ZYID00 = @Zyid00 and ifnull(YEXM00, '') = ifnull(@Yexm00, '') and " + named + " order by JLRQ00, JLSJ00", query, ExtDto + "Bq_brtzxxExtDTO") },
+                        { "Bq_tzlb00DTO", Rows("select * from BQ_TZLB00 where " + named, query, Dto + "Bq_tzlb00DTO") }
+                    };
+                }
+                case "HS_BACK_VITAL_0015":
+                    return Rows("select SSDH00 LSH000, SSRQ00, SSSJ00, SSJSRQ CZRQ00, SSJSSJ CZSJ00 from SS_YW0000 where ZYGHID = @Lsh000 and ifnull(SSJCSJ, '') <> '0' order by SSRQ00, SSSJ00", request, "com.obvivio.his.model.emr.dto.Ba_brssxxDTO");
+                case "HS_BACK_VITAL_0022":
+                    Execute("update SS_YW0000 set SSJSRQ = ifnull(@Ssjsrq, SSJSRQ), SSJSSJ = ifnull(@Ssjssj, SSJSSJ), SSJCSJ = ifnull(@Ssjcsj, SSJCSJ), MZZYBZ = ifnull(@Mzzybz, MZZYBZ)"
+                        + " where SSDH00 = @Ssdh00 and ZYGHID = @Zyghid", request);
+                    return null;
+                case "HS_BACK_VITAL_0023":
+                    // A stay's start moves to Qsczrq/Qsczsj (with its bed, when given), and the end of the
+                    // stay before it with it.
+                    Execute("update BQ_BRLDXX set JSRQ00 = @Qsczrq, JSSJ00 = @Qsczsj where ZYID00 = @Zyid00 and JSRQ00 = @Qsrq00 and JSSJ00 = @Qssj00;"
+                        + " update BQ_BRLDXX set QSRQ00 = @Qsczrq, QSSJ00 = @Qsczsj, CH0000 = ifnull(@Ch0000, CH0000) where ZYID00 = @Zyid00 and QSRQ00 = @Qsrq00 and QSSJ00 = @Qssj00", request);
+                    return null;
+                case "HS_BACK_VITAL_0024":
+                    Execute("update BQ_BRLDXX set QSRQ00 = @Qsczrq, QSSJ00 = @Qsczsj where ZYID00 = @Zyid00 and QSZT00 = @Qszt00", Get(request, "Bq_brldxxDTO"));
+                    Save("XT_XTTSXX", "ID0000", Get(request, "Xt_xttsxxDTO"));
+                    return null;
+                case "HS_BACK_VITAL_0027":
+                    Execute("update ZY_BRXXB0 set SJRYRQ = case when @Bz0000 = '入院时间' then @Jlrq00 else SJRYRQ end, SJRYSJ = case when @Bz0000 = '入院时间' then @Jlsj00 else SJRYSJ end,"
+                        + " SJCYRQ = case when @Bz0000 = '出院时间' then @Jlrq00 else SJCYRQ end, SJCYSJ = case when @Bz0000 = '出院时间' then @Jlsj00 else SJCYSJ end where ZYID00 = @Zyid00", request);
+                    return null;
+                case "OE_BACK_HLJLWH_00030":
+                    foreach (object item in Items(request)) Save("BQ_HLCZRZ", "ID0000", item);
+                    return null;
+                case "OE_BACK_HLJLWH_00001":
+                    foreach (object item in Items(request)) Execute("delete from BQ_BRTZXX where ZYID00 = @Zyid00 and JLRQ00 = @Jlrq00 and TZLBID = @Tzlbid", item);
+                    return null;
             }
             throw new BackEndException("未知的服务：" + code, code);
         }

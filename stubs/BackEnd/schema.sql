@@ -17,3 +17,17 @@ create view VIEW_BQ_BRTZXX_TZLB as
     select t.*, l.TZLBMC, l.DW0000, l.HLDLB0, l.SFMRTZ, l.PXXSXH, z.XM0000, y.ZWXM00 LRRXM0
     from BQ_BRTZXX t join BQ_TZLB00 l on l.TZLBID = t.TZLBID join ZY_BRXXB0 z on z.ZYID00 = t.ZYID00
     left join BM_YGBM00 y on y.YGBH00 = t.LRR000;
+-- Sign categories: the time-slot columns of a default category, the order of the free ones.
+alter table BQ_TZLB00 add column LS0000 text;
+alter table BQ_TZLB00 add column PLXH00 integer;
+-- A patient's stays: admission (新入), transfers (转入), bed changes, discharge, by ward and bed.
+create table BQ_BRLDXX (LDLSH0 integer primary key autoincrement, ZYID00 integer, KSH000 integer, BQH000 integer,
+    CH0000 text, QSZT00 text, QSRQ00 text, QSSJ00 text, JSZT00 text, JSRQ00 text, JSSJ00 text, BZ0000 text);
+-- A patient's operations; SSJCSJ '0' marks one struck out on the temperature chart.
+create table SS_YW0000 (SSDH00 integer primary key, ZYGHID integer, SSMC00 text, SSRQ00 text, SSSJ00 text,
+    SSJSRQ text, SSJSSJ text, SSJCSJ text, MZZYBZ text);
+-- The nursing operations log, and the system's notices to the doctors.
+create table BQ_HLCZRZ (ID0000 integer primary key autoincrement, ZYID00 integer, TZLBID integer, HLDLB0 text,
+    JLRQ00 text, JLSJ00 text, CZLX00 text, CZNR00 text, BZ0000 text, CZR000 integer);
+create table XT_XTTSXX (ID0000 integer primary key autoincrement, XTDM00 text, FSDX00 text, XXNR00 text,
+    CZYKS0 integer, CZYXM0 text, CZRQ00 text, YXQ000 text);

@@ -16,3 +16,30 @@ insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000, LRRQ00, L
     (1, 1, '20261201', '10', '37.2', 1001, '20261201', '10:05:00'), (1, 2, '20261201', '10', '80', 1001, '20261201', '10:05:00'),
     (1, 3, '20261201', '10', '18', 1001, '20261201', '10:05:00'), (1, 1, '20261202', '06', '38.1', 1001, '20261202', '06:10:00'),
     (2, 1, '20261205', '14', '36.8', 1001, '20261205', '14:20:00'), (2, 2, '20261205', '14', '76', 1001, '20261205', '14:20:00');
+-- The admission dates as the patient record keeps them, yyyyMMdd.
+update ZY_BRXXB0 set SJRYRQ = RYRQ00;
+-- The time-slot columns of the default categories; free categories for the entry screens'
+-- selector, intake and output; the event categories of the day entry.
+update BQ_TZLB00 set LS0000 = '6' where TZLBID in (1, 2, 3, 4);
+update BQ_TZLB00 set LS0000 = '2' where TZLBID = 5;
+update BQ_TZLB00 set LS0000 = '1' where TZLBID in (6, 7, 8);
+insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH, PLXH00) values
+    (16, '入量', 'ml', '0', '0', 16, 1), (17, '出量', 'ml', '0', '0', 17, 2), (18, '引流量', 'ml', '0', '0', 18, 3),
+    (19, '腹围', 'cm', '0', '0', 19, 4), (20, '科室手术', null, '0', '0', null, null), (21, '死亡时间', null, '0', '0', null, null);
+-- The 24-hour intake and output columns of the clinical nursing record (HLDLB0 4), which FrmQuote
+-- reads through ClinicalNursingConfig.ini.
+insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH) values
+    (41, '入量名称', null, '4', '0', null), (42, '入量', 'ml', '4', '0', null), (43, '出量名称', null, '4', '0', null),
+    (44, '出量', 'ml', '4', '0', null), (45, '出量明细', null, '4', '0', null);
+-- The patients' stays in the ward: 刘洋 came in from another ward and changed bed.
+insert into BQ_BRLDXX (ZYID00, KSH000, BQH000, CH0000, QSZT00, QSRQ00, QSSJ00, JSZT00, JSRQ00, JSSJ00) values
+    (1, 201, 101, '01', '新入', '20261201', '09:30:00', null, null, null),
+    (2, 201, 101, '02', '新入', '20261205', '14:10:00', null, null, null),
+    (3, 202, 102, '12', '新入', '20261210', '10:00:00', '转出', '20261211', '09:00:00'),
+    (3, 201, 101, '05', '转入', '20261211', '09:00:00', '转床', '20261212', '08:00:00'),
+    (3, 201, 101, '03', '转床', '20261212', '08:00:00', null, null, null);
+insert into SS_YW0000 (SSDH00, ZYGHID, SSMC00, SSRQ00, SSSJ00) values (501, 2, '冠状动脉造影术', '20261207', '09:00:00');
+-- The same columns of the intensive care record (HLDLB0 2), read through IntenCareUnitNursingConfig.ini.
+insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH) values
+    (51, '入量名称', null, '2', '0', null), (52, '入量', 'ml', '2', '0', null), (53, '出量名称', null, '2', '0', null),
+    (54, '出量', 'ml', '2', '0', null), (55, '出量明细', null, '2', '0', null);
