@@ -17,7 +17,18 @@ namespace SignsHost
         {
             { "CtrlSignsMoniter", p => new CtrlSignsMoniter() },
             { "FrmAnimalHeatEntry", p => new FrmAnimalHeatEntry(p, SystemUtil.Now.ToString("yyyyMMdd"), SystemUtil.Now.ToString("yyyyMMdd"), "") },
+            { "CtrlAnimalHeatEntry", p => EntryFor(p) },
         };
+
+        // The ward entry, on the patient's today as the shell's patient change sets it.
+        private static CtrlAnimalHeatEntry EntryFor(Vw_bq_zybrlb_ydhlDTO p)
+        {
+            CtrlAnimalHeatEntry entry = new CtrlAnimalHeatEntry();
+            entry.BigSize(0);
+            string today = SystemUtil.Now.ToString("yyyyMMdd");
+            entry.AnimalHeatEntryChange(p.Zyid00, p.Rycwh0, p.Xm0000, p.Xb0000, p.Zyh000, today, today);
+            return entry;
+        }
 
         // Opens the back end (made from its schema and seed when missing) and logs the nurse in.
         public static void Start()

@@ -819,7 +819,7 @@ namespace Com.Obvivio.NursingStation.Signs
 
                 // The parent chain six levels up is checked with "is", so when this control is
                 // hosted elsewhere the chart refresh is simply skipped.
-                if (this.Parent.Parent.Parent.Parent.Parent.Parent is CtrlTemperatureTypeIn)
+                if (this.Parent?.Parent?.Parent?.Parent?.Parent?.Parent is CtrlTemperatureTypeIn)
                 {
                     (this.Parent.Parent.Parent.Parent.Parent.Parent as CtrlTemperatureTypeIn).bindTzqx();
                 }

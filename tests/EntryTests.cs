@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using BackEnd;
 using Com.Obvivio.NursingStation.Signs;
 using Com.Obvivio.PubSystem.Common.Util;
+using DevComponents.DotNetBar.Controls;
+using Medical.Control.DictionarySelector;
 using Xunit;
 
 namespace Signs.Tests
@@ -131,6 +133,54 @@ namespace Signs.Tests
             Open("FrmAnimalHeatEntry", 1);
             Assert.Equal(new[] { "80", "86", "90", "" }, shown);
             Assert.Empty(Messages);
+        }
+    }
+
+    // Job 11: the ward temperature entry, with the dictionary selector for its free rows.
+    public class WardEntryTests : DialogTest
+    {
+        private static readonly string Today = SystemUtil.Now.ToString("yyyyMMdd");
+
+        // Enters the first free row of the screen and types into its selector.
+        private ComboxSelectBox Type(Control screen, string text)
+        {
+            Find<ComboBoxEx>(screen, "cbo0").Focus();
+            ComboxSelectBox selector = Field<ComboxSelectBox>(screen, "cmbSel");
+            Field<TextBox>(selector, "box").Text = text;
+            return selector;
+        }
+
+        private static void Press(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
+        [Fact]
+        public void ACategoryChosenInTheSelectorAndASlotAreSavedForThePatient()
+        {
+            Control screen = Open("CtrlAnimalHeatEntry", 3);
+            ComboxSelectBox selector = Type(screen, "引流");
+            Press(Field<TextBox>(selector, "box"), Keys.Enter);
+            Assert.Equal("引流量(ml)", Find<ComboBoxEx>(screen, "cbo0").Text);
+            Find<TextBox>(screen, "txt_18_1_0").Text = "300";
+            Find<TextBox>(screen, "normaltemp_1_14_1").Text = "37.6";
+            Field<Button>(screen, "btnSave").PerformClick();
+            Assert.Equal(new[] { "1:300" }, Signs(3, 18, Today));
+            Assert.Equal(new[] { "14:37.6" }, Signs(3, 1, Today));
+            Assert.Equal(new[] { "保存成功" }, Boxes);
+            Assert.Empty(Messages);
+        }
+
+        [Theory]
+        [InlineData("量", "入量,出量,引流量")]
+        [InlineData("cm", "腹围")]
+        [InlineData("19", "腹围")]
+        [InlineData("体温", "")]
+        public void TheSelectorListsTheFreeCategoriesMatchingTheTypedText(string text, string names)
+        {
+            ComboxSelectBox selector = Type(Open("CtrlAnimalHeatEntry", 3), text);
+            DataGridView list = Field<DataGridView>(selector, "list");
+            Assert.Equal(names, string.Join(",", list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["TZLBMC"].Value)));
         }
     }
 }

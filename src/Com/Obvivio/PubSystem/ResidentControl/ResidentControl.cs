@@ -9,5 +9,11 @@ namespace Com.Obvivio.PubSystem.ResidentControl
     {
         // Set by whatever hosts the screen, to close that host.
         public CloseFormHandler CloseForm;
+
+        // Closes the screen through its host.
+        public void Close()
+        {
+            if (CloseForm != null) CloseForm();
+        }
     }
 }
