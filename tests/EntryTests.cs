@@ -7,7 +7,9 @@ using System.Windows.Forms;
 using BackEnd;
 using Com.Obvivio.NursingStation.Signs;
 using Com.Obvivio.PubSystem.Common.Util;
+using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors.DateTimeAdv;
 using Medical.Control.DictionarySelector;
 using Xunit;
 
@@ -22,6 +24,9 @@ namespace Signs.Tests
         private readonly Timer driver = new Timer { Interval = 50 };
         private Exception failure;
         private bool pending;
+        // The number of open forms when each running step began: a step that waits in a dialog it
+        // opened lets the next step run in that dialog.
+        private readonly Stack<int> running = new Stack<int>();
 
         protected DialogTest()
         {
@@ -34,7 +39,7 @@ namespace Signs.Tests
                         form.DialogResult = DialogResult.Yes;
                         return;
                     }
-                if (steps.Count == 0 || pending) return;
+                if (steps.Count == 0 || pending || (running.Count > 0 && Application.OpenForms.Count <= running.Peek())) return;
                 // Mono fires no timer again while its tick runs, so each step gets a timer of its
                 // own, and the steps after it can run in the dialogs it opens.
                 Action step = steps.Dequeue();
@@ -44,6 +49,7 @@ namespace Signs.Tests
                 {
                     once.Dispose();
                     pending = false;
+                    running.Push(Application.OpenForms.Count);
                     try
                     {
                         step();
@@ -54,6 +60,7 @@ namespace Signs.Tests
                         steps.Clear();
                         foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != Main).ToList()) form.Close();
                     }
+                    running.Pop();
                 };
                 once.Start();
             };
@@ -74,7 +81,17 @@ namespace Signs.Tests
         // Opens the screen as the host does, running the queued steps in its dialogs.
         protected Control Open(string name, long? zyid00)
         {
-            Control screen = Main.Open(name, zyid00);
+            return Check(Main.Open(name, zyid00));
+        }
+
+        protected void Show(Form dialog)
+        {
+            dialog.ShowDialog(Main);
+            Check(dialog);
+        }
+
+        private Control Check(Control screen)
+        {
             if (screen is Form) screen.Dispose();
             if (failure != null) throw new Exception("step failed", failure);
             return screen;
@@ -133,6 +150,89 @@ namespace Signs.Tests
             Open("FrmAnimalHeatEntry", 1);
             Assert.Equal(new[] { "80", "86", "90", "" }, shown);
             Assert.Empty(Messages);
+        }
+    }
+
+    // The dialogs of the day entry: operation and transfer dates, the intake and output import.
+    public class EntryDialogTests : DialogTest
+    {
+        private static Action Click<T>(string button) where T : Form
+        {
+            return () => Field<Button>(Top<T>(), button).PerformClick();
+        }
+
+        private static string[] Items(ComboBox combo)
+        {
+            return combo.Items.Cast<object>().Select(i => combo.GetItemText(i)).ToArray();
+        }
+
+        [Fact]
+        public void AnOperationsDateIsChangedAndAWardOperationAdded()
+        {
+            string[] listed = null;
+            Then(Click<FrmAnimalHeatEntry>("btnSs"), () =>
+            {
+                FrmSsrqsj dialog = Top<FrmSsrqsj>();
+                Field<ComboBoxEx>(dialog, "cmbSs").SelectedIndex = 1;
+                Assert.Equal(new DateTime(2026, 12, 7, 9, 0, 0), Field<DateTimeInput>(dialog, "dttDateTime").Value);
+                Field<DateTimeInput>(dialog, "dttDateTime").Value = new DateTime(2026, 12, 8, 10, 30, 0);
+                Field<ButtonX>(dialog, "btnOk").PerformClick();
+            }, Click<FrmAnimalHeatEntry>("btnSs"), () =>
+            {
+                Field<DateTimeInput>(Top<FrmSsrqsj>(), "dttDateTime").Value = new DateTime(2026, 12, 9, 15, 0, 0);
+                Field<ButtonX>(Top<FrmSsrqsj>(), "btnAdd").PerformClick();
+            }, Click<FrmAnimalHeatEntry>("btnSs"), () =>
+            {
+                listed = Items(Field<ComboBoxEx>(Top<FrmSsrqsj>(), "cmbSs"));
+                Top<FrmSsrqsj>().Close();
+            }, () => Top<FrmAnimalHeatEntry>().Close());
+            Open("FrmAnimalHeatEntry", 2);
+            Assert.Equal(new[] { "请选择手术", "手术1 20261208 10:30:00", "科室手术1 20261209 15:00:00" }, listed);
+            Assert.Equal(new[] { "是否将【手术1 20261207 09:00:00】的时间修改为20261208 10:30:00?", "手术时间修改成功！", "是否新增一条本科室手术记录，手术日期为20261209 15:00:00?", "本科室手术新增成功！" }, Boxes);
+            Assert.Empty(Messages);
+        }
+
+        [Fact]
+        public void ATransferInTimeMovesTheStayAndTheEndOfTheOneBefore()
+        {
+            Then(() =>
+            {
+                FrmZkrqsj dialog = Top<FrmZkrqsj>();
+                Assert.Equal(new[] { "请选择转科", "转入 心内科 20261211 09:00:00" }, Items(Field<ComboBoxEx>(dialog, "cmbZk")));
+                Field<ComboBoxEx>(dialog, "cmbZk").SelectedIndex = 1;
+                Field<DateTimeInput>(dialog, "dttDateTime").Value = new DateTime(2026, 12, 11, 8, 30, 0);
+                Field<ButtonX>(dialog, "btnOk").PerformClick();
+            });
+            Show(new FrmZkrqsj(3));
+            DataTable stays = Server.Query("select QSZT00, QSRQ00, QSSJ00, JSRQ00, JSSJ00 from BQ_BRLDXX where ZYID00 = 3 order by LDLSH0", null);
+            Assert.Equal(new[] { "新入 20261210 10:00:00 20261211 08:30:00", "转入 20261211 08:30:00 20261212 08:00:00", "转床 20261212 08:00:00  " },
+                stays.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+            Assert.Equal(new[] { "是否将转入心内科的时间【20261211 09:00:00】修改为【20261211 08:30:00】?", "保存成功！" }, Boxes);
+        }
+
+        [Fact]
+        public void TheDaysIntakeAndOutputAreTakenFromTheNursingRecordIntoTheDay()
+        {
+            string today = SystemUtil.Now.ToString("yyyyMMdd");
+            string recorded = SystemUtil.Now.AddDays(1).ToString("yyyyMMdd");
+            foreach (object[] r in new[] { new object[] { 41, "静脉输液" }, new object[] { 42, "1500" }, new object[] { 43, "尿" }, new object[] { 44, "800" }, new object[] { 45, "(其中尿量500ml,引流量300ml)" } })
+                Server.Execute("insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, BZ0000) values (1, @t, @d, '07', @v, '24小时出入量')", new { t = r[0], d = recorded, v = r[1] });
+            string[] quoted = null, shown = null;
+            Then(Click<FrmAnimalHeatEntry>("btnQuote"), () =>
+            {
+                quoted = Field<DataGridViewX>(Top<FrmQuote>(), "dgv").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value).ToArray();
+                Field<ButtonX>(Top<FrmQuote>(), "btnInsert").PerformClick();
+            }, () =>
+            {
+                FrmAnimalHeatEntry form = Top<FrmAnimalHeatEntry>();
+                shown = new[] { "txt_8_2_1", "tbLayoutPanel0", "tbLayoutPanel1", "tbLayoutPanel2" }.Select(n => Find<Control>(form, n)).Select(c => c is TextBox ? c.Text : c.Controls[0].Text + " " + c.Controls[1].Text).ToArray();
+                form.Close();
+            });
+            Open("FrmAnimalHeatEntry", 1);
+            Assert.Equal(new[] { "入量 1500", "出量 800", "尿量 500ml", "引流量 300ml" }, quoted);
+            Assert.Equal(new[] { "500", "入量(ml) 1500", "出量(ml) 800", "引流量(ml) 300" }, shown);
+            Assert.Equal(new[] { "2:1500" }, Signs(1, 16, today));
+            Assert.Equal(new[] { "插入成功！" }, Boxes);
         }
     }
 

@@ -32,12 +32,12 @@ insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH) values
     (41, '入量名称', null, '4', '0', null), (42, '入量', 'ml', '4', '0', null), (43, '出量名称', null, '4', '0', null),
     (44, '出量', 'ml', '4', '0', null), (45, '出量明细', null, '4', '0', null);
 -- The patients' stays in the ward: 刘洋 came in from another ward and changed bed.
-insert into BQ_BRLDXX (ZYID00, KSH000, BQH000, CH0000, QSZT00, QSRQ00, QSSJ00, JSZT00, JSRQ00, JSSJ00) values
-    (1, 201, 101, '01', '新入', '20261201', '09:30:00', null, null, null),
-    (2, 201, 101, '02', '新入', '20261205', '14:10:00', null, null, null),
-    (3, 202, 102, '12', '新入', '20261210', '10:00:00', '转出', '20261211', '09:00:00'),
-    (3, 201, 101, '05', '转入', '20261211', '09:00:00', '转床', '20261212', '08:00:00'),
-    (3, 201, 101, '03', '转床', '20261212', '08:00:00', null, null, null);
+insert into BQ_BRLDXX (ZYID00, KSH000, BQH000, CH0000, QSZT00, QSRQ00, QSSJ00, JSZT00, JSRQ00, JSSJ00, BZ0000) values
+    (1, 201, 101, '01', '新入', '20261201', '09:30:00', null, null, null, null),
+    (2, 201, 101, '02', '新入', '20261205', '14:10:00', null, null, null, null),
+    (3, 202, 102, '12', '新入', '20261210', '10:00:00', '转出', '20261211', '09:00:00', '普外科'),
+    (3, 201, 101, '05', '转入', '20261211', '09:00:00', '转床', '20261212', '08:00:00', '心内科'),
+    (3, 201, 101, '03', '转床', '20261212', '08:00:00', null, null, null, null);
 insert into SS_YW0000 (SSDH00, ZYGHID, SSMC00, SSRQ00, SSSJ00) values (501, 2, '冠状动脉造影术', '20261207', '09:00:00');
 -- The same columns of the intensive care record (HLDLB0 2), read through IntenCareUnitNursingConfig.ini.
 insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH) values
