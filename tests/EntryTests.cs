@@ -90,7 +90,7 @@ namespace Signs.Tests
             Check(dialog);
         }
 
-        private Control Check(Control screen)
+        protected Control Check(Control screen)
         {
             if (screen is Form) screen.Dispose();
             if (failure != null) throw new Exception("step failed", failure);

@@ -31,3 +31,5 @@ create table BQ_HLCZRZ (ID0000 integer primary key autoincrement, ZYID00 integer
     JLRQ00 text, JLSJ00 text, CZLX00 text, CZNR00 text, BZ0000 text, CZR000 integer);
 create table XT_XTTSXX (ID0000 integer primary key autoincrement, XTDM00 text, FSDX00 text, XXNR00 text,
     CZYKS0 integer, CZYXM0 text, CZRQ00 text, YXQ000 text);
+-- The patients' orders (YZZT00 1 to 3 in force, TZRQ00 the date stopped).
+create table BQ_YJYZ00 (YZID00 integer primary key autoincrement, ZYID00 integer, ZLXMJC text, YZZT00 integer, TZRQ00 text);

@@ -43,3 +43,5 @@ insert into SS_YW0000 (SSDH00, ZYGHID, SSMC00, SSRQ00, SSSJ00) values (501, 2, '
 insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH) values
     (51, '入量名称', null, '2', '0', null), (52, '入量', 'ml', '2', '0', null), (53, '出量名称', null, '2', '0', null),
     (54, '出量', 'ml', '2', '0', null), (55, '出量明细', null, '2', '0', null);
+-- 陈秀英 is critically ill (病危) by an order in force.
+insert into BQ_YJYZ00 (ZYID00, ZLXMJC, YZZT00, TZRQ00) values (2, '病危', 1, null), (1, '病重', 4, '20261203');

@@ -35,5 +35,11 @@ namespace Com.Obvivio.PubSystem.Common.Util
         {
             get { return GetSystemParameter("YS_SFXMKQYY", "N"); }
         }
+
+        // The date the system keeps where a date is not known (yyyyMMdd).
+        public static string BeginDate
+        {
+            get { return "19000101"; }
+        }
     }
 }
