@@ -18,7 +18,19 @@ namespace SignsHost
         {
             { "CtrlSignsMoniter", p => new CtrlSignsMoniter() },
             { "FrmBatchPrintOption", p => new FrmBatchPrintOption(p, "AnimalHeatReport2") { MaxPage = Pages(p) } },
+            { "FrmAnimalHeatEntry", p => new FrmAnimalHeatEntry(p, SystemUtil.Now.ToString("yyyyMMdd"), SystemUtil.Now.ToString("yyyyMMdd"), "") },
+            { "CtrlAnimalHeatEntry", p => EntryFor(p) },
         };
+
+        // The ward entry, on the patient's today as the shell's patient change sets it.
+        private static CtrlAnimalHeatEntry EntryFor(Vw_bq_zybrlb_ydhlDTO p)
+        {
+            CtrlAnimalHeatEntry entry = new CtrlAnimalHeatEntry();
+            entry.BigSize(0);
+            string today = SystemUtil.Now.ToString("yyyyMMdd");
+            entry.AnimalHeatEntryChange(p.Zyid00, p.Rycwh0, p.Xm0000, p.Xb0000, p.Zyh000, today, today);
+            return entry;
+        }
 
         // The chart pages of a stay, from admission to discharge or to now, as the chart pages count them.
         private static int Pages(Vw_bq_zybrlb_ydhlDTO p)
@@ -30,6 +42,8 @@ namespace SignsHost
         // Opens the back end (made from its schema and seed when missing) and logs the nurse in.
         public static void Start()
         {
+            // The shell runs in its own folder, where the module's files lie (animalheatConfig.xml).
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Server.Open();
             DataRow nurse = Server.Query("select y.YGBH00, y.ZWXM00, b.BMBH00, b.BMMC00 from BM_YGBM00 y join BM_BMBM00 b on b.BMBH00 = y.BMBH00 order by y.YGBH00 limit 1", null).Rows[0];
             CommonUIUtil.SetCurUserContext(new UserContext(Convert.ToInt64(nurse[0]), (string)nurse[1], Convert.ToString(nurse[2]), (string)nurse[3]));

@@ -20,10 +20,6 @@ namespace Signs.Tests
 
         public ChartTests()
         {
-            // The program's own files (animalheatConfig.xml) are read from where it starts: the
-            // current directory and the test runner's.
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            File.Copy("animalheatConfig.xml", Path.Combine(Application.StartupPath, "animalheatConfig.xml"), true);
             driver.Tick += (s, e) =>
             {
                 if (dialogs.Count == 0) return;

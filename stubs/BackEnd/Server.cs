@@ -58,8 +58,9 @@ namespace BackEnd
             {
                 if (cmd.Parameters.Contains(m.Value)) continue;
                 object value = Get(args, m.Groups[1].Value);
-                // Oracle keeps an empty string as NULL.
-                cmd.Parameters.Add(new SqliteParameter(m.Value, value == null || "".Equals(value) ? DBNull.Value : value));
+                // Oracle keeps an empty text as null.
+                if ("".Equals(value)) value = null;
+                cmd.Parameters.Add(new SqliteParameter(m.Value, value ?? DBNull.Value));
             }
             return cmd;
         }

@@ -38,7 +38,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
             return Convert.ToInt32(count) > 0;
         }
 
-        // The hospital parameter YS_SFXMKQYY ("Y" or "N").
+        // The hospital's setting YS_SFXMKQYY ("Y" or "N").
         public static string YS_SFXMKQYY
         {
             get { return GetSystemParameter("YS_SFXMKQYY", "N"); }
@@ -47,6 +47,12 @@ namespace Com.Obvivio.PubSystem.Common.Util
         public static int Compare(DateTime t1, DateTime t2)
         {
             return DateTime.Compare(t1, t2);
+        }
+
+        // The date the system keeps where a date is not known (yyyyMMdd).
+        public static string BeginDate
+        {
+            get { return "19000101"; }
         }
     }
 }

@@ -1,0 +1,286 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BackEnd;
+using Com.Obvivio.NursingStation.Signs;
+using Com.Obvivio.PubSystem.Common.Util;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors.DateTimeAdv;
+using Medical.Control.DictionarySelector;
+using Xunit;
+
+namespace Signs.Tests
+{
+    // Drives modal dialogs: queued steps run one per timer tick inside whatever dialog is up, and
+    // the WinForms message boxes that come up are recorded and answered Yes.
+    public abstract class DialogTest : HostTest, IDisposable
+    {
+        protected readonly List<string> Boxes = new List<string>();
+        private readonly Queue<Action> steps = new Queue<Action>();
+        private readonly Timer driver = new Timer { Interval = 50 };
+        private Exception failure;
+        private bool pending;
+        // The number of open forms when each running step began: a step that waits in a dialog it
+        // opened lets the next step run in that dialog.
+        private readonly Stack<int> running = new Stack<int>();
+
+        protected DialogTest()
+        {
+            driver.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form.GetType().Name == "MessageBoxForm")
+                    {
+                        Boxes.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                        form.DialogResult = DialogResult.Yes;
+                        return;
+                    }
+                if (steps.Count == 0 || pending || (running.Count > 0 && Application.OpenForms.Count <= running.Peek())) return;
+                // Mono fires no timer again while its tick runs, so each step gets a timer of its
+                // own, and the steps after it can run in the dialogs it opens.
+                Action step = steps.Dequeue();
+                Timer once = new Timer { Interval = 1 };
+                pending = true;
+                once.Tick += (s2, e2) =>
+                {
+                    once.Dispose();
+                    pending = false;
+                    running.Push(Application.OpenForms.Count);
+                    try
+                    {
+                        step();
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = failure ?? ex;
+                        steps.Clear();
+                        foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != Main).ToList()) form.Close();
+                    }
+                    running.Pop();
+                };
+                once.Start();
+            };
+            driver.Start();
+        }
+
+        public new void Dispose()
+        {
+            driver.Dispose();
+            base.Dispose();
+        }
+
+        protected void Then(params Action[] actions)
+        {
+            foreach (Action action in actions) steps.Enqueue(action);
+        }
+
+        // Opens the screen as the host does, running the queued steps in its dialogs.
+        protected Control Open(string name, long? zyid00)
+        {
+            return Check(Main.Open(name, zyid00));
+        }
+
+        protected void Show(Form dialog)
+        {
+            dialog.ShowDialog(Main);
+            Check(dialog);
+        }
+
+        protected Control Check(Control screen)
+        {
+            if (screen is Form) screen.Dispose();
+            if (failure != null) throw new Exception("step failed", failure);
+            return screen;
+        }
+
+        protected static T Top<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        protected static T Find<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true).Single();
+        }
+
+        protected static string[] Signs(long zyid00, int tzlbid, string jlrq00)
+        {
+            DataTable rows = Server.Query("select JLSJ00, TZNR00 from BQ_BRTZXX where ZYID00 = @z and TZLBID = @t and JLRQ00 = @d order by cast(JLSJ00 as integer)", new { z = zyid00, t = tzlbid, d = jlrq00 });
+            return rows.Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]).ToArray();
+        }
+    }
+
+    // Job 10: a patient's day entry.
+    public class DayEntryTests : DialogTest
+    {
+        private static readonly string Today = SystemUtil.Now.ToString("yyyyMMdd");
+
+        [Fact]
+        public void DaySlotsAreSavedAndShownAgainAndAPulseOutOfRangeIsRefused()
+        {
+            Then(() =>
+            {
+                FrmAnimalHeatEntry form = Top<FrmAnimalHeatEntry>();
+                Find<TextBox>(form, "pulse_2_2_1").Text = "80";
+                Find<TextBox>(form, "pulse_2_6_1").Text = "86";
+                Find<TextBox>(form, "pulse_2_10_1").Text = "90";
+                Find<TextBox>(form, "pulse_2_14_1").Text = "200";
+                Field<Button>(form, "btnSave").PerformClick();
+            }, () =>
+            {
+                Assert.Empty(Signs(1, 2, Today));
+                FrmAnimalHeatEntry form = Top<FrmAnimalHeatEntry>();
+                Find<TextBox>(form, "pulse_2_14_1").Text = "";
+                Field<Button>(form, "btnSave").PerformClick();
+            }, () => Top<FrmAnimalHeatEntry>().Close());
+            Open("FrmAnimalHeatEntry", 1);
+            Assert.Equal(new[] { "脉搏应输入20-180之间的值", "保存成功" }, Boxes);
+            Assert.Equal(new[] { "2:80", "6:86", "10:90" }, Signs(1, 2, Today));
+            string[] shown = null;
+            Then(() =>
+            {
+                FrmAnimalHeatEntry form = Top<FrmAnimalHeatEntry>();
+                shown = new[] { "pulse_2_2_1", "pulse_2_6_1", "pulse_2_10_1", "pulse_2_14_1" }.Select(n => Find<TextBox>(form, n).Text).ToArray();
+                form.Close();
+            });
+            Open("FrmAnimalHeatEntry", 1);
+            Assert.Equal(new[] { "80", "86", "90", "" }, shown);
+            Assert.Empty(Messages);
+        }
+    }
+
+    // The dialogs of the day entry: operation and transfer dates, the intake and output import.
+    public class EntryDialogTests : DialogTest
+    {
+        private static Action Click<T>(string button) where T : Form
+        {
+            return () => Field<Button>(Top<T>(), button).PerformClick();
+        }
+
+        private static string[] Items(ComboBox combo)
+        {
+            return combo.Items.Cast<object>().Select(i => combo.GetItemText(i)).ToArray();
+        }
+
+        [Fact]
+        public void AnOperationsDateIsChangedAndAWardOperationAdded()
+        {
+            string[] listed = null;
+            Then(Click<FrmAnimalHeatEntry>("btnSs"), () =>
+            {
+                FrmSsrqsj dialog = Top<FrmSsrqsj>();
+                Field<ComboBoxEx>(dialog, "cmbSs").SelectedIndex = 1;
+                Assert.Equal(new DateTime(2026, 12, 7, 9, 0, 0), Field<DateTimeInput>(dialog, "dttDateTime").Value);
+                Field<DateTimeInput>(dialog, "dttDateTime").Value = new DateTime(2026, 12, 8, 10, 30, 0);
+                Field<ButtonX>(dialog, "btnOk").PerformClick();
+            }, Click<FrmAnimalHeatEntry>("btnSs"), () =>
+            {
+                Field<DateTimeInput>(Top<FrmSsrqsj>(), "dttDateTime").Value = new DateTime(2026, 12, 9, 15, 0, 0);
+                Field<ButtonX>(Top<FrmSsrqsj>(), "btnAdd").PerformClick();
+            }, Click<FrmAnimalHeatEntry>("btnSs"), () =>
+            {
+                listed = Items(Field<ComboBoxEx>(Top<FrmSsrqsj>(), "cmbSs"));
+                Top<FrmSsrqsj>().Close();
+            }, () => Top<FrmAnimalHeatEntry>().Close());
+            Open("FrmAnimalHeatEntry", 2);
+            Assert.Equal(new[] { "请选择手术", "手术1 20261208 10:30:00", "科室手术1 20261209 15:00:00" }, listed);
+            Assert.Equal(new[] { "是否将【手术1 20261207 09:00:00】的时间修改为20261208 10:30:00?", "手术时间修改成功！", "是否新增一条本科室手术记录，手术日期为20261209 15:00:00?", "本科室手术新增成功！" }, Boxes);
+            Assert.Empty(Messages);
+        }
+
+        [Fact]
+        public void ATransferInTimeMovesTheStayAndTheEndOfTheOneBefore()
+        {
+            Then(() =>
+            {
+                FrmZkrqsj dialog = Top<FrmZkrqsj>();
+                Assert.Equal(new[] { "请选择转科", "转入 心内科 20261211 09:00:00" }, Items(Field<ComboBoxEx>(dialog, "cmbZk")));
+                Field<ComboBoxEx>(dialog, "cmbZk").SelectedIndex = 1;
+                Field<DateTimeInput>(dialog, "dttDateTime").Value = new DateTime(2026, 12, 11, 8, 30, 0);
+                Field<ButtonX>(dialog, "btnOk").PerformClick();
+            });
+            Show(new FrmZkrqsj(3));
+            DataTable stays = Server.Query("select QSZT00, QSRQ00, QSSJ00, JSRQ00, JSSJ00 from BQ_BRLDXX where ZYID00 = 3 order by LDLSH0", null);
+            Assert.Equal(new[] { "新入 20261210 10:00:00 20261211 08:30:00", "转入 20261211 08:30:00 20261212 08:00:00", "转床 20261212 08:00:00  " },
+                stays.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+            Assert.Equal(new[] { "是否将转入心内科的时间【20261211 09:00:00】修改为【20261211 08:30:00】?", "保存成功！" }, Boxes);
+        }
+
+        [Fact]
+        public void TheDaysIntakeAndOutputAreTakenFromTheNursingRecordIntoTheDay()
+        {
+            string today = SystemUtil.Now.ToString("yyyyMMdd");
+            string recorded = SystemUtil.Now.AddDays(1).ToString("yyyyMMdd");
+            foreach (object[] r in new[] { new object[] { 41, "静脉输液" }, new object[] { 42, "1500" }, new object[] { 43, "尿" }, new object[] { 44, "800" }, new object[] { 45, "(其中尿量500ml,引流量300ml)" } })
+                Server.Execute("insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, BZ0000) values (1, @t, @d, '07', @v, '24小时出入量')", new { t = r[0], d = recorded, v = r[1] });
+            string[] quoted = null, shown = null;
+            Then(Click<FrmAnimalHeatEntry>("btnQuote"), () =>
+            {
+                quoted = Field<DataGridViewX>(Top<FrmQuote>(), "dgv").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value).ToArray();
+                Field<ButtonX>(Top<FrmQuote>(), "btnInsert").PerformClick();
+            }, () =>
+            {
+                FrmAnimalHeatEntry form = Top<FrmAnimalHeatEntry>();
+                shown = new[] { "txt_8_2_1", "tbLayoutPanel0", "tbLayoutPanel1", "tbLayoutPanel2" }.Select(n => Find<Control>(form, n)).Select(c => c is TextBox ? c.Text : c.Controls[0].Text + " " + c.Controls[1].Text).ToArray();
+                form.Close();
+            });
+            Open("FrmAnimalHeatEntry", 1);
+            Assert.Equal(new[] { "入量 1500", "出量 800", "尿量 500ml", "引流量 300ml" }, quoted);
+            Assert.Equal(new[] { "500", "入量(ml) 1500", "出量(ml) 800", "引流量(ml) 300" }, shown);
+            Assert.Equal(new[] { "2:1500" }, Signs(1, 16, today));
+            Assert.Equal(new[] { "插入成功！" }, Boxes);
+        }
+    }
+
+    // Job 11: the ward temperature entry, with the dictionary selector for its free rows.
+    public class WardEntryTests : DialogTest
+    {
+        private static readonly string Today = SystemUtil.Now.ToString("yyyyMMdd");
+
+        // Enters the first free row of the screen and types into its selector.
+        private ComboxSelectBox Type(Control screen, string text)
+        {
+            Find<ComboBoxEx>(screen, "cbo0").Focus();
+            ComboxSelectBox selector = Field<ComboxSelectBox>(screen, "cmbSel");
+            Field<TextBox>(selector, "box").Text = text;
+            return selector;
+        }
+
+        private static void Press(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
+        [Fact]
+        public void ACategoryChosenInTheSelectorAndASlotAreSavedForThePatient()
+        {
+            Control screen = Open("CtrlAnimalHeatEntry", 3);
+            ComboxSelectBox selector = Type(screen, "引流");
+            Press(Field<TextBox>(selector, "box"), Keys.Enter);
+            Assert.Equal("引流量(ml)", Find<ComboBoxEx>(screen, "cbo0").Text);
+            Find<TextBox>(screen, "txt_18_1_0").Text = "300";
+            Find<TextBox>(screen, "normaltemp_1_14_1").Text = "37.6";
+            Field<Button>(screen, "btnSave").PerformClick();
+            Assert.Equal(new[] { "1:300" }, Signs(3, 18, Today));
+            Assert.Equal(new[] { "14:37.6" }, Signs(3, 1, Today));
+            Assert.Equal(new[] { "保存成功" }, Boxes);
+            Assert.Empty(Messages);
+        }
+
+        [Theory]
+        [InlineData("量", "入量,出量,引流量")]
+        [InlineData("cm", "腹围")]
+        [InlineData("19", "腹围")]
+        [InlineData("体温", "")]
+        public void TheSelectorListsTheFreeCategoriesMatchingTheTypedText(string text, string names)
+        {
+            ComboxSelectBox selector = Type(Open("CtrlAnimalHeatEntry", 3), text);
+            DataGridView list = Field<DataGridView>(selector, "list");
+            Assert.Equal(names, string.Join(",", list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["TZLBMC"].Value)));
+        }
+    }
+}
