@@ -18,6 +18,11 @@ namespace SignsHost
         {
             { "CtrlSignsMoniter", p => new CtrlSignsMoniter() },
             { "FrmBatchPrintOption", p => new FrmBatchPrintOption(p, "AnimalHeatReport2") { MaxPage = Pages(p) } },
+            // The chart pages, shown for the patient as the shell's patient change (ReBind) does.
+            { "CtrlAnimalHeatReport", p => { CtrlAnimalHeatReport c = new CtrlAnimalHeatReport(p); c.ReBind(p); return c; } },
+            { "CtrlAnimalHeatReport1", p => { CtrlAnimalHeatReport1 c = new CtrlAnimalHeatReport1(p); c.ReBind(p); return c; } },
+            { "CtrlAnimalHeatReport2", p => { CtrlAnimalHeatReport2 c = new CtrlAnimalHeatReport2(p); c.ReBind(p); return c; } },
+            { "CtrlAnimalHeatReport3", p => { CtrlAnimalHeatReport3 c = new CtrlAnimalHeatReport3(p); c.ReBind(p); return c; } },
             { "FrmAnimalHeatEntry", p => new FrmAnimalHeatEntry(p, SystemUtil.Now.ToString("yyyyMMdd"), SystemUtil.Now.ToString("yyyyMMdd"), "") },
             { "CtrlAnimalHeatEntry", p => EntryFor(p) },
         };

@@ -1,9 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
-using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using BackEnd;
 using Com.Obvivio.NursingStation.Signs;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -12,64 +13,79 @@ using Xunit;
 
 namespace Signs.Tests
 {
-    // Jobs 8 and 9: the temperature chart pages and their batch print.
-    public class ChartTests : HostTest
+    // Job 8: the temperature chart pages.
+    public class ChartTests : DialogTest
     {
-        private readonly Queue<KeyValuePair<string, Action<Form>>> dialogs = new Queue<KeyValuePair<string, Action<Form>>>();
-        private readonly Timer driver = new Timer { Interval = 100 };
+        private Control screen;
 
-        public ChartTests()
+        // The chart of a chart screen opened for the patient, on its first page.
+        private AnimalHeatReportBase FirstPage(string name, long zyid00)
         {
-            driver.Tick += (s, e) =>
-            {
-                if (dialogs.Count == 0) return;
-                foreach (Form form in Application.OpenForms)
-                    if ((form.Name == dialogs.Peek().Key || form.Text == dialogs.Peek().Key) && form.Visible)
-                    {
-                        dialogs.Dequeue().Value(form);
-                        return;
-                    }
-            };
-            driver.Start();
+            screen = Open(name, zyid00);
+            Click("btnFirstWeek");
+            return Field<AnimalHeatReportBase>(screen, "animalHeatReport1");
         }
 
-        // The next dialog of that name (or title) shown is handed to act (which must close it).
-        private void OnDialog(string name, Action<Form> act)
+        private void Click(string button)
         {
-            dialogs.Enqueue(new KeyValuePair<string, Action<Form>>(name, act));
+            Field<ButtonX>(screen, button).PerformClick();
         }
 
-        // Clicks a button that opens a dialog after the timer's tick: a timer does not tick while
-        // its handler runs.
-        private static void ClickLater(Form form, string button)
+        // Each reading and event text with its column and slot.
+        private static string[] Placed(AnimalHeatReportBase chart, IEnumerable<SignPoint> points)
         {
-            form.BeginInvoke(new Action(Field<ButtonX>(form, button).PerformClick));
+            return points.Select(p => p.Value + "@" + chart.ColumnOfDay(p.Day) + "/" + chart.SlotOf(p.Time)).ToArray();
         }
 
+        private static string[] Events(AnimalHeatReportBase chart)
+        {
+            return chart.InHisTimeInfos.Select(e => e.Text + "@" + chart.ColumnOfDay(e.Day) + "/" + chart.SlotOfHour(e.DrawHour)).ToArray();
+        }
+
+        [Theory]
+        [InlineData("CtrlAnimalHeatReport")]
+        [InlineData("CtrlAnimalHeatReport1")]
+        [InlineData("CtrlAnimalHeatReport2")]
+        [InlineData("CtrlAnimalHeatReport3")]
+        public void EachChartScreenDrawsThePatientsPagesFromAdmission(string name)
+        {
+            AnimalHeatReportBase chart = FirstPage(name, 1);
+            Assert.Equal(1, chart.FirstDay);
+            Assert.Equal(new[] { "37.2@0/2", "38.1@1/1" }, Placed(chart, chart.AnimalHeatPoints));
+            Assert.Equal(new[] { "80@0/2" }, Placed(chart, chart.PulsePoints));
+            Assert.Equal(new[] { "18@0/2" }, Placed(chart, chart.BreathPoints));
+            Assert.Equal(new[] { "入院—九时三十分@0/2" }, Events(chart));
+            Click("btnNextWeek");
+            Assert.Equal(8, chart.FirstDay);
+            Assert.Empty(chart.AnimalHeatPoints);
+            Assert.Empty(Messages);
+        }
+    }
+
+    // Job 9: the batch print of a range of chart pages.
+    public class BatchPrintTests : DialogTest
+    {
         [Fact]
-        public void BatchPreviewStacksTheChosenPages()
+        public void BatchPreviewStacksTheChosenPagesAndPrintsThem()
         {
             List<AnimalHeatReportBase> pages = null;
             int printed = 0;
-            OnDialog("FrmBatchPrintOption", form =>
+            Then(() =>
             {
+                FrmBatchPrintOption form = Top<FrmBatchPrintOption>();
                 Field<CheckBoxX>(form, "ckbAll").Checked = false;
                 Field<TextBoxX>(form, "txtPageFrom").Text = "1";
                 Field<TextBoxX>(form, "txtPageTo").Text = "2";
-                ClickLater(form, "btnPreview");
-            });
-            OnDialog("FrmBatchPrintPreview", form =>
+                Field<ButtonX>(form, "btnPreview").PerformClick();
+            }, () =>
             {
+                FrmBatchPrintPreview form = Top<FrmBatchPrintPreview>();
                 pages = Field<PanelAnimalHeat>(form, "panelEx1").Controls.Cast<AnimalHeatReportBase>().ToList();
                 Field<PrintDocument>(form, "printDocument1").PrintPage += (s, e) => printed++;
-                form.BeginInvoke(new Action(Field<ButtonItem>(form, "btnPrintf").PerformClick));
-            });
-            OnDialog("Print", form => ((Button)form.AcceptButton).PerformClick());
-            OnDialog("FrmBatchPrintPreview", form =>
-            {
-                form.Close();
-            });
-            Main.Open("FrmBatchPrintOption", 1);
+                Field<ButtonItem>(form, "btnPrintf").PerformClick();
+            }, () => ((Button)Application.OpenForms.Cast<Form>().Last().AcceptButton).PerformClick(),
+            () => Top<FrmBatchPrintPreview>().Close());
+            Open("FrmBatchPrintOption", 1);
             Assert.Equal(new[] { 1, 8 }, pages.Select(p => p.FirstDay));
             Assert.Equal(new[] { "37.2", "38.1" }, pages[0].AnimalHeatPoints.Select(p => p.Value));
             Assert.Equal(2, printed);
