@@ -60,6 +60,157 @@ namespace Signs.Tests
             Assert.Empty(chart.AnimalHeatPoints);
             Assert.Empty(Messages);
         }
+
+        // A left click at a point of the chart, as the mouse gives it.
+        private static void ClickAt(AnimalHeatReportBase chart, float x, float y)
+        {
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(chart, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)x, (int)y, 0) });
+        }
+
+        [Theory]
+        [InlineData(1, 2, null, "转入—十五时二十分@1/3", "手术—十时@2/2")]
+        [InlineData(2, 2, null, "出院—十时@0/2")]
+        [InlineData(3, 1, "insert into BA_BRZYXX values (3, '20261211', '08:00:00')", "入院—十时@0/2", "转入—九时@1/2", "死亡—八时@1/3")]
+        [InlineData(2, 1, "insert into BQ_JSXX00 (ZYID00, YEXM00, YECSRQ, YECSSJ, FMFS00, SFTWXS) values (2, '陈秀英之女', '2026-12-06', '08:30:00', '顺产', '1')",
+            "分娩—八时三十分@1/2", "入院—十四时十分@0/3", "手术—九时@2/2")]
+        public void TheEventsComeFromTheStaysRecordsAndMoveOutOfABandTaken(long zyid00, int page, string record, params string[] events)
+        {
+            if (record != null) Server.Execute(record, null);
+            AnimalHeatReportBase chart = FirstPage("CtrlAnimalHeatReport", zyid00);
+            for (int i = 1; i < page; i++) Click("btnNextWeek");
+            Assert.Equal(events, Events(chart));
+        }
+
+        [Fact]
+        public void PagesRunFromAdmissionToDischargeOrToToday()
+        {
+            AnimalHeatReportBase chart = Field<AnimalHeatReportBase>(screen = Open("CtrlAnimalHeatReport", 2), "animalHeatReport1");
+            Assert.Equal(new object[] { 8, "出院周" }, new object[] { chart.FirstDay, Field<ButtonX>(screen, "btnFinallyWeek").Text });
+            Click("btnNextWeek");
+            Click("btnFirstWeek");
+            Click("btnPreWeek");
+            Assert.Equal(new[] { "已是最后一周！", "已是第一周！" }, Boxes);
+            chart = Field<AnimalHeatReportBase>(screen = Open("CtrlAnimalHeatReport", 1), "animalHeatReport1");
+            Assert.Equal(new object[] { (DateTime.Today - new DateTime(2026, 12, 1)).Days / 7 * 7 + 1, "最近一周" }, new object[] { chart.FirstDay, Field<ButtonX>(screen, "btnFinallyWeek").Text });
+            DateTimePicker picker = Field<DateTimePicker>(screen, "dateTimePicker1");
+            picker.Value = new DateTime(2026, 12, 8, 10, 0, 0);
+            typeof(DateTimePicker).GetMethod("OnCloseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { EventArgs.Empty });
+            Assert.Equal(8, chart.FirstDay);
+        }
+
+        [Fact]
+        public void ADayClickedOpensItsEntryAndThePageShowsWhatWasEntered()
+        {
+            AnimalHeatReportBase chart = FirstPage("CtrlAnimalHeatReport", 1);
+            DateTime entered = DateTime.MinValue;
+            FrmAnimalHeatEntry entry = null;
+            Then(() =>
+            {
+                entry = Top<FrmAnimalHeatEntry>();
+                entered = Field<DateTimePicker>(entry, "dtStart").Value.Date;
+                Find<TextBox>(entry, "normaltemp_1_14_1").Text = "37.6";
+                Field<Button>(entry, "btnSave").PerformClick();
+            }, () => entry.Close());
+            ClickAt(chart, chart.SlotX(3, 0), chart.ValueToY(chart.TemperatureScale, 37));
+            entry.Dispose();
+            Assert.Equal(new DateTime(2026, 12, 3), entered);
+            Assert.Equal(new[] { "37.2@0/2", "38.1@1/1", "37.6@2/3" }, Placed(chart, chart.AnimalHeatPoints));
+        }
+
+        [Fact]
+        public void ABedEditedHoldsForItsPageOnly()
+        {
+            AnimalHeatReportBase chart = FirstPage("CtrlAnimalHeatReport", 1);
+            Then(() =>
+            {
+                Field<TextBox>(Top<FrmKsChUpdate>(), "txtNr").Text = "08";
+                Field<Button>(Top<FrmKsChUpdate>(), "btnOk").PerformClick();
+            });
+            Click("btnBedChange");
+            Assert.Contains("床号：08", chart.PatientLine);
+            Click("btnNextWeek");
+            Assert.Contains("床号：01->05", chart.PatientLine);
+            Click("btnPreWeek");
+            Assert.Contains("床号：08", chart.PatientLine);
+        }
+
+        [Fact]
+        public void ATransfersTimeSetForTheChartMovesItsEvent()
+        {
+            AnimalHeatReportBase chart = FirstPage("CtrlAnimalHeatReport", 1);
+            Click("btnNextWeek");
+            Then(() =>
+            {
+                FrmKsChUpdate form = Top<FrmKsChUpdate>();
+                Assert.Equal(new DateTime(2026, 12, 9, 15, 20, 0), Field<DateTimePicker>(form, "dttTime").Value);
+                Field<DateTimePicker>(form, "dttTime").Value = new DateTime(2026, 12, 10, 20, 0, 0);
+                Field<Button>(form, "btnOk").PerformClick();
+            });
+            Click("btnTurnTimeChange");
+            Assert.Equal(new[] { "转入—二十时@2/5", "手术—十时@2/2" }, Events(chart));
+        }
+
+        [Fact]
+        public void ADrainCategoryAddedBecomesARowOnceThePatientHasItsRecords()
+        {
+            AnimalHeatReportBase chart = FirstPage("CtrlAnimalHeatReport", 1);
+            Then(() =>
+            {
+                Field<TextBoxX>(Top<FrmInsertBqtzlb00>(), "txtMc").Text = "胸腔引流";
+                Field<TextBoxX>(Top<FrmInsertBqtzlb00>(), "txtDw").Text = "ml";
+                Field<ButtonX>(Top<FrmInsertBqtzlb00>(), "btn_Ok").PerformClick();
+            });
+            Click("buttonX1");
+            Assert.Equal(new[] { "添加成功，可以使用！" }, Boxes);
+            Assert.DoesNotContain("胸腔引流(ml)", chart.SignLabels);
+            Server.Execute("insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00) select 1, TZLBID, '20261203', '10', '120' from BQ_TZLB00 where TZLBMC = '胸腔引流'", null);
+            Click("btnFirstWeek");
+            Assert.Equal(new[] { "血压(mmHg)", "体重(kg)", "大便次数(次)", "尿量(ml)", "胸腔引流(ml)" }, chart.SignLabels);
+            Assert.Equal("120", chart.SignsInfos[2][4]);
+        }
+
+        [Fact]
+        public void ANewbornHasAChartFromBirthWithItsTransferRecords()
+        {
+            Server.Execute("insert into BQ_JSXX00 (ZYID00, YEXM00, YECSRQ, YECSSJ, FMFS00, SFTWXS) values (2, '陈秀英之女', '2026-12-06', '08:30:00', '顺产', '1')", null);
+            AnimalHeatReportBase chart = FirstPage("CtrlAnimalHeatReport", 2);
+            Field<ComboBoxEx>(screen, "cmbList").SelectedIndex = 1;
+            Click("btnFirstWeek");
+            Assert.Equal(new[] { "出生—八时三十分@0/2", "出院—十时@6/2" }, Events(chart));
+            string[] listed = null;
+            Then(() =>
+            {
+                FrmChildTurnDetail form = Top<FrmChildTurnDetail>();
+                Field<ButtonX>(form, "btnAdd").PerformClick();
+                Field<ComboBoxEx>(form, "cmbState").Text = "婴儿转出";
+                Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dttTime").Value = new DateTime(2026, 12, 8, 10, 0, 0);
+                Field<ButtonX>(form, "btnSave").PerformClick();
+                listed = Field<DataGridViewX>(form, "dgvList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["TZLBMC"].Value + " " + r.Cells["TZNR00"].Value).ToArray();
+                form.Close();
+            });
+            Click("btnChildTurn");
+            Assert.Equal(new[] { "婴儿转出 2026-12-08 10:00:00" }, listed);
+            Assert.Equal(new[] { "出生—八时三十分@0/2", "出院—十时@6/2", "转出—十时@2/2" }, Events(chart));
+        }
+
+        [Fact]
+        public void ThePagePrintsFromItsPreview()
+        {
+            FirstPage("CtrlAnimalHeatReport", 1);
+            int printed = 0;
+            Then(() =>
+            {
+                PrintPreviewDialog preview = Top<PrintPreviewDialog>();
+                // Mono's preview draws the page, but its print button only writes "do print here":
+                // the document is printed as .NET's print button does.
+                preview.Document.PrintPage += (s, e) => printed++;
+                preview.Document.Print();
+                preview.Close();
+            });
+            Click("btnPrint");
+            Assert.Equal(1, printed);
+            Assert.Empty(Messages);
+        }
     }
 
     // Job 9: the batch print of a range of chart pages.
