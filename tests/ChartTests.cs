@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BackEnd;
+using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Signs;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -241,6 +242,28 @@ namespace Signs.Tests
             Assert.Equal(new[] { "37.2", "38.1" }, pages[0].AnimalHeatPoints.Select(p => p.Value));
             Assert.Equal(2, printed);
             Assert.Empty(Messages);
+        }
+
+        [Theory]
+        [InlineData(true, "", "", "当前只支持打印20页，请手动选择页数！")]
+        [InlineData(false, "", "2", "打印起始页不能为空！")]
+        [InlineData(false, "0", "2", "打印起始页不能小于等于0！")]
+        [InlineData(false, "31", "31", "打印起始页不能大于总页数！")]
+        [InlineData(false, "1", "31", "打印结束页不能大于总页数！")]
+        [InlineData(false, "3", "2", "打印起始页不能大于结束页！")]
+        [InlineData(false, "1", "21", "当前只支持打印20页，请重新选择页数！")]
+        public void ARangeOutsideThePagesOrOfMoreThanTwentyIsRefused(bool all, string from, string to, string message)
+        {
+            Then(() =>
+            {
+                FrmBatchPrintOption form = Top<FrmBatchPrintOption>();
+                Field<CheckBoxX>(form, "ckbAll").Checked = all;
+                Field<TextBoxX>(form, "txtPageFrom").Text = from;
+                Field<TextBoxX>(form, "txtPageTo").Text = to;
+                Field<ButtonX>(form, "btnPreview").PerformClick();
+            }, () => Field<ButtonX>(Top<FrmBatchPrintOption>(), "btnCancel").PerformClick());
+            Show(new FrmBatchPrintOption(new Vw_bq_zybrlb_ydhlDTO { Zyid00 = 1 }, "AnimalHeatReport2") { MaxPage = 30 });
+            Assert.Equal(new[] { message }, Boxes);
         }
     }
 }
