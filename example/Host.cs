@@ -16,6 +16,11 @@ namespace SignsHost
         public static readonly Dictionary<string, Func<Vw_bq_zybrlb_ydhlDTO, Control>> Screens = new Dictionary<string, Func<Vw_bq_zybrlb_ydhlDTO, Control>>
         {
             { "CtrlSignsMoniter", p => new CtrlSignsMoniter() },
+            { "CtrlBatchEntry", p => new CtrlBatchEntry() },
+            { "FrmBatchAdd", p => new FrmBatchAdd() },
+            // The patient's intake and output from 07:00 yesterday, in the intensive care record's
+            // categories, as the batch entry's summary print figures them.
+            { "FrmDaysOutVolume", p => new FrmDaysOutVolume("2", p.Zyid00, 20, "2015", "2016", "2018", "2020", "2019", "", "", "", DateTime.Today.AddDays(-1), DateTime.Today) },
         };
 
         // Opens the back end (made from its schema and seed when missing) and logs the nurse in.

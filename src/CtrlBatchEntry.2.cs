@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Obvivio.Dal.Common;
 
-using Com.Obvivio.Dal.Package;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.NursingStation.Common;
-using Com.Obvivio.CommonEntity.Package;
-using Com.Obvivio.UI.Common;
 
 using DevComponents.Editors.DateTimeAdv;
 namespace Com.Obvivio.NursingStation.Signs

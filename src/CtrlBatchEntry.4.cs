@@ -2,23 +2,17 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-using Com.Obvivio.Component.Common;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.NursingStation.Signs;
-using Com.Obvivio.PubSystem.Common.Reportsevice;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.NursingStation.Common;
 using Com.Obvivio.PubSystem.Common;
 
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Common.Util;
-using Com.Obvivio.NursingStation.Common.Control;
 using DevComponents.DotNetBar.Rendering;
 using Com.Obvivio.NursingStation.Entity.Common;
 using System.Collections.Generic;
-using Com.Obvivio.PubSystem.Common.Constant;
-using Com.Obvivio.NursingStation.Common.BaseComponent;
 using com.obvivio.his.model.dto;
 
 namespace Com.Obvivio.NursingStation.Signs

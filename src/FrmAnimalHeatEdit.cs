@@ -25,7 +25,7 @@ namespace Com.Obvivio.NursingStation.Signs
 
         private void FrmAnimalHeatEdit_Load(object sender, EventArgs e)
         {
-            this.dttRq.Text = DateTime.Now.ToString("yyyy-MM-dd");
+            this.dttRq.Value = DateTime.Now.Date;
             // The hour picker gets the current hour, 0-23, as its starting value.
             this.numUdSj.Value = decimal.Parse(DateTime.Now.ToString("HH"));
             // The handlers are wired after the defaults are set, so setting them does not trigger
@@ -344,9 +344,7 @@ namespace Com.Obvivio.NursingStation.Signs
                 View_bq_brtzxx_tzlbDTO arg = new View_bq_brtzxx_tzlbDTO();
                 arg.Bq_brtzxx_zyid00 = long.Parse(this.dataGridViewX1.CurrentRow.Cells["zyid"].Value.ToString());
                 arg.Bq_brtzxx_jlrq00 = dttRq.Value.ToString("yyyyMMdd");
-                // The hour is sent zero-padded here ("8" becomes "08"), unlike the save and
-                // display paths, which use the unpadded number.
-                arg.Bq_brtzxx_jlsj00 = numUdSj.Value.ToString("00");
+                arg.Bq_brtzxx_jlsj00 = numUdSj.Value.ToString();
                 if (this.cmbTzlb.SelectedIndex != 0)
                 {
                     DevComponents.Editors.ComboItem selectItem = (DevComponents.Editors.ComboItem)this.cmbTzlb.SelectedItem;

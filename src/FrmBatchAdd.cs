@@ -8,7 +8,6 @@ using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.NursingStation.Common.UIBase;
 
 namespace Com.Obvivio.NursingStation.Signs
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Com.Obvivio.PubSystem.Common.CommonWinConstant;
-using Com.Obvivio.PubSystem.CommonEntity;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.Help;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity;
 using com.obvivio.his.model.extdto;

@@ -4,17 +4,9 @@ using System.Windows.Forms;
 using System.Collections;
 using Com.Obvivio.NursingStation.Common;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Entity.Signs;
 using DevComponents.AdvTree;
-using Com.Obvivio.NursingStation.Common.UseExService;
-using Com.Obvivio.NursingStation.Entity.DistributeNursing;
-using Com.Obvivio.PubSystem.Common.Entity.Query;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.BLL;
-using Com.Obvivio.NursingStation.Common.Ce.Bll;
 using Com.Obvivio.NursingStation.Entity;
-using Com.Obvivio.NursingStation.Entity.TemperaturesSystem;
-using Com.Obvivio.PubSystem.Common.Resources;
 
 
 namespace Com.Obvivio.NursingStation.Signs

@@ -1159,5 +1159,37 @@ namespace Com.Obvivio.NursingStation.Signs {
         }
 
         #endregion
+
+        private DevComponents.DotNetBar.PanelEx panelEx1;
+        private DevComponents.DotNetBar.ButtonX btnDelete;
+        private DevComponents.DotNetBar.Controls.CheckBoxX ckbNl;
+        private DevComponents.DotNetBar.LabelX labelX10;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbTime2;
+        private DevComponents.DotNetBar.ButtonX btnQuery;
+        private DevComponents.DotNetBar.LabelX labelX9;
+        private DevComponents.DotNetBar.LabelX labelX8;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbTime1;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput dttDate2;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput dttDate1;
+        private DevComponents.DotNetBar.LabelX labelX7;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtInName;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtOutName;
+        private DevComponents.DotNetBar.LabelX labelX6;
+        private DevComponents.DotNetBar.LabelX labelX5;
+        private DevComponents.DotNetBar.ButtonX btn_Ok;
+        private DevComponents.DotNetBar.ButtonX btn_Insert;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtOutDetails;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtOut;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtIn;
+        private DevComponents.DotNetBar.LabelX labelX4;
+        private DevComponents.DotNetBar.LabelX labelX3;
+        private DevComponents.DotNetBar.LabelX labelX2;
+        private DevComponents.DotNetBar.LabelX labelX1;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.RadioButton ckbtime1;
+        private System.Windows.Forms.RadioButton ckbtime2;
+        private string hldlb0;
+        private long zyid00;
+        private int perSize;
     }
 }

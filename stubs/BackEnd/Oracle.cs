@@ -10,6 +10,9 @@ namespace BackEnd
         public static DataTable QueryOracle(string sql)
         {
             sql = Regex.Replace(sql, @"\bsysdate\s*-\s*(\d+)", "datetime('now','localtime','-$1 days')", RegexOptions.IgnoreCase);
+            // SYSDATE + n days, and a date of TO_DATE less n days.
+            sql = Regex.Replace(sql, @"\bsysdate\s*\+\s*(\d+)", "datetime('now','localtime','+$1 days')", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"(\bto_date\([^()]*\))\s*-\s*(\d+)", "datetime($1,'-$2 days')", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bsysdate\b", "datetime('now','localtime')", RegexOptions.IgnoreCase);
             return Query(sql, null);
         }

@@ -7,7 +7,8 @@ create table ZY_BRXXB0 (ZYID00 integer primary key, ZYH000 text, XM0000 text, XB
     RYCWH0 text, DQBQ00 integer, DQKS00 integer, BRZT00 text, RYRQ00 text, RYSJ00 text, SJRYRQ text,
     SJRYSJ text, SJCYRQ text, SJCYSJ text, HLJB00 text, ZRZYBZ text);
 create view VW_BQ_ZYBRLB_YDHL as
-    select z.*, k.BMMC00 SSKSMC from ZY_BRXXB0 z left join BM_BMBM00 k on k.BMBH00 = z.DQKS00 where z.BRZT00 = '20';
+    select z.*, k.BMMC00 SSKSMC, cast(julianday('now', 'localtime', 'start of day') - julianday(substr(z.RYRQ00, 1, 4) || '-' || substr(z.RYRQ00, 5, 2) || '-' || substr(z.RYRQ00, 7, 2)) as integer) || '天' RYTSMS
+    from ZY_BRXXB0 z left join BM_BMBM00 k on k.BMBH00 = z.DQKS00 where z.BRZT00 = '20';
 create table BQ_TZLB00 (TZLBID integer primary key, TZLBMC text, DW0000 text, HLDLB0 text, SFMRTZ text,
     PXXSXH integer);
 create table BQ_BRTZXX (ID0000 integer primary key autoincrement, ZYID00 integer, TZLBID integer, JLRQ00 text,
@@ -17,3 +18,15 @@ create view VIEW_BQ_BRTZXX_TZLB as
     select t.*, l.TZLBMC, l.DW0000, l.HLDLB0, l.SFMRTZ, l.PXXSXH, z.XM0000, y.ZWXM00 LRRXM0
     from BQ_BRTZXX t join BQ_TZLB00 l on l.TZLBID = t.TZLBID join ZY_BRXXB0 z on z.ZYID00 = t.ZYID00
     left join BM_YGBM00 y on y.YGBH00 = t.LRR000;
+-- Batch entry: the categories' order and readings a day (LS0000: 1 a day, 2 morning and evening,
+-- 6 at each time slot), the orders (BQ_YJYZ00), ward moves, operations and the log of the nurses'
+-- edits.
+alter table BQ_TZLB00 add column PLXH00 integer;
+alter table BQ_TZLB00 add column LS0000 text;
+create table BQ_YJYZ00 (YZID00 integer primary key autoincrement, ZYID00 integer, ZLXMJC text, YZZT00 integer, TZRQ00 text);
+create table BQ_BRLDXX (LDLSH0 integer primary key autoincrement, ZYID00 integer, KSH000 integer, BQH000 integer, CH0000 text,
+    QSZT00 text, QSRQ00 text, QSSJ00 text, QSCZRQ text, QSCZSJ text, JSZT00 text, JSRQ00 text, JSSJ00 text, BZ0000 text);
+create table SS_YW0000 (SSDH00 integer primary key autoincrement, ZYGHID integer, MZZYBZ text, SQBQ00 integer, SSQSRQ text, SSZT00 text,
+    SSJSRQ text, SSJSSJ text, SSJCSJ text);
+create table BQ_HLCZRZ (ID0000 integer primary key autoincrement, ZYID00 integer, TZLBID integer, HLDLB0 text, JLRQ00 text, JLSJ00 text,
+    CZLX00 text, CZNR00 text, BZ0000 text, CZR000 integer, CZSJ00 text default (datetime('now', 'localtime')));

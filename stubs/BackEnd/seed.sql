@@ -16,3 +16,13 @@ insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000, LRRQ00, L
     (1, 1, '20261201', '10', '37.2', 1001, '20261201', '10:05:00'), (1, 2, '20261201', '10', '80', 1001, '20261201', '10:05:00'),
     (1, 3, '20261201', '10', '18', 1001, '20261201', '10:05:00'), (1, 1, '20261202', '06', '38.1', 1001, '20261202', '06:10:00'),
     (2, 1, '20261205', '14', '36.8', 1001, '20261205', '14:20:00'), (2, 2, '20261205', '14', '76', 1001, '20261205', '14:20:00');
+-- Batch entry: the order and readings a day of the sign categories, the intake and output
+-- categories of the intensive care record (HLDLB0 '2'), and the hospital whose summary print shows.
+update BQ_TZLB00 set PLXH00 = PXXSXH, LS0000 = case when TZLBID = 5 then '2' when TZLBID > 5 then '1' else '6' end where PXXSXH is not null;
+insert into BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, SFMRTZ) values
+    (2015, '入量名称', '2', '0'), (2016, '入量', '2', '0'), (2018, '出量名称', '2', '0'), (2019, '病情及护理措施', '2', '0'), (2020, '出量', '2', '0');
+insert into XT_XTCS00 values ('BQ_HLDSSYYMC', 'SERMYY');
+-- Patient 1's intensive care intake and output since 07:00 yesterday (the day the database is made).
+insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000) values
+    (1, 2016, strftime('%Y%m%d', 'now', 'localtime', '-1 day'), '09:00:00', '500', 1001), (1, 2016, strftime('%Y%m%d', 'now', 'localtime', '-1 day'), '15:00:00', '300', 1001),
+    (1, 2018, strftime('%Y%m%d', 'now', 'localtime', '-1 day'), '12:00:00', '尿', 1001), (1, 2020, strftime('%Y%m%d', 'now', 'localtime', '-1 day'), '12:00:00', '400', 1001);

@@ -64,6 +64,14 @@ namespace DevComponents.Editors.DateTimeAdv
         public eDotNetBarStyle Style { get; set; }
         public eTextAlignment WatermarkAlignment { get; set; }
 
+        // Text takes a date in any form DateTime.Parse reads, such as "2026-12-11" (Mono's picker
+        // reads only its own display format).
+        public override string Text
+        {
+            get { return base.Text; }
+            set { Value = DateTime.Parse(value); }
+        }
+
         public new eDateTimePickerFormat Format
         {
             get { return (eDateTimePickerFormat)base.Format; }

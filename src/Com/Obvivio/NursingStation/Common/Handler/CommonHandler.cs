@@ -14,6 +14,11 @@ namespace Com.Obvivio.NursingStation.Common.Handler
             return getComboxList(nameField, valueField, table, where, null, null, 0);
         }
 
+        public static ArrayList getComboxList(string nameField, string valueField, string table, string where, string firstName, string firstValue)
+        {
+            return getComboxList(nameField, valueField, table, where, firstName, firstValue, 0);
+        }
+
         // Name and value of each row of "select nameField, valueField from table where", after
         // a first item (such as "全部", "-1") when firstName is given.
         public static ArrayList getComboxList(string nameField, string valueField, string table, string where, string firstName, string firstValue, int type)

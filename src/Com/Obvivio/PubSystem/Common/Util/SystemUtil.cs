@@ -12,6 +12,9 @@ namespace Com.Obvivio.PubSystem.Common.Util
             get { return DateTime.Now; }
         }
 
+        // The date that stands for "none" in the yyyyMMdd date columns.
+        public static readonly string BeginDate = "19000101";
+
         // Writes an error to the client's log, the standard error here.
         public static void LogError(Exception ex)
         {

@@ -1,0 +1,239 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BackEnd;
+using com.obvivio.his.model.dto;
+using Com.Obvivio.NursingStation.Signs;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors.DateTimeAdv;
+using Xunit;
+
+namespace Signs.Tests
+{
+    // Jobs 3 and 4: batch entry of the ward's signs, and batch add.
+    public class BatchEntryTests : HostTest, IDisposable
+    {
+        // The texts of the MessageBox dialogs shown, each answered Yes (or OK).
+        private readonly List<string> boxes = new List<string>();
+        private readonly Timer answer = new Timer { Interval = 50 };
+
+        public BatchEntryTests()
+        {
+            // The screens read animalheatConfig.xml from the working directory.
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form.GetType().Name == "MessageBoxForm")
+                    {
+                        boxes.Add(Field<string>(form, "msgbox_text"));
+                        form.DialogResult = DialogResult.Yes;
+                        form.Close();
+                        return;
+                    }
+            };
+            answer.Start();
+        }
+
+        public new void Dispose()
+        {
+            answer.Dispose();
+            base.Dispose();
+        }
+
+        private static void Save(long zyid00, int tzlbid, string jlrq00, string jlsj00, string tznr00)
+        {
+            new SignsHander().SaveBRTZXX(new Bq_brtzxxDTO { Zyid00 = zyid00, Tzlbid = tzlbid, Jlrq00 = jlrq00, Jlsj00 = jlsj00, Tznr00 = tznr00, Lrr000 = 1001 });
+        }
+
+        private static string[] Saved(string jlrq00)
+        {
+            return Server.Query("select ZYID00, TZLBID, JLSJ00, TZNR00 from BQ_BRTZXX where JLRQ00 = @jlrq00 order by ZYID00, TZLBID", new { jlrq00 })
+                .Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).ToArray();
+        }
+
+        private CtrlBatchEntry OpenBatchEntry(int slot)
+        {
+            CtrlBatchEntry screen = (CtrlBatchEntry)Main.Open("CtrlBatchEntry", null);
+            Field<DateTimeInput>(screen, "dttJlrq").Value = new DateTime(2026, 12, 11);
+            Field<ComboBoxEx>(screen, "cmbJlsj").SelectedIndex = slot;
+            return screen;
+        }
+
+        // Runs the steps, one a timer tick, in the modal loop of the dialog that open shows; the
+        // last step closes it.
+        private static void InDialog(string name, Action open, params Action<Form>[] steps)
+        {
+            int next = 0;
+            bool busy = false;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == name);
+                    if (busy || dialog == null || next == steps.Length || Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")) return;
+                    busy = true;
+                    steps[next++](dialog);
+                    busy = false;
+                };
+                timer.Start();
+                open();
+            }
+            Assert.Equal(steps.Length, next);
+        }
+
+        [Fact]
+        public void ValuesOfTwoPatientsSavedInOneGoShowAgainAndAWrongTemperatureIsRefused()
+        {
+            CtrlBatchEntry screen = OpenBatchEntry(2);
+            DataGridViewX grid = Field<DataGridViewX>(screen, "dgvList");
+            Assert.Equal(new[] { "王建国", "陈秀英", "刘洋" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["XM0000"].Value));
+            grid.Rows[1].Cells["clm1"].Value = "36.8";
+            grid.Rows[1].Cells["clm2"].Value = "76";
+            grid.Rows[2].Cells["clm1"].Value = "42.6";
+            Field<ButtonItem>(screen, "btnSave").PerformClick();
+            Assert.Equal(new[] { "体温应输入34-42.5之间的值" }, boxes);
+            Assert.Same(grid.Rows[2].Cells["clm1"], grid.CurrentCell);
+            Assert.Empty(Saved("20261211"));
+
+            grid.Rows[2].Cells["clm1"].Value = "37.5";
+            Field<ButtonItem>(screen, "btnSave").PerformClick();
+            Assert.Equal(new[] { "体温应输入34-42.5之间的值", "保存成功" }, boxes);
+            Assert.Equal(new[] { "2 1 10 36.8", "2 2 10 76", "3 1 10 37.5" }, Saved("20261211"));
+            Assert.Equal(new object[] { null, "36.8", "37.5" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["clm1"].Value));
+            grid.CurrentCell = grid.Rows[2].Cells["clm2"];
+            DataGridViewRow history = Field<DataGridViewX>(screen, "dgvHistoryList").Rows[0];
+            Assert.Equal("刘洋", Field<LabelX>(screen, "lblXm").Text);
+            Assert.Equal("20261211 10 37.5", history.Cells["dgvHistoryListJlrq00"].Value + " " + history.Cells["dgvHistoryListJlsj00"].Value + " " + history.Cells["dgvHistoryList1"].Value);
+            Assert.Equal(1L, Server.Scalar("select count(*) from BQ_HLCZRZ where ZYID00 = 2 and CZNR00 = '编辑脉搏数据(批量录入)' and BZ0000 like '%增加数据：时刻:10值:76/'", null));
+        }
+
+        // A filter box lists only its patients, and the type column names each patient's groups
+        // (here: those of the boxes ticked).
+        [Theory]
+        [InlineData("rbLevel1", "陈秀英 一级护理")]
+        [InlineData("rbBw", "刘洋 病危")]
+        [InlineData("rbHot2", "王建国 发烧38.5")]
+        [InlineData("rbXy", "陈秀英 ")]
+        [InlineData("rbLevel1,rbBw", "陈秀英 一级护理,刘洋 病危")]
+        public void FilterBoxesListTheirPatients(string boxNames, string listed)
+        {
+            Server.Execute("insert into BQ_YJYZ00 (ZYID00, ZLXMJC, YZZT00) values (3, '病危', 2), (2, '病危', 9)", null);
+            Save(1, 1, "20261209", "10", "38.6");
+            Save(2, 5, "20261210", "02", "120/80");
+            Save(3, 5, "20261210", "02", "130/95");
+            Save(3, 1, "20261207", "10", "38.6");
+            CtrlBatchEntry screen = OpenBatchEntry(2);
+            Field<CheckBox>(screen, "rbQy").Checked = false;
+            CheckBox[] ticked = boxNames.Split(',').Select(name => Field<CheckBox>(screen, name)).ToArray();
+            foreach (CheckBox box in ticked)
+                box.Checked = true;
+            Assert.Equal(listed, string.Join(",", Field<DataGridViewX>(screen, "dgvList").Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells["XM0000"].Value + " " + string.Join(" ", ticked.Select(b => b.Text).Where(t => Convert.ToString(r.Cells["BRLX00"].Value).Contains(t))))));
+            Assert.Empty(boxes);
+        }
+
+        // A value is saved at the time of its slot (the category's readings a day: 6 at each slot,
+        // 2 morning and evening) and shows again in the slots of that time only.
+        [Theory]
+        [InlineData("clm1", 2, "10", 2, 3)]
+        [InlineData("clm5", 1, "02", 0, 3)]
+        [InlineData("clm5", 4, "06", 5, 2)]
+        public void ValuesBindToTheirTimeSlot(string column, int slot, string savedAt, int shownAt, int notShownAt)
+        {
+            CtrlBatchEntry screen = OpenBatchEntry(slot);
+            DataGridViewX grid = Field<DataGridViewX>(screen, "dgvList");
+            grid.Rows[0].Cells[column].Value = "37";
+            Field<ButtonItem>(screen, "btnSave").PerformClick();
+            Assert.Equal(new[] { "1 " + column.Substring(3) + " " + savedAt + " 37" }, Saved("20261211"));
+            Field<ComboBoxEx>(screen, "cmbJlsj").SelectedIndex = shownAt;
+            Assert.Equal("37", grid.Rows[0].Cells[column].Value);
+            Field<ComboBoxEx>(screen, "cmbJlsj").SelectedIndex = notShownAt;
+            Assert.Null(grid.Rows[0].Cells[column].Value);
+            Assert.Equal(new[] { "保存成功" }, boxes);
+        }
+
+        // Intensive care intake (2016) and output (2018 name, 2020 amount) of patient 3 from
+        // 07:00 on 12-10 to 07:00 on 12-11.
+        private static void SaveIntakeAndOutput()
+        {
+            Save(3, 2016, "20261210", "06:30:00", "1000");
+            Save(3, 2016, "20261210", "09:00:00", "500");
+            Save(3, 2016, "20261210", "15:00:00", "300");
+            Save(3, 2018, "20261210", "12:00:00", "尿");
+            Save(3, 2020, "20261210", "12:00:00", "400");
+            Save(3, 2018, "20261211", "06:00:00", "尿量");
+            Save(3, 2020, "20261211", "06:00:00", "100");
+            Save(3, 2016, "20261211", "08:00:00", "200");
+        }
+
+        [Fact]
+        public void SummaryPrintShowsEachTickedPatientsSlotsAndIntakeAndOutput()
+        {
+            SaveIntakeAndOutput();
+            Save(3, 1, "20261211", "10", "37.5");
+            Save(3, 1, "20261211", "14", "38");
+            Save(3, 2, "20261211", "10", "88");
+            CtrlBatchEntry screen = OpenBatchEntry(2);
+            Field<DataGridViewX>(screen, "dgvList").Rows[0].Cells["Check"].Value = "0";
+            Field<ButtonItem>(screen, "btn_printHz").PerformClick();
+            Form preview = Application.OpenForms.Cast<Form>().Single(f => f.Text == "体征汇总单打印");
+            DataTable table = Field<DataTable[]>(preview, "tables")[0];
+            preview.Close();
+            Assert.Equal(new[] { "02 陈秀英 24小时总入量:0  出量:0", "03 刘洋 37.5 38 88 24小时总入量:800  出量:500  (其中尿量500ml)" },
+                table.Rows.Cast<DataRow>().Select(r => string.Join(" ", new[] { "CH0000", "XM0000", "TW0010", "TW0014", "MB0000", "CRL000" }.Select(c => r[c]).Where(v => v != DBNull.Value))));
+            Assert.Empty(boxes);
+        }
+
+        // The totals of the intake and output, or the urine alone.
+        [Theory]
+        [InlineData(false, "24小时总入量 800 出量 500 (其中尿量500ml)")]
+        [InlineData(true, "24小时  尿量 500 ")]
+        public void DaysOutVolumeTotalsTheRange(bool urine, string totals)
+        {
+            SaveIntakeAndOutput();
+            using (FrmDaysOutVolume form = new FrmDaysOutVolume("2", 3, 20, "2015", "2016", "2018", "2020", "2019", "", "", "", new DateTime(2026, 12, 10), new DateTime(2026, 12, 11)))
+            {
+                form.Show();
+                Field<CheckBoxX>(form, "ckbNl").Checked = urine;
+                Field<ButtonX>(form, "btnQuery").PerformClick();
+                Assert.Equal(totals, string.Join(" ", new[] { "txtInName", "txtIn", "txtOutName", "txtOut", "txtOutDetails" }.Select(n => Field<TextBoxX>(form, n).Text)));
+            }
+        }
+
+        [Fact]
+        public void BatchAddAddsChangesAndDeletesARecord()
+        {
+            FrmBatchAdd screen = (FrmBatchAdd)Main.Open("FrmBatchAdd", null);
+            Field<DateTimeInput>(screen, "dttRq").Value = new DateTime(2026, 12, 11);
+            Field<NumericUpDown>(screen, "numUdSj").Value = 8;
+            DataGridViewX grid = Field<DataGridViewX>(screen, "dataGridViewX1");
+            Action<Form> at8 = f =>
+            {
+                Field<DateTimePicker>(f, "dttRq").Value = new DateTime(2026, 12, 11);
+                Field<NumericUpDown>(f, "numUdSj").Value = 8;
+            };
+            InDialog("FrmAnimalHeatEdit", () => Field<ButtonItem>(screen, "btnAdd").PerformClick(), at8,
+                f => Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells["column3"].Value = "18",
+                f => Field<ButtonItem>(f, "btnSave").PerformClick(),
+                f => Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells["column3"].Value = "20",
+                f => Field<ButtonItem>(f, "btnSave").PerformClick(),
+                f => Field<ButtonItem>(f, "BtnClose").PerformClick());
+            Assert.Equal(new[] { "3 3 8 20" }, Saved("20261211"));
+            Assert.Equal("20", grid.Rows[2].Cells["column3"].Value);
+
+            InDialog("FrmAnimalHeatEdit", () => Field<ButtonItem>(screen, "btnUpdate").PerformClick(), at8,
+                f => Field<DataGridViewX>(f, "dataGridViewX1").CurrentCell = Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells[0],
+                f => Field<ButtonItem>(f, "butdel").PerformClick(),
+                f => Field<ButtonItem>(f, "BtnClose").PerformClick());
+            Assert.Empty(Saved("20261211"));
+            Assert.Null(grid.Rows[2].Cells["column3"].Value);
+            Assert.Equal(new[] { "保存成功", "保存成功", "是否删除？" }, boxes);
+        }
+    }
+}
