@@ -591,6 +591,7 @@ namespace Com.Obvivio.NursingStation.Signs
                 }
                 this.dgvList.SelectionChanged += new System.EventHandler(this.dgvList_SelectionChanged);
                 // Called once by hand so the dependent view matches the new first selection.
+                this.oldSelectZyid00 = string.Empty;
                 this.dgvList_SelectionChanged(null, null);
             }
             catch (Exception ee)

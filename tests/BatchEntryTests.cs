@@ -93,24 +93,35 @@ namespace Signs.Tests
             CtrlBatchEntry screen = OpenBatchEntry(2);
             DataGridViewX grid = Field<DataGridViewX>(screen, "dgvList");
             Assert.Equal(new[] { "王建国", "陈秀英", "刘洋" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["XM0000"].Value));
-            grid.Rows[1].Cells["clm1"].Value = "36.8";
-            grid.Rows[1].Cells["clm2"].Value = "76";
-            grid.Rows[2].Cells["clm1"].Value = "42.6";
-            Field<ButtonItem>(screen, "btnSave").PerformClick();
-            Assert.Equal(new[] { "体温应输入34-42.5之间的值" }, boxes);
-            Assert.Same(grid.Rows[2].Cells["clm1"], grid.CurrentCell);
-            Assert.Empty(Saved("20261211"));
-
+            grid.Rows[0].Cells["clm1"].Value = "42.6";
+            grid.Rows[0].Cells["clm2"].Value = "76";
             grid.Rows[2].Cells["clm1"].Value = "37.5";
             Field<ButtonItem>(screen, "btnSave").PerformClick();
-            Assert.Equal(new[] { "体温应输入34-42.5之间的值", "保存成功" }, boxes);
-            Assert.Equal(new[] { "2 1 10 36.8", "2 2 10 76", "3 1 10 37.5" }, Saved("20261211"));
-            Assert.Equal(new object[] { null, "36.8", "37.5" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["clm1"].Value));
+            Assert.Equal(new[] { "体温应输入34-42.5之间的值" }, boxes);
+            Assert.Same(grid.Rows[0].Cells["clm1"], grid.CurrentCell);
+            Assert.Empty(Saved("20261211"));
+
+            grid.Rows[0].Cells["clm1"].Value = "36.8";
+            Field<ButtonItem>(screen, "btnSave").PerformClick();
+            Assert.Equal(new[] { "1 1 10 36.8", "1 2 10 76", "3 1 10 37.5" }, Saved("20261211"));
+            Assert.Equal(new object[] { "36.8", null, "37.5" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["clm1"].Value));
+            Assert.Equal("王建国 20261211 10 36.8 76", History(screen));
+            grid.Rows[0].Cells["clm2"].Value = "";
+            Field<ButtonItem>(screen, "btnSave").PerformClick();
+            Assert.Equal(new[] { "1 1 10 36.8", "3 1 10 37.5" }, Saved("20261211"));
+            Assert.Equal("王建国 20261211 10 36.8 ", History(screen));
             grid.CurrentCell = grid.Rows[2].Cells["clm2"];
-            DataGridViewRow history = Field<DataGridViewX>(screen, "dgvHistoryList").Rows[0];
-            Assert.Equal("刘洋", Field<LabelX>(screen, "lblXm").Text);
-            Assert.Equal("20261211 10 37.5", history.Cells["dgvHistoryListJlrq00"].Value + " " + history.Cells["dgvHistoryListJlsj00"].Value + " " + history.Cells["dgvHistoryList1"].Value);
-            Assert.Equal(1L, Server.Scalar("select count(*) from BQ_HLCZRZ where ZYID00 = 2 and CZNR00 = '编辑脉搏数据(批量录入)' and BZ0000 like '%增加数据：时刻:10值:76/'", null));
+            Assert.Equal("刘洋 20261211 10 37.5 ", History(screen));
+            Assert.Equal(new[] { "体温应输入34-42.5之间的值", "保存成功", "保存成功" }, boxes);
+            Assert.Equal(new[] { "1 增加数据：时刻:10值:76/", "3 删除数据：时刻:10值:76/" }, Server.Query("select CZLX00, substr(BZ0000, instr(BZ0000, '20261211') + 8) from BQ_HLCZRZ"
+                + " where ZYID00 = 1 and CZNR00 = '编辑脉搏数据(批量录入)' order by ID0000", null).Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+        }
+
+        // The selected patient's name and latest day and time, temperature and pulse.
+        private static string History(CtrlBatchEntry screen)
+        {
+            DataGridViewRow row = Field<DataGridViewX>(screen, "dgvHistoryList").Rows[0];
+            return Field<LabelX>(screen, "lblXm").Text + " " + string.Join(" ", new[] { "dgvHistoryListJlrq00", "dgvHistoryListJlsj00", "dgvHistoryList1", "dgvHistoryList2" }.Select(c => row.Cells[c].Value));
         }
 
         // A filter box lists only its patients, and the type column names each patient's groups
