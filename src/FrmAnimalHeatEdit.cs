@@ -30,7 +30,7 @@ namespace Com.Obvivio.NursingStation.Signs
             this.numUdSj.Value = decimal.Parse(DateTime.Now.ToString("HH"));
             // The handlers are wired after the defaults are set, so setting them does not trigger
             // a rebind before the lists are loaded.
-            dttRq.TextChanged += new EventHandler(dttRq_TextChanged);
+            dttRq.ValueChanged += new EventHandler(dttRq_TextChanged);
             numUdSj.ValueChanged += new EventHandler(numUdSj_ValueChanged);
             //获取病人列表
             GetPatientList();

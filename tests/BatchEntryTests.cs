@@ -221,13 +221,18 @@ namespace Signs.Tests
         public void BatchAddAddsChangesAndDeletesARecord()
         {
             FrmBatchAdd screen = (FrmBatchAdd)Main.Open("FrmBatchAdd", null);
-            Field<DateTimeInput>(screen, "dttRq").Value = new DateTime(2026, 12, 11);
-            Field<NumericUpDown>(screen, "numUdSj").Value = 8;
             DataGridViewX grid = Field<DataGridViewX>(screen, "dataGridViewX1");
+            Field<NumericUpDown>(screen, "numUdSj").Value = 10;
+            Field<DateTimeInput>(screen, "dttRq").Value = new DateTime(2026, 12, 1);
+            Assert.Equal("37.2", grid.Rows[0].Cells["column1"].Value);
+            Field<NumericUpDown>(screen, "numUdSj").Value = 8;
+            Field<DateTimeInput>(screen, "dttRq").Value = new DateTime(2026, 12, 11);
+            string shown = null;
             Action<Form> at8 = f =>
             {
-                Field<DateTimePicker>(f, "dttRq").Value = new DateTime(2026, 12, 11);
                 Field<NumericUpDown>(f, "numUdSj").Value = 8;
+                Field<DateTimePicker>(f, "dttRq").Value = new DateTime(2026, 12, 11);
+                shown = Convert.ToString(Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells["column3"].Value);
             };
             InDialog("FrmAnimalHeatEdit", () => Field<ButtonItem>(screen, "btnAdd").PerformClick(), at8,
                 f => Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells["column3"].Value = "18",
@@ -237,11 +242,13 @@ namespace Signs.Tests
                 f => Field<ButtonItem>(f, "BtnClose").PerformClick());
             Assert.Equal(new[] { "3 3 8 20" }, Saved("20261211"));
             Assert.Equal("20", grid.Rows[2].Cells["column3"].Value);
+            Assert.Equal("", shown);
 
             InDialog("FrmAnimalHeatEdit", () => Field<ButtonItem>(screen, "btnUpdate").PerformClick(), at8,
                 f => Field<DataGridViewX>(f, "dataGridViewX1").CurrentCell = Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells[0],
                 f => Field<ButtonItem>(f, "butdel").PerformClick(),
                 f => Field<ButtonItem>(f, "BtnClose").PerformClick());
+            Assert.Equal("20", shown);
             Assert.Empty(Saved("20261211"));
             Assert.Null(grid.Rows[2].Cells["column3"].Value);
             Assert.Equal(new[] { "保存成功", "保存成功", "是否删除？" }, boxes);

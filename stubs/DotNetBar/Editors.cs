@@ -72,6 +72,13 @@ namespace DevComponents.Editors.DateTimeAdv
             set { Value = DateTime.Parse(value); }
         }
 
+        // The text changes with the value, as on .NET (Mono's picker raises only ValueChanged).
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            OnTextChanged(e);
+        }
+
         public new eDateTimePickerFormat Format
         {
             get { return (eDateTimePickerFormat)base.Format; }
