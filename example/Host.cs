@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using BackEnd;
 using com.obvivio.his.model.dto;
@@ -26,6 +27,9 @@ namespace SignsHost
         // Opens the back end (made from its schema and seed when missing) and logs the nurse in.
         public static void Start()
         {
+            // The module reads its files (animalheatConfig.xml) from the working directory: the
+            // program's own, where the shell starts it.
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             Server.Open();
             DataRow nurse = Server.Query("select y.YGBH00, y.ZWXM00, b.BMBH00, b.BMMC00 from BM_YGBM00 y join BM_BMBM00 b on b.BMBH00 = y.BMBH00 order by y.YGBH00 limit 1", null).Rows[0];
             CommonUIUtil.SetCurUserContext(new UserContext(Convert.ToInt64(nurse[0]), (string)nurse[1], Convert.ToString(nurse[2]), (string)nurse[3]));

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BackEnd;
@@ -24,8 +23,6 @@ namespace Signs.Tests
 
         public BatchEntryTests()
         {
-            // The screens read animalheatConfig.xml from the working directory.
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             answer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
