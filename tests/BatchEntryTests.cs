@@ -131,7 +131,7 @@ namespace Signs.Tests
         [InlineData("rbLevel1,rbBw", "陈秀英 一级护理,刘洋 病危")]
         public void FilterBoxesListTheirPatients(string boxNames, string listed)
         {
-            Server.Execute("insert into BQ_YJYZ00 (ZYID00, ZLXMJC, YZZT00) values (3, '病危', 2), (2, '病危', 9)", null);
+            Server.Execute("delete from BQ_YJYZ00; insert into BQ_YJYZ00 (ZYID00, ZLXMJC, YZZT00) values (3, '病危', 2), (2, '病危', 9)", null);
             Save(1, 1, "20261209", "10", "38.6");
             Save(2, 5, "20261210", "02", "120/80");
             Save(3, 5, "20261210", "02", "130/95");

@@ -18,15 +18,21 @@ create view VIEW_BQ_BRTZXX_TZLB as
     select t.*, l.TZLBMC, l.DW0000, l.HLDLB0, l.SFMRTZ, l.PXXSXH, z.XM0000, y.ZWXM00 LRRXM0
     from BQ_BRTZXX t join BQ_TZLB00 l on l.TZLBID = t.TZLBID join ZY_BRXXB0 z on z.ZYID00 = t.ZYID00
     left join BM_YGBM00 y on y.YGBH00 = t.LRR000;
--- Batch entry: the categories' order and readings a day (LS0000: 1 a day, 2 morning and evening,
--- 6 at each time slot), the orders (BQ_YJYZ00), ward moves, operations and the log of the nurses'
--- edits.
+-- Sign categories: the readings a day (LS0000: 1 a day, 2 morning and evening, 6 at each time
+-- slot) and the order (PLXH00) of the free ones.
 alter table BQ_TZLB00 add column PLXH00 integer;
 alter table BQ_TZLB00 add column LS0000 text;
-create table BQ_YJYZ00 (YZID00 integer primary key autoincrement, ZYID00 integer, ZLXMJC text, YZZT00 integer, TZRQ00 text);
+-- A patient's stays: admission (新入), transfers (转入), bed changes, discharge, by ward and bed.
 create table BQ_BRLDXX (LDLSH0 integer primary key autoincrement, ZYID00 integer, KSH000 integer, BQH000 integer, CH0000 text,
     QSZT00 text, QSRQ00 text, QSSJ00 text, QSCZRQ text, QSCZSJ text, JSZT00 text, JSRQ00 text, JSSJ00 text, BZ0000 text);
+-- Operations: applied for (SSQSRQ, SQBQ00, SSZT00) and done (SSRQ00, SSSJ00); SSJCSJ '0' marks one
+-- struck out on the temperature chart.
 create table SS_YW0000 (SSDH00 integer primary key autoincrement, ZYGHID integer, MZZYBZ text, SQBQ00 integer, SSQSRQ text, SSZT00 text,
-    SSJSRQ text, SSJSSJ text, SSJCSJ text);
+    SSMC00 text, SSRQ00 text, SSSJ00 text, SSJSRQ text, SSJSSJ text, SSJCSJ text);
+-- The log of the nurses' edits, and the system's notices to the doctors.
 create table BQ_HLCZRZ (ID0000 integer primary key autoincrement, ZYID00 integer, TZLBID integer, HLDLB0 text, JLRQ00 text, JLSJ00 text,
     CZLX00 text, CZNR00 text, BZ0000 text, CZR000 integer, CZSJ00 text default (datetime('now', 'localtime')));
+create table XT_XTTSXX (ID0000 integer primary key autoincrement, XTDM00 text, FSDX00 text, XXNR00 text,
+    CZYKS0 integer, CZYXM0 text, CZRQ00 text, YXQ000 text);
+-- The patients' orders (YZZT00 1 to 3 in force, TZRQ00 the date stopped).
+create table BQ_YJYZ00 (YZID00 integer primary key autoincrement, ZYID00 integer, ZLXMJC text, YZZT00 integer, TZRQ00 text);
