@@ -25,6 +25,7 @@ namespace SignsHost
             { "CtrlAnimalHeatReport3", p => { CtrlAnimalHeatReport3 c = new CtrlAnimalHeatReport3(p); c.ReBind(p); return c; } },
             { "FrmAnimalHeatEntry", p => new FrmAnimalHeatEntry(p, SystemUtil.Now.ToString("yyyyMMdd"), SystemUtil.Now.ToString("yyyyMMdd"), "") },
             { "CtrlAnimalHeatEntry", p => EntryFor(p) },
+            { "CtrlAnimalHeatExchange", p => new CtrlAnimalHeatExchange() },
         };
 
         // The ward entry, on the patient's today as the shell's patient change sets it.

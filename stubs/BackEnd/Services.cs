@@ -25,9 +25,10 @@ namespace BackEnd
                     return Rows("select * from BQ_TZLB00 where HLDLB0 = @Hldlb0 and (@Sfmrtz is null or SFMRTZ = @Sfmrtz) and PXXSXH is not null order by PXXSXH", request, Dto + "Bq_tzlb00DTO");
                 case "HS_BACK_VITAL_0019":
                 {
-                    // The day's records of the patient (or infant) and kind; given a range, also the
-                    // range's other free categories, with no value for the day.
-                    string where = " where ZYID00 = @Zyid00 and HLDLB0 = @Hldlb0 and SFMRTZ = @Sfmrtz and ifnull(YEXM00, '') = ifnull(@Yexm00, '')";
+                    // The day's records of the patient (or infant) and kind in the entry's categories
+                    // (the events, with no order, aside); given a range, also the range's other free
+                    // categories, with no value for the day.
+                    string where = " where ZYID00 = @Zyid00 and HLDLB0 = @Hldlb0 and SFMRTZ = @Sfmrtz and PXXSXH is not null and ifnull(YEXM00, '') = ifnull(@Yexm00, '')";
                     ArrayList day = Rows("select * from VIEW_BQ_BRTZXX_TZLB" + where + " and JLRQ00 = @Jlrq00 order by PXXSXH, JLSJ00", request, ExtDto + "Bq_brtzxxExtDTO");
                     if (Get(request, "Jlrq00start") != null)
                         day.AddRange(Rows("select distinct TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH from VIEW_BQ_BRTZXX_TZLB" + where + " and JLRQ00 between @Jlrq00start and @Jlrq00end"
