@@ -36,3 +36,18 @@ create table XT_XTTSXX (ID0000 integer primary key autoincrement, XTDM00 text, F
     CZYKS0 integer, CZYXM0 text, CZRQ00 text, YXQ000 text);
 -- The patients' orders (YZZT00 1 to 3 in force, TZRQ00 the date stopped).
 create table BQ_YJYZ00 (YZID00 integer primary key autoincrement, ZYID00 integer, ZLXMJC text, YZZT00 integer, TZRQ00 text);
+-- A stay's record (LSH000 is its ZYID00): the death date and time.
+create table BA_BRZYXX (LSH000 integer primary key, SWRQ00 text, SWSJ00 text);
+-- Texts kept for a patient's nursing record pages: 科室流转 and 床位流转 of a page (YM0000), the
+-- corrected 转科时间 of a movement (LDLSH0, 'yyyyMMdd HH:mm:ss').
+create table BQ_BRHLBT (ID0000 integer primary key autoincrement, ZYID00 integer, HLDLB0 text, YM0000 integer,
+    BTNR00 text, BZ0000 text, LDLSH0 integer);
+-- Births recorded on the mother's stay: the newborn's name, birth date ('yyyy-MM-dd') and time,
+-- delivery method, whether it is shown on the chart (SFTWXS), height and weight (g).
+create table BQ_JSXX00 (ID0000 integer primary key autoincrement, ZYID00 integer, YEXM00 text, YECSRQ text,
+    YECSSJ text, FMFS00 text, SFTWXS text, YESG00 numeric, YETZ00 numeric);
+-- Front-end functions granted to a user.
+create table XT_YHGNQX (YGBH00 integer, GNID00 text);
+-- A category's row label under the temperature chart (DYBZ00) and the departments it is for (KSTYXM).
+alter table BQ_TZLB00 add column DYBZ00 text;
+alter table BQ_TZLB00 add column KSTYXM text;

@@ -54,3 +54,14 @@ insert into SS_YW0000 (SSDH00, ZYGHID, SSMC00, SSRQ00, SSSJ00) values (501, 2, '
 insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH) values (55, '出量明细', null, '2', '0', null);
 -- 陈秀英 is critically ill (病危) by an order in force.
 insert into BQ_YJYZ00 (ZYID00, ZLXMJC, YZZT00, TZRQ00) values (2, '病危', 1, null), (1, '病重', 4, '20261203');
+-- The chart rows and the categories of the chart's events; the nurse may add drain categories.
+update BQ_TZLB00 set DYBZ00 = TZLBMC || '(' || DW0000 || ')' where TZLBID in (5, 6, 7, 8);
+insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH) values
+    (22, '手术日数', null, '0', '0', null), (23, '婴儿转出', null, '0', '0', null), (24, '婴儿转院', null, '0', '0', null);
+insert into XT_YHGNQX values (1001, 'HS_FRONT_RCGL00_0024');
+-- 王建国 moved to 心外科 on his 9th day and had an operation there; 陈秀英 is to leave on 12-12.
+update BQ_BRLDXX set JSZT00 = '转出', JSRQ00 = '20261209', JSSJ00 = '15:20:00', BZ0000 = '心内科' where ZYID00 = 1 and QSZT00 = '新入';
+insert into BQ_BRLDXX (ZYID00, KSH000, BQH000, CH0000, QSZT00, QSRQ00, QSSJ00, BZ0000) values (1, 203, 101, '05', '转入', '20261209', '15:20:00', '心外科');
+update BQ_BRLDXX set JSZT00 = '出院', JSRQ00 = '20261212', JSSJ00 = '10:00:00', BZ0000 = '心内科' where ZYID00 = 2 and QSZT00 = '新入';
+update ZY_BRXXB0 set SJCYRQ = '20261212', SJCYSJ = '10:00:00' where ZYID00 = 2;
+insert into SS_YW0000 (SSDH00, ZYGHID, SSMC00, SSRQ00, SSSJ00) values (502, 1, '冠状动脉旁路移植术', '20261210', '10:00:00');
