@@ -16,6 +16,14 @@ namespace SignsHost
         public static readonly Dictionary<string, Func<Vw_bq_zybrlb_ydhlDTO, Control>> Screens = new Dictionary<string, Func<Vw_bq_zybrlb_ydhlDTO, Control>>
         {
             { "CtrlSignsMoniter", p => new CtrlSignsMoniter() },
+            { "FrmTemplateMgr_Hos", p => new FrmTemplateMgr_Hos() },
+            { "FrmTemplateMgr_Dept", p => new FrmTemplateMgr_Dept() },
+            { "FrmTemplateMgr_User", p => new FrmTemplateMgr_User() },
+            { "FrmTemplateMgr_General_Dept", p => new FrmTemplateMgr_General_Dept() },
+            { "FrmTemplateMgr_General_User", p => new FrmTemplateMgr_General_User() },
+            { "FrmAnimalHeatTemplate_Show", p => new Com.Obvivio.NursingStation.NsOfficeEditor.FrmAnimalHeatTemplate_Show("0") },
+            { "CtrlSigns", p => new CtrlSigns(p) },
+            { "CtrlAnimalHeat", p => new CtrlAnimalHeat(p) },
         };
 
         // Opens the back end (made from its schema and seed when missing) and logs the nurse in.

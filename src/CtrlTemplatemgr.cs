@@ -2,23 +2,16 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Com.Obvivio.PubSystem.Common.Datas;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.Common.Base;
 using Com.Obvivio.PubSystem.Common.Util;
 using DevComponents.DotNetBar;
 using com.obvivio.his.model.extdto;
 using DevComponents.DotNetBar.Controls;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.NursingStation.Entity.Common;
-using com.obvivio.cache;
 using com.obvivio.his.model;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using com.obvivio.his.model.dto;
-using com.obvivio.his.model.bl;
-using Com.Obvivio.PubSystem.CommonUI.UC;
-using Com.Obvivio.PubSystem.CommonUI.Components;
-using com.obvivio.his.ts;
 
 namespace Com.Obvivio.NursingStation.Signs
 {
@@ -348,15 +341,15 @@ namespace Com.Obvivio.NursingStation.Signs
 		}
 		
 		/// <summary>
-		/// Rebuilds the template grid for the selected category; a category without an id shows an
-		/// empty grid.
+		/// Rebuilds the template grid for the selected category; no selected row, or a category
+		/// without an id, shows an empty grid.
 		/// </summary>
 		private void BindDgvTemplate()
 		{
 			try
 			{
 				dgvTemplate.Rows.Clear();
-				if(dgvSort.CurrentRow.Cells["Mbflid"].Value != null&&
+				if(dgvSort.CurrentRow != null && dgvSort.CurrentRow.Cells["Mbflid"].Value != null&&
 			    dgvSort.CurrentRow.Cells["Mbflid"].Value.ToString() != "" )
 				{
 					View_tzmb_with_tzmbmxExtDTO dto = new View_tzmb_with_tzmbmxExtDTO();

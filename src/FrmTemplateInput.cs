@@ -74,10 +74,8 @@ namespace Com.Obvivio.NursingStation.Signs
                 cmbZt.SelectedIndex = 0;
                 if (row != null)
                 {
-                    // Index 0 of cmbZt is "有效" (value "1") and index 1 is "无效" (value "0"), so the
-                    // stored flag is used directly as a list position. Only 0 and 1 are in range;
-                    // any other value throws and is reported by the catch below.
-                    cmbZt.SelectedIndex = Convert.ToInt32(row.Cells["Bq_tzmb00_yxbz00"].Value);
+                    // The stored flag selects its item by value: "1" is "有效" and "0" is "无效".
+                    cmbZt.SelectedValue = Convert.ToString(row.Cells["Bq_tzmb00_yxbz00"].Value);
                     // numSj accepts 0 to 23 and numXh accepts 1 to 9999. A stored value outside
                     // those ranges throws ArgumentOutOfRangeException and stops the rest of the
                     // load.

@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Obvivio.PubSystem.PatientControl;
-using Com.Obvivio.NursingStation.Entity.Signs;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.Entity.Operating;
-using com.obvivio.his.model.vo;
 
 namespace Com.Obvivio.NursingStation.Signs
 {

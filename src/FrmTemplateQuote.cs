@@ -5,7 +5,6 @@ using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
-using Com.Obvivio.NursingStation.CommonLibraries;
 
 namespace Com.Obvivio.NursingStation.Signs
 {

@@ -16,3 +16,8 @@ insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000, LRRQ00, L
     (1, 1, '20261201', '10', '37.2', 1001, '20261201', '10:05:00'), (1, 2, '20261201', '10', '80', 1001, '20261201', '10:05:00'),
     (1, 3, '20261201', '10', '18', 1001, '20261201', '10:05:00'), (1, 1, '20261202', '06', '38.1', 1001, '20261202', '06:10:00'),
     (2, 1, '20261205', '14', '36.8', 1001, '20261205', '14:20:00'), (2, 2, '20261205', '14', '76', 1001, '20261205', '14:20:00');
+-- A hospital-wide sign template category with one template of the usual morning signs.
+insert into BQ_TZMBFL (MBFLID, MBFLMC, MBLB00, MBGS00, SYMBKS, SYMBYS, CJR000, YXBZ00, BZ0000) values
+    (1, '常规体征', '0', '2', 101, 1001, 1001, '1', null);
+insert into BQ_TZMB00 (MBID00, MBFLID, SJ0000, PLXH00, YXBZ00) values (1, 1, '6', 1, '1');
+insert into BQ_TZMBMX (MBMXID, MBID00, TZLBID, TZNR00) values (1, 1, 1, '36.5'), (2, 1, 2, '80'), (3, 1, 3, '18');

@@ -114,6 +114,69 @@ namespace DevComponents.DotNetBar.Controls
     public class DataGridViewX : DataGridView
     {
         public bool HighlightSelectedColumnHeaders { get; set; }
+
+        // Mono's grid sizes its columns to their cells before it gives the new-row line the added
+        // column's cell; each column is therefore added with the column sizing off.
+        protected override DataGridViewColumnCollection CreateColumnsInstance()
+        {
+            return new ColumnList(this);
+        }
+
+        // Mono's grid clears its rows and selection when it is disposed, raising SelectionChanged
+        // into screens already being closed; that event is not raised then.
+        private bool closing;
+
+        protected override void Dispose(bool disposing)
+        {
+            closing = true;
+            base.Dispose(disposing);
+        }
+
+        protected override void OnSelectionChanged(System.EventArgs e)
+        {
+            if (!closing) base.OnSelectionChanged(e);
+        }
+
+        // Mono shows a combo column's cell value itself; the grid shows the name of the column's
+        // item of that value, as the column's DisplayMember and ValueMember say.
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxColumn combo = e.ColumnIndex < 0 ? null : Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (combo != null && combo.DataSource is System.Collections.IList && e.Value != null)
+                foreach (object item in (System.Collections.IList)combo.DataSource)
+                    if (Equals(System.Convert.ToString(Member(item, combo.ValueMember)), System.Convert.ToString(e.Value)))
+                        e.Value = Member(item, combo.DisplayMember);
+            base.OnCellFormatting(e);
+        }
+
+        private static object Member(object item, string name)
+        {
+            return string.IsNullOrEmpty(name) ? item : item.GetType().GetProperty(name).GetValue(item, null);
+        }
+
+        private class ColumnList : DataGridViewColumnCollection
+        {
+            private readonly DataGridView grid;
+
+            public ColumnList(DataGridView grid) : base(grid)
+            {
+                this.grid = grid;
+            }
+
+            public override int Add(DataGridViewColumn column)
+            {
+                DataGridViewAutoSizeColumnsMode mode = grid.AutoSizeColumnsMode;
+                grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+                try
+                {
+                    return base.Add(column);
+                }
+                finally
+                {
+                    grid.AutoSizeColumnsMode = mode;
+                }
+            }
+        }
     }
 
     public class CheckBoxX : CheckBox
