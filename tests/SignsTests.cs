@@ -52,7 +52,7 @@ namespace Signs.Tests
         }
 
         [Fact]
-        public void ValueAddedInCtrlAnimalHeatIsShownInItsGridAndOnItsCurveAndChanged()
+        public void ValueAddedInCtrlAnimalHeatIsShownInItsGridAndOnItsCurveThenChangedAndDeleted()
         {
             CtrlAnimalHeat screen = (CtrlAnimalHeat)Main.Open("CtrlAnimalHeat", 3);
             DataGridView grid = Field<DataGridView>(screen, "dataGridView1");
@@ -76,6 +76,8 @@ namespace Signs.Tests
             });
             Field<ToolStripMenuItem>(screen, "修改ToolStripMenuItem").PerformClick();
             Assert.Equal(new[] { "30 38.2" }, Points(chart, "体温"));
+            Field<ToolStripMenuItem>(screen, "删除ToolStripMenuItem").PerformClick();
+            Assert.Empty(Points(chart, "体温"));
             Assert.Empty(Messages);
         }
 

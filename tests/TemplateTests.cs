@@ -108,8 +108,8 @@ namespace Signs.Tests
             Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), picker.currentTimeStr);
         }
 
-        // Each page keeps its categories in its own class (MBLB00) and scope (MBGS00), and lists
-        // only those.
+        // Each page keeps its categories in its own class (MBLB00) and scope (MBGS00), lists only
+        // those, and closes with its own exit.
         [Theory]
         [InlineData("FrmTemplateMgr_User", "0", "0")]
         [InlineData("FrmTemplateMgr_Dept", "0", "1")]
@@ -124,6 +124,8 @@ namespace Signs.Tests
             Assert.Equal(new object[] { mblb00, mbgs00, 101L, 1001L }, saved.ItemArray);
             string[] listed = page == "FrmTemplateMgr_Hos" ? new[] { "常规体征", "分类" + page } : new[] { "分类" + page };
             Assert.Equal(listed, Rows(Field<DataGridViewX>(manager, "dgvSort"), "Mbflmc"));
+            Field<ButtonItem>(manager, "btnExit").PerformClick();
+            Assert.Empty(Main.Tabs.TabPages);
         }
 
         // A category without a name, or no category at all, is refused and nothing is saved.
