@@ -32,6 +32,14 @@ namespace SignsHost
             { "FrmAnimalHeatEntry", p => new FrmAnimalHeatEntry(p, SystemUtil.Now.ToString("yyyyMMdd"), SystemUtil.Now.ToString("yyyyMMdd"), "") },
             { "CtrlAnimalHeatEntry", p => EntryFor(p) },
             { "CtrlAnimalHeatExchange", p => new CtrlAnimalHeatExchange() },
+            { "FrmTemplateMgr_Hos", p => new FrmTemplateMgr_Hos() },
+            { "FrmTemplateMgr_Dept", p => new FrmTemplateMgr_Dept() },
+            { "FrmTemplateMgr_User", p => new FrmTemplateMgr_User() },
+            { "FrmTemplateMgr_General_Dept", p => new FrmTemplateMgr_General_Dept() },
+            { "FrmTemplateMgr_General_User", p => new FrmTemplateMgr_General_User() },
+            { "FrmAnimalHeatTemplate_Show", p => new Com.Obvivio.NursingStation.NsOfficeEditor.FrmAnimalHeatTemplate_Show("0") },
+            { "CtrlSigns", p => new CtrlSigns(p) },
+            { "CtrlAnimalHeat", p => new CtrlAnimalHeat(p) },
         };
 
         // The ward entry, on the patient's today as the shell's patient change sets it.

@@ -105,7 +105,7 @@ namespace BackEnd
                         + " JLSJ00 BQ_BRTZXX_JLSJ00, TZNR00 BQ_BRTZXX_TZNR00, BZ0000 BQ_BRTZXX_BZ0000, YEXM00 BQ_BRTZXX_YEXM00, TZLBMC BQ_TZLB00_TZLBMC,"
                         + " DW0000 BQ_TZLB00_DW0000, HLDLB0 BQ_TZLB00_HLDLB0 from VIEW_BQ_BRTZXX_TZLB where (@Bq_brtzxx_zyid00 is null or ZYID00 = @Bq_brtzxx_zyid00)"
                         + " and (@Bq_tzlb00_hldlb0 is null or HLDLB0 = @Bq_tzlb00_hldlb0) and coalesce(YEXM00, '') = coalesce(@Bq_brtzxx_yexm00, '')"
-                        + " and (@JlrqStart is null or JLRQ00 >= @JlrqStart) and (@JlrqEnd is null or JLRQ00 <= @JlrqEnd) order by ZYID00, JLRQ00, JLSJ00, PXXSXH",
+                        + " and (@JlrqStart is null or JLRQ00 >= @JlrqStart) and (@JlrqEnd is null or JLRQ00 <= @JlrqEnd) order by ZYID00, JLRQ00, cast(JLSJ00 as integer), JLSJ00, PXXSXH",
                         request, ExtDto + "View_bq_brtzxx_tzlbExtDTO");
                 case "HS_BACK_VITAL_0012":
                     // The rows under the chart: the labelled categories shown by default, and those
@@ -133,6 +133,22 @@ namespace BackEnd
                     ArrayList found = Rows("select * from BQ_BRTZXX where ZYID00 = @Zyid00 and TZLBID = @Tzlbid and JLRQ00 = @Jlrq00 and JLSJ00 = @Jlsj00 order by ID0000",
                         request, ExtDto + "Bq_brtzxxExtDTO");
                     return found.Count > 0 ? found : null;
+                case "HS_BACK_VITAL_0004":
+                    return Rows("select * from BQ_TZLB00 where HLDLB0 = @Hldlb0 order by PXXSXH is null, PXXSXH, TZLBID", request, Dto + "Bq_tzlb00DTO");
+                case "HS_BACK_MAINTENANCE_0001":
+                    return Rows("select * from VIEW_TZMB_WITH_TZMBMX where BQ_TZMB00_MBFLID = @Bq_tzmb00_mbflid"
+                        + " order by BQ_TZMB00_PLXH00, BQ_TZMBMX_MBID00, BQ_TZMBMX_TZLBID", request, ExtDto + "View_tzmb_with_tzmbmxExtDTO");
+                case "HS_BACK_MAINTENANCE_0002":
+                    return Rows("select * from BQ_TZMBFL where MBLB00 = @Mblb00 and (@Mbgs00 is null or MBGS00 = @Mbgs00)"
+                        + " and (@Yxbz00 is null or YXBZ00 = @Yxbz00) order by MBFLID", request, ExtDto + "Bq_tzmbflExtDTO");
+                case "HS_BACK_MAINTENANCE_0003":
+                    return SaveTemplate((Hashtable)request);
+                case "HS_BACK_MAINTENANCE_0004":
+                    foreach (object item in Items(request)) Save("BQ_TZMBFL", "MBFLID", item);
+                    return null;
+                case "OE_BACK_HLJLWH_00002":
+                    return Rows("select * from BQ_TZMBFL where MBLB00 = @Mblb00 and YXBZ00 = '1' and (MBGS00 = '2'"
+                        + " or (MBGS00 = '1' and SYMBKS = @Symbks) or (MBGS00 = '0' and SYMBYS = @Symbys)) order by MBGS00 desc, MBFLID", request, ExtDto + "Bq_tzmbflExtDTO");
                 case "HS_BACK_BRJSXX_00002":
                     return Rows("select * from BQ_JSXX00 where ZYID00 = @Zyid00 order by YECSRQ, YECSSJ", request, "com.obvivio.his.model.mobilepc.ext.Vw_bq_jsxx00ExtDTO");
                 case "OE_BACK_HLJLWH_00003":

@@ -65,3 +65,8 @@ insert into BQ_BRLDXX (ZYID00, KSH000, BQH000, CH0000, QSZT00, QSRQ00, QSSJ00, B
 update BQ_BRLDXX set JSZT00 = '出院', JSRQ00 = '20261212', JSSJ00 = '10:00:00', BZ0000 = '心内科' where ZYID00 = 2 and QSZT00 = '新入';
 update ZY_BRXXB0 set SJCYRQ = '20261212', SJCYSJ = '10:00:00' where ZYID00 = 2;
 insert into SS_YW0000 (SSDH00, ZYGHID, SSMC00, SSRQ00, SSSJ00) values (502, 1, '冠状动脉旁路移植术', '20261210', '10:00:00');
+-- A hospital-wide sign template category with one template of the usual morning signs.
+insert into BQ_TZMBFL (MBFLID, MBFLMC, MBLB00, MBGS00, SYMBKS, SYMBYS, CJR000, YXBZ00, BZ0000) values
+    (1, '常规体征', '0', '2', 101, 1001, 1001, '1', null);
+insert into BQ_TZMB00 (MBID00, MBFLID, SJ0000, PLXH00, YXBZ00) values (1, 1, '6', 1, '1');
+insert into BQ_TZMBMX (MBMXID, MBID00, TZLBID, TZNR00) values (1, 1, 1, '36.5'), (2, 1, 2, '80'), (3, 1, 3, '18');
