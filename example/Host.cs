@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using BackEnd;
 using com.obvivio.his.model.dto;
@@ -17,6 +18,11 @@ namespace SignsHost
         public static readonly Dictionary<string, Func<Vw_bq_zybrlb_ydhlDTO, Control>> Screens = new Dictionary<string, Func<Vw_bq_zybrlb_ydhlDTO, Control>>
         {
             { "CtrlSignsMoniter", p => new CtrlSignsMoniter() },
+            { "CtrlBatchEntry", p => new CtrlBatchEntry() },
+            { "FrmBatchAdd", p => new FrmBatchAdd() },
+            // The patient's intake and output from 07:00 yesterday, in the intensive care record's
+            // categories, as the batch entry's summary print figures them.
+            { "FrmDaysOutVolume", p => new FrmDaysOutVolume("2", p.Zyid00, 20, "2015", "2016", "2018", "2020", "2019", "", "", "", DateTime.Today.AddDays(-1), DateTime.Today) },
             { "FrmBatchPrintOption", p => new FrmBatchPrintOption(p, "AnimalHeatReport2") { MaxPage = Pages(p) } },
             // The chart pages, shown for the patient as the shell's patient change (ReBind) does.
             { "CtrlAnimalHeatReport", p => { CtrlAnimalHeatReport c = new CtrlAnimalHeatReport(p); c.ReBind(p); return c; } },
@@ -25,6 +31,15 @@ namespace SignsHost
             { "CtrlAnimalHeatReport3", p => { CtrlAnimalHeatReport3 c = new CtrlAnimalHeatReport3(p); c.ReBind(p); return c; } },
             { "FrmAnimalHeatEntry", p => new FrmAnimalHeatEntry(p, SystemUtil.Now.ToString("yyyyMMdd"), SystemUtil.Now.ToString("yyyyMMdd"), "") },
             { "CtrlAnimalHeatEntry", p => EntryFor(p) },
+            { "CtrlAnimalHeatExchange", p => new CtrlAnimalHeatExchange() },
+            { "FrmTemplateMgr_Hos", p => new FrmTemplateMgr_Hos() },
+            { "FrmTemplateMgr_Dept", p => new FrmTemplateMgr_Dept() },
+            { "FrmTemplateMgr_User", p => new FrmTemplateMgr_User() },
+            { "FrmTemplateMgr_General_Dept", p => new FrmTemplateMgr_General_Dept() },
+            { "FrmTemplateMgr_General_User", p => new FrmTemplateMgr_General_User() },
+            { "FrmAnimalHeatTemplate_Show", p => new Com.Obvivio.NursingStation.NsOfficeEditor.FrmAnimalHeatTemplate_Show("0") },
+            { "CtrlSigns", p => new CtrlSigns(p) },
+            { "CtrlAnimalHeat", p => new CtrlAnimalHeat(p) },
         };
 
         // The ward entry, on the patient's today as the shell's patient change sets it.
@@ -47,8 +62,9 @@ namespace SignsHost
         // Opens the back end (made from its schema and seed when missing) and logs the nurse in.
         public static void Start()
         {
-            // The shell runs in its own folder, where the module's files lie (animalheatConfig.xml).
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            // The module reads its files (animalheatConfig.xml) from the working directory: the
+            // program's own, where the shell starts it.
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             Server.Open();
             DataRow nurse = Server.Query("select y.YGBH00, y.ZWXM00, b.BMBH00, b.BMMC00 from BM_YGBM00 y join BM_BMBM00 b on b.BMBH00 = y.BMBH00 order by y.YGBH00 limit 1", null).Rows[0];
             CommonUIUtil.SetCurUserContext(new UserContext(Convert.ToInt64(nurse[0]), (string)nurse[1], Convert.ToString(nurse[2]), (string)nurse[3]));

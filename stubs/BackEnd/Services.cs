@@ -21,28 +21,42 @@ namespace BackEnd
                 case "HS_BACK_VITAL_0020":
                     return Rows("select * from VIEW_BQ_BRTZXX_TZLB where ZYID00 = @Zyid00 and JLRQ00 between @Jlrq00start and @Jlrq00end"
                         + " and (@Tzlbid is null or TZLBID = @Tzlbid) order by JLRQ00, JLSJ00, PXXSXH", request, ExtDto + "Bq_brtzxxExtDTO");
-                case "HS_BACK_VITAL_0013":
-                    return Rows("select * from BQ_TZLB00 where HLDLB0 = @Hldlb0 and (@Sfmrtz is null or SFMRTZ = @Sfmrtz) and PXXSXH is not null order by PXXSXH", request, Dto + "Bq_tzlb00DTO");
-                case "HS_BACK_VITAL_0019":
-                {
-                    // The day's records of the patient (or infant) and kind; given a range, also the
-                    // range's other free categories, with no value for the day.
-                    string where = " where ZYID00 = @Zyid00 and HLDLB0 = @Hldlb0 and SFMRTZ = @Sfmrtz and ifnull(YEXM00, '') = ifnull(@Yexm00, '')";
-                    ArrayList day = Rows("select * from VIEW_BQ_BRTZXX_TZLB" + where + " and JLRQ00 = @Jlrq00 order by PXXSXH, JLSJ00", request, ExtDto + "Bq_brtzxxExtDTO");
-                    if (Get(request, "Jlrq00start") != null)
-                        day.AddRange(Rows("select distinct TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH from VIEW_BQ_BRTZXX_TZLB" + where + " and JLRQ00 between @Jlrq00start and @Jlrq00end"
-                            + " and TZLBID not in (select TZLBID from VIEW_BQ_BRTZXX_TZLB" + where + " and JLRQ00 = @Jlrq00) order by PXXSXH", request, ExtDto + "Bq_brtzxxExtDTO"));
-                    return day;
-                }
                 case "HS_BACK_VITAL_0002":
                     foreach (object item in Items(request))
                         Execute("delete from BQ_BRTZXX where ZYID00 = @Bq_brtzxx_zyid00 and JLRQ00 = @Bq_brtzxx_jlrq00 and (@Bq_brtzxx_jlsj00 is null or JLSJ00 = @Bq_brtzxx_jlsj00)"
                             + " and (@Bq_brtzxx_tzlbid is null or TZLBID = @Bq_brtzxx_tzlbid) and ifnull(YEXM00, '') = ifnull(@Bq_brtzxx_yexm00, '')"
                             + " and (@Bq_tzlb00_hldlb0 is null or TZLBID in (select TZLBID from BQ_TZLB00 where HLDLB0 = @Bq_tzlb00_hldlb0))", item);
                     return null;
+                case "HS_BACK_VITAL_0017":
+                    return Rows("select * from BQ_TZLB00 where HLDLB0 = @Hldlb0 order by TZLBID", request, Dto + "Bq_tzlb00DTO");
+                case "HS_BACK_VITAL_0026":
+                    return Rows("select * from VIEW_BQ_BRTZXX_TZLB where ZYID00 = @Zyid00 and JLRQ00 between @Jlrq00start and @Jlrq00end order by JLRQ00, JLSJ00, PXXSXH",
+                        request, ExtDto + "Bq_brtzxxExtDTO");
                 case "HS_BACK_EMR_HLJLD0_DELETE":
-                    Execute("delete from BQ_BRTZXX where ID0000 = @Id0000", request);
+                    foreach (object item in request is IDictionary ? Items(request) : new[] { request })
+                        Execute("delete from BQ_BRTZXX where ID0000 = @Id0000", item);
                     return null;
+                case "OE_BACK_HLJLWH_00004":
+                    foreach (object item in Items(request)) Save("BQ_BRTZXX", "ID0000", item);
+                    return null;
+                case "OE_BACK_HLJLWH_00005":
+                    Execute("delete from BQ_BRTZXX where ZYID00 = @Zyid00 and JLRQ00 = @Jlrq00 and substr(JLSJ00, 1, 5) = @Jlsj00 and (@Tzlbid is null or TZLBID = @Tzlbid)"
+                        + " and (@Hldlb0 is null or TZLBID in (select TZLBID from BQ_TZLB00 where HLDLB0 = @Hldlb0)) and (@Bz0000 is null or BZ0000 = @Bz0000)", request);
+                    return null;
+                case "HS_BACK_VITAL_0013":
+                    return Rows("select * from BQ_TZLB00 where HLDLB0 = @Hldlb0 and (@Sfmrtz is null or SFMRTZ = @Sfmrtz) and PXXSXH is not null order by PXXSXH", request, Dto + "Bq_tzlb00DTO");
+                case "HS_BACK_VITAL_0019":
+                {
+                    // The day's records of the patient (or infant) and kind in the entry's categories
+                    // (the events, with no order, aside); given a range, also the range's other free
+                    // categories, with no value for the day.
+                    string where = " where ZYID00 = @Zyid00 and HLDLB0 = @Hldlb0 and SFMRTZ = @Sfmrtz and PXXSXH is not null and ifnull(YEXM00, '') = ifnull(@Yexm00, '')";
+                    ArrayList day = Rows("select * from VIEW_BQ_BRTZXX_TZLB" + where + " and JLRQ00 = @Jlrq00 order by PXXSXH, JLSJ00", request, ExtDto + "Bq_brtzxxExtDTO");
+                    if (Get(request, "Jlrq00start") != null)
+                        day.AddRange(Rows("select distinct TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH from VIEW_BQ_BRTZXX_TZLB" + where + " and JLRQ00 between @Jlrq00start and @Jlrq00end"
+                            + " and TZLBID not in (select TZLBID from VIEW_BQ_BRTZXX_TZLB" + where + " and JLRQ00 = @Jlrq00) order by PXXSXH", request, ExtDto + "Bq_brtzxxExtDTO"));
+                    return day;
+                }
                 case "HS_BACK_VITAL_0016":
                     return Rows("select * from BQ_BRLDXX where ZYID00 = @Zyid00 order by QSRQ00, QSSJ00", request, Dto + "Bq_brldxxDTO");
                 case "HS_BACK_VITAL_0021":
@@ -89,9 +103,9 @@ namespace BackEnd
                 case "HS_BACK_VITAL_0003":
                     return Rows("select ID0000 BQ_BRTZXX_ID0000, ZYID00 BQ_BRTZXX_ZYID00, TZLBID BQ_BRTZXX_TZLBID, JLRQ00 BQ_BRTZXX_JLRQ00,"
                         + " JLSJ00 BQ_BRTZXX_JLSJ00, TZNR00 BQ_BRTZXX_TZNR00, BZ0000 BQ_BRTZXX_BZ0000, YEXM00 BQ_BRTZXX_YEXM00, TZLBMC BQ_TZLB00_TZLBMC,"
-                        + " DW0000 BQ_TZLB00_DW0000, HLDLB0 BQ_TZLB00_HLDLB0 from VIEW_BQ_BRTZXX_TZLB where ZYID00 = @Bq_brtzxx_zyid00"
-                        + " and HLDLB0 = @Bq_tzlb00_hldlb0 and coalesce(YEXM00, '') = coalesce(@Bq_brtzxx_yexm00, '')"
-                        + " and (@JlrqStart is null or JLRQ00 >= @JlrqStart) and (@JlrqEnd is null or JLRQ00 <= @JlrqEnd) order by JLRQ00, JLSJ00, PXXSXH",
+                        + " DW0000 BQ_TZLB00_DW0000, HLDLB0 BQ_TZLB00_HLDLB0 from VIEW_BQ_BRTZXX_TZLB where (@Bq_brtzxx_zyid00 is null or ZYID00 = @Bq_brtzxx_zyid00)"
+                        + " and (@Bq_tzlb00_hldlb0 is null or HLDLB0 = @Bq_tzlb00_hldlb0) and coalesce(YEXM00, '') = coalesce(@Bq_brtzxx_yexm00, '')"
+                        + " and (@JlrqStart is null or JLRQ00 >= @JlrqStart) and (@JlrqEnd is null or JLRQ00 <= @JlrqEnd) order by ZYID00, JLRQ00, cast(JLSJ00 as integer), JLSJ00, PXXSXH",
                         request, ExtDto + "View_bq_brtzxx_tzlbExtDTO");
                 case "HS_BACK_VITAL_0012":
                     // The rows under the chart: the labelled categories shown by default, and those
@@ -119,6 +133,22 @@ namespace BackEnd
                     ArrayList found = Rows("select * from BQ_BRTZXX where ZYID00 = @Zyid00 and TZLBID = @Tzlbid and JLRQ00 = @Jlrq00 and JLSJ00 = @Jlsj00 order by ID0000",
                         request, ExtDto + "Bq_brtzxxExtDTO");
                     return found.Count > 0 ? found : null;
+                case "HS_BACK_VITAL_0004":
+                    return Rows("select * from BQ_TZLB00 where HLDLB0 = @Hldlb0 order by PXXSXH is null, PXXSXH, TZLBID", request, Dto + "Bq_tzlb00DTO");
+                case "HS_BACK_MAINTENANCE_0001":
+                    return Rows("select * from VIEW_TZMB_WITH_TZMBMX where BQ_TZMB00_MBFLID = @Bq_tzmb00_mbflid"
+                        + " order by BQ_TZMB00_PLXH00, BQ_TZMBMX_MBID00, BQ_TZMBMX_TZLBID", request, ExtDto + "View_tzmb_with_tzmbmxExtDTO");
+                case "HS_BACK_MAINTENANCE_0002":
+                    return Rows("select * from BQ_TZMBFL where MBLB00 = @Mblb00 and (@Mbgs00 is null or MBGS00 = @Mbgs00)"
+                        + " and (@Yxbz00 is null or YXBZ00 = @Yxbz00) order by MBFLID", request, ExtDto + "Bq_tzmbflExtDTO");
+                case "HS_BACK_MAINTENANCE_0003":
+                    return SaveTemplate((Hashtable)request);
+                case "HS_BACK_MAINTENANCE_0004":
+                    foreach (object item in Items(request)) Save("BQ_TZMBFL", "MBFLID", item);
+                    return null;
+                case "OE_BACK_HLJLWH_00002":
+                    return Rows("select * from BQ_TZMBFL where MBLB00 = @Mblb00 and YXBZ00 = '1' and (MBGS00 = '2'"
+                        + " or (MBGS00 = '1' and SYMBKS = @Symbks) or (MBGS00 = '0' and SYMBYS = @Symbys)) order by MBGS00 desc, MBFLID", request, ExtDto + "Bq_tzmbflExtDTO");
                 case "HS_BACK_BRJSXX_00002":
                     return Rows("select * from BQ_JSXX00 where ZYID00 = @Zyid00 order by YECSRQ, YECSSJ", request, "com.obvivio.his.model.mobilepc.ext.Vw_bq_jsxx00ExtDTO");
                 case "OE_BACK_HLJLWH_00003":

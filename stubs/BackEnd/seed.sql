@@ -16,6 +16,16 @@ insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000, LRRQ00, L
     (1, 1, '20261201', '10', '37.2', 1001, '20261201', '10:05:00'), (1, 2, '20261201', '10', '80', 1001, '20261201', '10:05:00'),
     (1, 3, '20261201', '10', '18', 1001, '20261201', '10:05:00'), (1, 1, '20261202', '06', '38.1', 1001, '20261202', '06:10:00'),
     (2, 1, '20261205', '14', '36.8', 1001, '20261205', '14:20:00'), (2, 2, '20261205', '14', '76', 1001, '20261205', '14:20:00');
+-- Batch entry: the order and readings a day of the sign categories, the intake and output
+-- categories of the intensive care record (HLDLB0 '2'), and the hospital whose summary print shows.
+update BQ_TZLB00 set PLXH00 = PXXSXH, LS0000 = case when TZLBID = 5 then '2' when TZLBID > 5 then '1' else '6' end where PXXSXH is not null;
+insert into BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, SFMRTZ) values
+    (2015, '入量名称', '2', '0'), (2016, '入量', '2', '0'), (2018, '出量名称', '2', '0'), (2019, '病情及护理措施', '2', '0'), (2020, '出量', '2', '0');
+insert into XT_XTCS00 values ('BQ_HLDSSYYMC', 'SERMYY');
+-- Patient 1's intensive care intake and output since 07:00 yesterday (the day the database is made).
+insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000) values
+    (1, 2016, strftime('%Y%m%d', 'now', 'localtime', '-1 day'), '09:00:00', '500', 1001), (1, 2016, strftime('%Y%m%d', 'now', 'localtime', '-1 day'), '15:00:00', '300', 1001),
+    (1, 2018, strftime('%Y%m%d', 'now', 'localtime', '-1 day'), '12:00:00', '尿', 1001), (1, 2020, strftime('%Y%m%d', 'now', 'localtime', '-1 day'), '12:00:00', '400', 1001);
 -- The admission dates as the patient record keeps them, yyyyMMdd.
 update ZY_BRXXB0 set SJRYRQ = RYRQ00;
 -- The time-slot columns of the default categories; free categories for the entry screens'
@@ -39,10 +49,9 @@ insert into BQ_BRLDXX (ZYID00, KSH000, BQH000, CH0000, QSZT00, QSRQ00, QSSJ00, J
     (3, 201, 101, '05', '转入', '20261211', '09:00:00', '转床', '20261212', '08:00:00', '心内科'),
     (3, 201, 101, '03', '转床', '20261212', '08:00:00', null, null, null, null);
 insert into SS_YW0000 (SSDH00, ZYGHID, SSMC00, SSRQ00, SSSJ00) values (501, 2, '冠状动脉造影术', '20261207', '09:00:00');
--- The same columns of the intensive care record (HLDLB0 2), read through IntenCareUnitNursingConfig.ini.
-insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH) values
-    (51, '入量名称', null, '2', '0', null), (52, '入量', 'ml', '2', '0', null), (53, '出量名称', null, '2', '0', null),
-    (54, '出量', 'ml', '2', '0', null), (55, '出量明细', null, '2', '0', null);
+-- The output details of the intensive care record (HLDLB0 2), whose other columns are above; all
+-- read through IntenCareUnitNursingConfig.ini.
+insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH) values (55, '出量明细', null, '2', '0', null);
 -- 陈秀英 is critically ill (病危) by an order in force.
 insert into BQ_YJYZ00 (ZYID00, ZLXMJC, YZZT00, TZRQ00) values (2, '病危', 1, null), (1, '病重', 4, '20261203');
 -- The chart rows and the categories of the chart's events; the nurse may add drain categories.
@@ -56,3 +65,8 @@ insert into BQ_BRLDXX (ZYID00, KSH000, BQH000, CH0000, QSZT00, QSRQ00, QSSJ00, B
 update BQ_BRLDXX set JSZT00 = '出院', JSRQ00 = '20261212', JSSJ00 = '10:00:00', BZ0000 = '心内科' where ZYID00 = 2 and QSZT00 = '新入';
 update ZY_BRXXB0 set SJCYRQ = '20261212', SJCYSJ = '10:00:00' where ZYID00 = 2;
 insert into SS_YW0000 (SSDH00, ZYGHID, SSMC00, SSRQ00, SSSJ00) values (502, 1, '冠状动脉旁路移植术', '20261210', '10:00:00');
+-- A hospital-wide sign template category with one template of the usual morning signs.
+insert into BQ_TZMBFL (MBFLID, MBFLMC, MBLB00, MBGS00, SYMBKS, SYMBYS, CJR000, YXBZ00, BZ0000) values
+    (1, '常规体征', '0', '2', 101, 1001, 1001, '1', null);
+insert into BQ_TZMB00 (MBID00, MBFLID, SJ0000, PLXH00, YXBZ00) values (1, 1, '6', 1, '1');
+insert into BQ_TZMBMX (MBMXID, MBID00, TZLBID, TZNR00) values (1, 1, 1, '36.5'), (2, 1, 2, '80'), (3, 1, 3, '18');

@@ -12,6 +12,9 @@ namespace Com.Obvivio.PubSystem.Common.Util
             get { return DateTime.Now; }
         }
 
+        // The date that stands for "none" in the yyyyMMdd date columns.
+        public static readonly string BeginDate = "19000101";
+
         // Writes an error to the client's log, the standard error here.
         public static void LogError(Exception ex)
         {
@@ -47,12 +50,6 @@ namespace Com.Obvivio.PubSystem.Common.Util
         public static int Compare(DateTime t1, DateTime t2)
         {
             return DateTime.Compare(t1, t2);
-        }
-
-        // The date the system keeps where a date is not known (yyyyMMdd).
-        public static string BeginDate
-        {
-            get { return "19000101"; }
         }
     }
 }
