@@ -237,7 +237,7 @@ namespace Signs.Tests
                 Field<ButtonItem>(form, "btnPrintf").PerformClick();
             }, () => ((Button)Application.OpenForms.Cast<Form>().Last().AcceptButton).PerformClick(),
             () => Top<FrmBatchPrintPreview>().Close());
-            Open("FrmBatchPrintOption", 1);
+            Field<ButtonX>(Open("CtrlAnimalHeatReport1", 1), "btnBatchPrint").PerformClick();
             Assert.Equal(new[] { 1, 8 }, pages.Select(p => p.FirstDay));
             Assert.Equal(new[] { "37.2", "38.1" }, pages[0].AnimalHeatPoints.Select(p => p.Value));
             Assert.Equal(2, printed);
