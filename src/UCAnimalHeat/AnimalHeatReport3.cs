@@ -1,30 +1,13 @@
-// The temperature chart of CtrlAnimalHeatReport2: adds the NRS score row and the pain band.
+// The temperature chart of CtrlAnimalHeatReport2: CtrlAnimalHeatReport's, with the pain band.
 using System.Drawing;
-using System.Globalization;
 
 namespace UCAnimalHeat
 {
-    public class AnimalHeatReport3 : AnimalHeatReportBase
+    public class AnimalHeatReport3 : AnimalHeatReport
     {
         public AnimalHeatReport3()
         {
             PainArea = true;
-        }
-
-        public void SetNrsscoreVisible(bool visible)
-        {
-            NrsVisible = visible;
-            Invalidate();
-        }
-
-        public void AddNrsscore(decimal score, int day, string time, Color color, int type)
-        {
-            AddPoint(NrsScores, SignKind.Nrs, score.ToString("0.##", CultureInfo.InvariantCulture), day, time, type, null, null, color);
-        }
-
-        public void AddAnimalHeatPoint(string value, int day, string time, int type, string remark)
-        {
-            AddPoint(AnimalHeatPoints, SignKind.Temperature, value, day, time, type, remark, null, Color.Blue);
         }
 
         // A pain reading (0-10) of the pain band; type is its symbol (0 ●, 1 ○, 2 ▲, 3 △) and
