@@ -101,10 +101,11 @@ namespace BackEnd
                     foreach (object item in Items(request)) Execute("delete from BQ_BRTZXX where ZYID00 = @Zyid00 and JLRQ00 = @Jlrq00 and TZLBID = @Tzlbid", item);
                     return null;
                 case "HS_BACK_VITAL_0003":
+                    // A patient's records of one kind: the signs (HLDLB0 '0') unless another is asked.
                     return Rows("select ID0000 BQ_BRTZXX_ID0000, ZYID00 BQ_BRTZXX_ZYID00, TZLBID BQ_BRTZXX_TZLBID, JLRQ00 BQ_BRTZXX_JLRQ00,"
                         + " JLSJ00 BQ_BRTZXX_JLSJ00, TZNR00 BQ_BRTZXX_TZNR00, BZ0000 BQ_BRTZXX_BZ0000, YEXM00 BQ_BRTZXX_YEXM00, TZLBMC BQ_TZLB00_TZLBMC,"
                         + " DW0000 BQ_TZLB00_DW0000, HLDLB0 BQ_TZLB00_HLDLB0 from VIEW_BQ_BRTZXX_TZLB where (@Bq_brtzxx_zyid00 is null or ZYID00 = @Bq_brtzxx_zyid00)"
-                        + " and (@Bq_tzlb00_hldlb0 is null or HLDLB0 = @Bq_tzlb00_hldlb0) and coalesce(YEXM00, '') = coalesce(@Bq_brtzxx_yexm00, '')"
+                        + " and HLDLB0 = ifnull(@Bq_tzlb00_hldlb0, '0') and coalesce(YEXM00, '') = coalesce(@Bq_brtzxx_yexm00, '')"
                         + " and (@JlrqStart is null or JLRQ00 >= @JlrqStart) and (@JlrqEnd is null or JLRQ00 <= @JlrqEnd) order by ZYID00, JLRQ00, cast(JLSJ00 as integer), JLSJ00, PXXSXH",
                         request, ExtDto + "View_bq_brtzxx_tzlbExtDTO");
                 case "HS_BACK_VITAL_0012":
