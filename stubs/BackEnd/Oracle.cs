@@ -6,7 +6,7 @@ namespace BackEnd
 {
     public static partial class Server
     {
-        // SYSDATE (with "- n" days) and ROWNUM are Oracle's; the rest of the text runs as it is.
+        // SYSDATE (with "- n" days) is Oracle's; the rest of the text runs as it is.
         public static DataTable QueryOracle(string sql)
         {
             sql = Regex.Replace(sql, @"\bsysdate\s*-\s*(\d+)", "datetime('now','localtime','-$1 days')", RegexOptions.IgnoreCase);

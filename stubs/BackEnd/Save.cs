@@ -16,7 +16,7 @@ namespace BackEnd
             foreach (DataRow col in Query("pragma table_info(" + table + ")", null).Rows)
             {
                 string name = (string)col["name"];
-                if (item.GetType().GetProperty(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase) != null) columns.Add(name);
+                if (Property(item.GetType(), name) != null) columns.Add(name);
             }
             if (Get(item, key) == null)
             {
@@ -29,10 +29,11 @@ namespace BackEnd
             }
         }
 
-        // Each element of each list of a Hashtable request.
+        // Each element of each list of a Hashtable request, or the request itself.
         private static IEnumerable Items(object request)
         {
-            foreach (object value in ((Hashtable)request).Values)
+            IDictionary map = request as IDictionary;
+            foreach (object value in map == null ? new[] { request } : (IEnumerable)map.Values)
                 foreach (object item in value as IList ?? new object[] { value })
                     yield return item;
         }

@@ -118,8 +118,14 @@ namespace BackEnd
                     if (string.Equals((string)e.Key, name, StringComparison.OrdinalIgnoreCase)) return e.Value;
                 return null;
             }
-            PropertyInfo p = args.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            PropertyInfo p = Property(args.GetType(), name);
             return p == null ? null : p.GetValue(args, null);
+        }
+
+        // A data class's public property of that name in any case.
+        private static PropertyInfo Property(Type type, string name)
+        {
+            return type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
         }
 
         // The rows of a query as objects of the client's data class of that name.
@@ -132,7 +138,7 @@ namespace BackEnd
                 object item = Activator.CreateInstance(type);
                 foreach (DataColumn col in row.Table.Columns)
                 {
-                    PropertyInfo p = type.GetProperty(col.ColumnName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                    PropertyInfo p = Property(type, col.ColumnName);
                     if (p == null || !p.CanWrite || row.IsNull(col)) continue;
                     Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                     p.SetValue(item, t == typeof(object) ? row[col] : Convert.ChangeType(row[col], t), null);

@@ -14,6 +14,7 @@ namespace BackEnd
             switch (code)
             {
                 case "HS_BACK_VITAL_0001":
+                case "OE_BACK_HLJLWH_00004":
                     foreach (object item in Items(request)) Save("BQ_BRTZXX", "ID0000", item);
                     return null;
                 case "HS_BACK_ZYBRLB_0001":
@@ -33,11 +34,8 @@ namespace BackEnd
                     return Rows("select * from VIEW_BQ_BRTZXX_TZLB where ZYID00 = @Zyid00 and JLRQ00 between @Jlrq00start and @Jlrq00end order by JLRQ00, JLSJ00, PXXSXH",
                         request, ExtDto + "Bq_brtzxxExtDTO");
                 case "HS_BACK_EMR_HLJLD0_DELETE":
-                    foreach (object item in request is IDictionary ? Items(request) : new[] { request })
+                    foreach (object item in Items(request))
                         Execute("delete from BQ_BRTZXX where ID0000 = @Id0000", item);
-                    return null;
-                case "OE_BACK_HLJLWH_00004":
-                    foreach (object item in Items(request)) Save("BQ_BRTZXX", "ID0000", item);
                     return null;
                 case "OE_BACK_HLJLWH_00005":
                     Execute("delete from BQ_BRTZXX where ZYID00 = @Zyid00 and JLRQ00 = @Jlrq00 and substr(JLSJ00, 1, 5) = @Jlsj00 and (@Tzlbid is null or TZLBID = @Tzlbid)"
