@@ -6,7 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using BackEnd;
 using com.obvivio.his.model.dto;
-using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Signs;
 using Com.Obvivio.PubSystem.Common.Util;
 
@@ -23,7 +22,6 @@ namespace SignsHost
             // The patient's intake and output from 07:00 yesterday, in the intensive care record's
             // categories, as the batch entry's summary print figures them.
             { "FrmDaysOutVolume", p => new FrmDaysOutVolume("2", p.Zyid00, 20, "2015", "2016", "2018", "2020", "2019", "", "", "", DateTime.Today.AddDays(-1), DateTime.Today) },
-            { "FrmBatchPrintOption", p => new FrmBatchPrintOption(p, "AnimalHeatReport2") { MaxPage = Pages(p) } },
             // The chart pages, shown for the patient as the shell's patient change (ReBind) does.
             { "CtrlAnimalHeatReport", p => { CtrlAnimalHeatReport c = new CtrlAnimalHeatReport(p); c.ReBind(p); return c; } },
             { "CtrlAnimalHeatReport1", p => { CtrlAnimalHeatReport1 c = new CtrlAnimalHeatReport1(p); c.ReBind(p); return c; } },
@@ -50,13 +48,6 @@ namespace SignsHost
             string today = SystemUtil.Now.ToString("yyyyMMdd");
             entry.AnimalHeatEntryChange(p.Zyid00, p.Rycwh0, p.Xm0000, p.Xb0000, p.Zyh000, today, today);
             return entry;
-        }
-
-        // The chart pages of a stay, from admission to discharge or to now, as the chart pages count them.
-        private static int Pages(Vw_bq_zybrlb_ydhlDTO p)
-        {
-            DateTime end = string.IsNullOrEmpty(p.Sjcyrq) ? SystemUtil.Now : CommonHandler.GetDateTime(p.Sjcyrq);
-            return CommonHandler.GetCompareMinutes(CommonHandler.GetDateTime(p.Ryrq00), end) / 10080 + 1;
         }
 
         // Opens the back end (made from its schema and seed when missing) and logs the nurse in.
