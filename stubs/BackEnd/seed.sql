@@ -28,11 +28,8 @@ insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000) values
     (1, 2018, strftime('%Y%m%d', 'now', 'localtime', '-1 day'), '12:00:00', '尿', 1001), (1, 2020, strftime('%Y%m%d', 'now', 'localtime', '-1 day'), '12:00:00', '400', 1001);
 -- The admission dates as the patient record keeps them, yyyyMMdd.
 update ZY_BRXXB0 set SJRYRQ = RYRQ00;
--- The time-slot columns of the default categories; free categories for the entry screens'
--- selector, intake and output; the event categories of the day entry.
-update BQ_TZLB00 set LS0000 = '6' where TZLBID in (1, 2, 3, 4);
-update BQ_TZLB00 set LS0000 = '2' where TZLBID = 5;
-update BQ_TZLB00 set LS0000 = '1' where TZLBID in (6, 7, 8);
+-- Free categories for the entry screens' selector, intake and output; the event categories of
+-- the day entry.
 insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH, PLXH00) values
     (16, '入量', 'ml', '0', '0', 16, 1), (17, '出量', 'ml', '0', '0', 17, 2), (18, '引流量', 'ml', '0', '0', 18, 3),
     (19, '腹围', 'cm', '0', '0', 19, 4), (20, '科室手术', null, '0', '0', null, null), (21, '死亡时间', null, '0', '0', null, null);
