@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -51,6 +52,30 @@ namespace Signs.Tests
             Open("FrmAnimalHeatEntry", 1);
             Assert.Equal(new[] { "80", "86", "90", "" }, shown);
             Assert.Empty(Messages);
+        }
+
+        [Fact]
+        public void AValueTypedInTheBoxUnderAnHourHeaderIsSavedAtThatHour()
+        {
+            string[] hours = null;
+            Then(() =>
+            {
+                FrmAnimalHeatEntry form = Top<FrmAnimalHeatEntry>();
+                Control row = Find<TableLayoutPanel>(form, ((int)TzlbEnum.MB).ToString());
+                Label[] headers = Enumerable.Range(0, 6).Select(i => Field<Label>(form, "lbl" + i)).ToArray();
+                hours = headers.Select(h => h.Text).ToArray();
+                foreach (Label header in headers)
+                {
+                    int x = header.Parent.PointToScreen(new Point(header.Left + header.Width / 2, 0)).X;
+                    Control box = row.Controls.Cast<Control>().Single(c => row.RectangleToScreen(c.Bounds).Left <= x && x < row.RectangleToScreen(c.Bounds).Right);
+                    box.Text = (60 + int.Parse(header.Text)).ToString();
+                }
+                Field<Button>(form, "btnSave").PerformClick();
+                form.Close();
+            });
+            Open("FrmAnimalHeatEntry", 1);
+            Assert.Equal(hours.Select(h => h + ":" + (60 + int.Parse(h))), Signs(1, (int)TzlbEnum.MB, Today));
+            Assert.Equal(new[] { "保存成功" }, Boxes);
         }
     }
 
