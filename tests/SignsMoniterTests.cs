@@ -41,6 +41,21 @@ namespace Signs.Tests
             Assert.Empty(Messages);
         }
 
+        // 全部 lists the temperature chart's records of the day, not the seeded intensive care
+        // intake and output of 王建国.
+        [Fact]
+        public void AllListsOnlyTheTemperatureChartsRecords()
+        {
+            DateTime yesterday = DateTime.Today.AddDays(-1);
+            new SignsHander().SaveBRTZXX(Record(1, yesterday.ToString("yyyyMMdd"), (int)TzlbEnum.TW, "37.1"));
+            CtrlSignsMoniter screen = (CtrlSignsMoniter)Main.Open("CtrlSignsMoniter", null);
+            Field<DateTimeInput>(screen, "dttFrom").Value = yesterday;
+            Field<DateTimeInput>(screen, "dttTo").Value = yesterday;
+            CtrlPatientTree tree = Field<CtrlPatientTree>(screen, "PatientTree");
+            tree.SelectedNode = tree.Nodes[0].Nodes[0];
+            Assert.Equal(new[] { "王建国 体温 37.1 李护士" }, Rows(Field<DataGridViewX>(screen, "dgvList")));
+        }
+
         private static string[] Rows(DataGridView grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["XM0000"].Value + " " + r.Cells["TZLBMC"].Value + " " + r.Cells["TZNR00"].Value + " " + r.Cells["LRRXM0"].Value).ToArray();

@@ -20,7 +20,8 @@ namespace BackEnd
                 case "HS_BACK_ZYBRLB_0001":
                     return Rows("select * from VW_BQ_ZYBRLB_YDHL where DQBQ00 = @Dqbq00 order by RYCWH0", request, Dto + "Vw_bq_zybrlb_ydhlDTO");
                 case "HS_BACK_VITAL_0020":
-                    return Rows("select * from VIEW_BQ_BRTZXX_TZLB where ZYID00 = @Zyid00 and JLRQ00 between @Jlrq00start and @Jlrq00end"
+                    // The temperature chart's (HLDLB0 '0') day records.
+                    return Rows("select * from VIEW_BQ_BRTZXX_TZLB where ZYID00 = @Zyid00 and HLDLB0 = '0' and JLRQ00 between @Jlrq00start and @Jlrq00end"
                         + " and (@Tzlbid is null or TZLBID = @Tzlbid) order by JLRQ00, JLSJ00, PXXSXH", request, ExtDto + "Bq_brtzxxExtDTO");
                 case "HS_BACK_VITAL_0002":
                     foreach (object item in Items(request))
