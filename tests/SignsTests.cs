@@ -45,6 +45,16 @@ namespace Signs.Tests
             Assert.Empty(Messages);
         }
 
+        // 保存 sends the listed readings again; their entry date and time stay.
+        [Fact]
+        public void SaveInCtrlSignsKeepsTheEntryDateAndTime()
+        {
+            CtrlSigns signs = (CtrlSigns)Main.Open("CtrlSigns", 1);
+            Field<ButtonItem>(signs, "btnSave").PerformClick();
+            Assert.Equal(new[] { "保存成功" }, Boxes);
+            Assert.Equal(3L, Server.Scalar("select count(*) from BQ_BRTZXX where ZYID00 = 1 and LRRQ00 = '20261201' and LRSJ00 = '10:05:00'", null));
+        }
+
         private static string[] Points(ZedGraphControl chart, string curve)
         {
             IPointList points = chart.GraphPane.CurveList[curve].Points;

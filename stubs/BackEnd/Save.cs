@@ -9,7 +9,8 @@ namespace BackEnd
     public static partial class Server
     {
         // Inserts the object as a new row when its key is empty, else updates that row; the
-        // columns are those of the table that the object has a property for.
+        // columns are those of the table that the object has a property for. An update, as the
+        // server's, leaves the columns whose property the client left null (an empty text clears).
         public static void Save(string table, string key, object item)
         {
             List<string> columns = new List<string>();
@@ -25,7 +26,7 @@ namespace BackEnd
             }
             else
             {
-                Execute("update " + table + " set " + string.Join(", ", columns.ConvertAll(c => c + " = @" + c)) + " where " + key + " = @" + key, item);
+                Execute("update " + table + " set " + string.Join(", ", columns.FindAll(c => Get(item, c) != null).ConvertAll(c => c + " = @" + c)) + " where " + key + " = @" + key, item);
             }
         }
 
