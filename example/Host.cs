@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using BackEnd;
 using com.obvivio.his.model.dto;
@@ -59,6 +60,42 @@ namespace SignsHost
             Server.Open();
             DataRow nurse = Server.Query("select y.YGBH00, y.ZWXM00, b.BMBH00, b.BMMC00 from BM_YGBM00 y join BM_BMBM00 b on b.BMBH00 = y.BMBH00 order by y.YGBH00 limit 1", null).Rows[0];
             CommonUIUtil.SetCurUserContext(new UserContext(Convert.ToInt64(nurse[0]), (string)nurse[1], Convert.ToString(nurse[2]), (string)nurse[3]));
+            if (calendarOf == null) return;
+            Application.RemoveMessageFilter(closeUp);
+            Application.AddMessageFilter(closeUp);
+        }
+
+        // Mono's DateTimePicker raises no CloseUp when its drop-down calendar (its field
+        // month_calendar, which Windows' picker has not) closes, and the screens move to the picked
+        // date on CloseUp: the host raises it when the calendar of a picker that dropped down hides.
+        private static readonly FieldInfo calendarOf = typeof(DateTimePicker).GetField("month_calendar", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly CloseUpFilter closeUp = new CloseUpFilter();
+
+        private class CloseUpFilter : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                DateTimePicker picker = Control.FromHandle(m.HWnd) as DateTimePicker;
+                if (picker != null)
+                {
+                    picker.DropDown -= DroppedDown;
+                    picker.DropDown += DroppedDown;
+                }
+                return false;
+            }
+        }
+
+        private static void DroppedDown(object sender, EventArgs e)
+        {
+            Control calendar = (Control)calendarOf.GetValue(sender);
+            EventHandler hidden = null;
+            hidden = (s, a) =>
+            {
+                if (calendar.Visible) return;
+                calendar.VisibleChanged -= hidden;
+                typeof(DateTimePicker).GetMethod("OnCloseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sender, new object[] { EventArgs.Empty });
+            };
+            calendar.VisibleChanged += hidden;
         }
     }
 }

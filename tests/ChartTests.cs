@@ -59,6 +59,17 @@ namespace Signs.Tests
             Click("btnNextWeek");
             Assert.Equal(8, chart.FirstDay);
             Assert.Empty(chart.AnimalHeatPoints);
+
+            // 12-02 picked in the 日期 box's drop-down calendar (Mono's) shows its week.
+            Click("btnDate");
+            DateTimePicker box = Field<DateTimePicker>(screen, "dateTimePicker1");
+            Application.DoEvents(); // the box's first messages, as the host sees them
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.Width - 8, box.Height / 2, 0) });
+            MonthCalendar calendar = Field<MonthCalendar>(box, "month_calendar");
+            calendar.SetDate(new DateTime(2026, 12, 2));
+            typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(calendar, new object[] { new DateRangeEventArgs(calendar.SelectionStart, calendar.SelectionEnd) });
+            Assert.Equal(1, chart.FirstDay);
+            Assert.False(box.Visible);
             Assert.Empty(Messages);
         }
 
