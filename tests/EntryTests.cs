@@ -156,8 +156,14 @@ namespace Signs.Tests
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
         }
 
+        private static string Row(Control screen)
+        {
+            Control row = Find<Control>(screen, "tbLayoutPanel0");
+            return row.Controls[0].Text + " " + row.Controls[1].Text;
+        }
+
         [Fact]
-        public void ACategoryChosenInTheSelectorAndASlotAreSavedForThePatient()
+        public void ACategoryChosenInTheSelectorAndASlotAreSavedForThePatientAndShownAgainByBothEntries()
         {
             Control screen = Open("CtrlAnimalHeatEntry", 3);
             ComboxSelectBox selector = Type(screen, "引流");
@@ -168,7 +174,20 @@ namespace Signs.Tests
             Field<Button>(screen, "btnSave").PerformClick();
             Assert.Equal(new[] { "1:300" }, Signs(3, 18, Today));
             Assert.Equal(new[] { "14:37.6" }, Signs(3, 1, Today));
-            Assert.Equal(new[] { "保存成功" }, Boxes);
+            // Opened again, each entry shows the row with its category and keeps it on a save.
+            screen = Open("CtrlAnimalHeatEntry", 3);
+            Assert.Equal("引流量(ml) 300", Row(screen));
+            Field<Button>(screen, "btnSave").PerformClick();
+            string shown = null;
+            Then(() =>
+            {
+                shown = Row(Top<FrmAnimalHeatEntry>());
+                Field<Button>(Top<FrmAnimalHeatEntry>(), "btnSave").PerformClick();
+            }, () => Top<FrmAnimalHeatEntry>().Close());
+            Open("FrmAnimalHeatEntry", 3);
+            Assert.Equal("引流量(ml) 300", shown);
+            Assert.Equal(new[] { "1:300" }, Signs(3, 18, Today));
+            Assert.Equal(new[] { "保存成功", "保存成功", "保存成功" }, Boxes);
             Assert.Empty(Messages);
         }
 

@@ -93,6 +93,18 @@ namespace DevComponents.DotNetBar.Controls
         public eDotNetBarStyle Style { get; set; }
         public eWatermarkBehavior WatermarkBehavior { get; set; }
 
+        // Windows binds the DataSource of a combo in a form's control tree at once, Mono only when
+        // the form is shown: a text set before then binds it first, so it selects its item.
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (DataSource != null && BindingContext != null && DataManager == null) OnBindingContextChanged(System.EventArgs.Empty);
+                base.Text = value;
+            }
+        }
+
         // The control draws its own items, as its designers set owner drawing.
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
