@@ -1179,6 +1179,7 @@ namespace Com.Obvivio.NursingStation.Signs
             {
                 FrmSsrqsj frmtime = new FrmSsrqsj(currInpatient.Zyid00);
                 frmtime.ShowDialog();
+                GetInDiethDay();
             }
             catch (ServiceException ex)
             {

@@ -1405,6 +1405,7 @@ namespace Com.Obvivio.NursingStation.Signs
             {
                 FrmSsrqsj dialogFrm = new FrmSsrqsj(currInpatient.Zyid00);
                 dialogFrm.ShowDialog();
+                GetInDiethDay();
                 signhandler.insertBqhlczrz(currInpatient.Zyid00.ToString(), "0", "", "", "", "2", "编辑病人手术时间", "编辑病人手术时间");
             }
             catch (ServiceException ex)

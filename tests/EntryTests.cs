@@ -93,6 +93,31 @@ namespace Signs.Tests
             Assert.Empty(Messages);
         }
 
+        // Adds a ward operation at an hour of today in the operation dialog.
+        private static Action AddOperation(int hour)
+        {
+            return () =>
+            {
+                Field<DateTimeInput>(Top<FrmSsrqsj>(), "dttDateTime").Value = SystemUtil.Now.Date.AddHours(hour);
+                Field<ButtonX>(Top<FrmSsrqsj>(), "btnAdd").PerformClick();
+            };
+        }
+
+        [Fact]
+        public void AWardOperationAddedOnTheShownDayIsKeptByTheDaysSaveInBothEntries()
+        {
+            Then(Click<FrmAnimalHeatEntry>("btnSs"), AddOperation(9), Click<FrmAnimalHeatEntry>("btnSave"), () => Top<FrmAnimalHeatEntry>().Close());
+            Open("FrmAnimalHeatEntry", 1);
+            Control entry = Open("CtrlAnimalHeatEntry", 1);
+            Then(AddOperation(14));
+            Field<Button>(entry, "btnSs").PerformClick();
+            Field<Button>(entry, "btnSave").PerformClick();
+            Check(null);
+            string today = SystemUtil.Now.ToString("yyyy-MM-dd ");
+            Assert.Equal(new[] { "09:" + today + "09:00:00", "14:" + today + "14:00:00" }, Signs(1, 20, SystemUtil.Now.ToString("yyyyMMdd")));
+            Assert.Empty(Messages);
+        }
+
         [Fact]
         public void ATransferInTimeMovesTheStayAndTheEndOfTheOneBefore()
         {
