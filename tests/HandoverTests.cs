@@ -51,5 +51,17 @@ namespace Signs.Tests
             Assert.Equal(new[] { "02 陈秀英", "03 刘洋", " " }, printed[1].Rows.Cast<DataRow>().Take(3).Select(r => r["CH0000"] + " " + r["XM0000"]));
             Assert.Empty(Messages);
         }
+
+        [Fact]
+        public void APatientOperatedOnThreeDaysAgoIsListedAtTwoPmAndAfterAnOperation()
+        {
+            Control screen = Open("CtrlAnimalHeatExchange", null);
+            DataGridViewX list = Field<DataGridViewX>(screen, "dgvList");
+            Field<CheckBoxX>(screen, "cb14").Checked = true;
+            Assert.Equal(new[] { "01 王建国", "02 陈秀英", "03 刘洋" }, Rows(list));
+            Field<ButtonX>(screen, "btnOperation").PerformClick();
+            Assert.Equal(new[] { "01 王建国" }, Rows(list));
+            Assert.Empty(Messages);
+        }
     }
 }

@@ -6,9 +6,12 @@ create table XT_XTCS00 (CSMC00 text primary key, CSZ000 text);
 create table ZY_BRXXB0 (ZYID00 integer primary key, ZYH000 text, XM0000 text, XB0000 text, BRNL00 text,
     RYCWH0 text, DQBQ00 integer, DQKS00 integer, BRZT00 text, RYRQ00 text, RYSJ00 text, SJRYRQ text,
     SJRYSJ text, SJCYRQ text, SJCYSJ text, HLJB00 text, ZRZYBZ text);
+-- With the stay's latest operation (not struck out) and the whole days since it (0 on its day).
 create view VW_BQ_ZYBRLB_YDHL as
-    select z.*, k.BMMC00 SSKSMC, cast(julianday('now', 'localtime', 'start of day') - julianday(substr(z.RYRQ00, 1, 4) || '-' || substr(z.RYRQ00, 5, 2) || '-' || substr(z.RYRQ00, 7, 2)) as integer) || '天' RYTSMS
-    from ZY_BRXXB0 z left join BM_BMBM00 k on k.BMBH00 = z.DQKS00 where z.BRZT00 = '20';
+    select z.*, k.BMMC00 SSKSMC, cast(julianday('now', 'localtime', 'start of day') - julianday(substr(z.RYRQ00, 1, 4) || '-' || substr(z.RYRQ00, 5, 2) || '-' || substr(z.RYRQ00, 7, 2)) as integer) || '天' RYTSMS,
+    s.SSMC00, cast(julianday('now', 'localtime', 'start of day') - julianday(substr(s.SSRQ, 1, 4) || '-' || substr(s.SSRQ, 5, 2) || '-' || substr(s.SSRQ, 7, 2)) as integer) SSTS00
+    from ZY_BRXXB0 z left join BM_BMBM00 k on k.BMBH00 = z.DQKS00 left join (select ZYGHID, SSMC00, max(coalesce(SSJSRQ, SSRQ00)) SSRQ from SS_YW0000
+    where ifnull(SSJCSJ, '') <> '0' group by ZYGHID) s on s.ZYGHID = z.ZYID00 where z.BRZT00 = '20';
 create table BQ_TZLB00 (TZLBID integer primary key, TZLBMC text, DW0000 text, HLDLB0 text, SFMRTZ text,
     PXXSXH integer);
 create table BQ_BRTZXX (ID0000 integer primary key autoincrement, ZYID00 integer, TZLBID integer, JLRQ00 text,
