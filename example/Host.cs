@@ -29,6 +29,8 @@ namespace SignsHost
             { "CtrlAnimalHeatReport3", p => { CtrlAnimalHeatReport3 c = new CtrlAnimalHeatReport3(p); c.ReBind(p); return c; } },
             { "FrmAnimalHeatEntry", p => new FrmAnimalHeatEntry(p, SystemUtil.Now.ToString("yyyyMMdd"), SystemUtil.Now.ToString("yyyyMMdd"), "") },
             { "CtrlAnimalHeatEntry", p => EntryFor(p) },
+            // The ward temperature entry page, for the patient as the shell's patient change sets it.
+            { "CtrlTemperatureTypeIn", p => { CtrlTemperatureTypeIn c = new CtrlTemperatureTypeIn(); c.ReBind(p); return c; } },
             { "CtrlAnimalHeatExchange", p => new CtrlAnimalHeatExchange() },
             { "FrmTemplateMgr_Hos", p => new FrmTemplateMgr_Hos() },
             { "FrmTemplateMgr_Dept", p => new FrmTemplateMgr_Dept() },

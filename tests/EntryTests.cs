@@ -11,6 +11,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Medical.Control.DictionarySelector;
+using UCAnimalHeat;
 using Xunit;
 
 namespace Signs.Tests
@@ -213,6 +214,19 @@ namespace Signs.Tests
             Assert.Equal("引流量(ml) 300", shown);
             Assert.Equal(new[] { "1:300" }, Signs(3, 18, Today));
             Assert.Equal(new[] { "保存成功", "保存成功", "保存成功" }, Boxes);
+            Assert.Empty(Messages);
+        }
+
+        [Fact]
+        public void AReadingSavedInTheTemperatureEntryPageShowsOnItsChart()
+        {
+            Control page = Open("CtrlTemperatureTypeIn", 3);
+            AnimalHeatReportBase chart = Field<AnimalHeatReportBase>(Field<CtrlAnimalHeatReport>(page, "ctrlTzqx"), "animalHeatReport1");
+            Assert.Empty(chart.AnimalHeatPoints);
+            Find<TextBox>(page, "normaltemp_1_14_1").Text = "38.2";
+            Field<Button>(Field<CtrlAnimalHeatEntry>(page, "entry"), "btnSave").PerformClick();
+            Assert.Equal(new[] { "38.2" }, chart.AnimalHeatPoints.Select(p => p.Value));
+            Assert.Equal(new[] { "保存成功" }, Boxes);
             Assert.Empty(Messages);
         }
 
