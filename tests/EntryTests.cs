@@ -223,7 +223,7 @@ namespace Signs.Tests
             Control page = Open("CtrlTemperatureTypeIn", 3);
             AnimalHeatReportBase chart = Field<AnimalHeatReportBase>(Field<CtrlAnimalHeatReport>(page, "ctrlTzqx"), "animalHeatReport1");
             Assert.Empty(chart.AnimalHeatPoints);
-            Find<TextBox>(page, "normaltemp_1_14_1").Text = "38.2";
+            Find<TextBox>(page, "normaltemp_" + (int)TzlbEnum.TW + "_14_1").Text = "38.2";
             Field<Button>(Field<CtrlAnimalHeatEntry>(page, "entry"), "btnSave").PerformClick();
             Assert.Equal(new[] { "38.2" }, chart.AnimalHeatPoints.Select(p => p.Value));
             Assert.Equal(new[] { "保存成功" }, Boxes);
