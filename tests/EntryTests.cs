@@ -12,6 +12,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Medical.Control.DictionarySelector;
+using UCAnimalHeat;
 using Xunit;
 
 namespace Signs.Tests
@@ -118,6 +119,31 @@ namespace Signs.Tests
             Assert.Empty(Messages);
         }
 
+        // Adds a ward operation at an hour of today in the operation dialog.
+        private static Action AddOperation(int hour)
+        {
+            return () =>
+            {
+                Field<DateTimeInput>(Top<FrmSsrqsj>(), "dttDateTime").Value = SystemUtil.Now.Date.AddHours(hour);
+                Field<ButtonX>(Top<FrmSsrqsj>(), "btnAdd").PerformClick();
+            };
+        }
+
+        [Fact]
+        public void AWardOperationAddedOnTheShownDayIsKeptByTheDaysSaveInBothEntries()
+        {
+            Then(Click<FrmAnimalHeatEntry>("btnSs"), AddOperation(9), Click<FrmAnimalHeatEntry>("btnSave"), () => Top<FrmAnimalHeatEntry>().Close());
+            Open("FrmAnimalHeatEntry", 1);
+            Control entry = Open("CtrlAnimalHeatEntry", 1);
+            Then(AddOperation(14));
+            Field<Button>(entry, "btnSs").PerformClick();
+            Field<Button>(entry, "btnSave").PerformClick();
+            Check(null);
+            string today = SystemUtil.Now.ToString("yyyy-MM-dd ");
+            Assert.Equal(new[] { "09:" + today + "09:00:00", "14:" + today + "14:00:00" }, Signs(1, 20, SystemUtil.Now.ToString("yyyyMMdd")));
+            Assert.Empty(Messages);
+        }
+
         [Fact]
         public void ATransferInTimeMovesTheStayAndTheEndOfTheOneBefore()
         {
@@ -181,8 +207,14 @@ namespace Signs.Tests
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
         }
 
+        private static string Row(Control screen)
+        {
+            Control row = Find<Control>(screen, "tbLayoutPanel0");
+            return row.Controls[0].Text + " " + row.Controls[1].Text;
+        }
+
         [Fact]
-        public void ACategoryChosenInTheSelectorAndASlotAreSavedForThePatient()
+        public void ACategoryChosenInTheSelectorAndASlotAreSavedForThePatientAndShownAgainByBothEntries()
         {
             Control screen = Open("CtrlAnimalHeatEntry", 3);
             ComboxSelectBox selector = Type(screen, "引流");
@@ -193,6 +225,32 @@ namespace Signs.Tests
             Field<Button>(screen, "btnSave").PerformClick();
             Assert.Equal(new[] { "1:300" }, Signs(3, 18, Today));
             Assert.Equal(new[] { "14:37.6" }, Signs(3, 1, Today));
+            // Opened again, each entry shows the row with its category and keeps it on a save.
+            screen = Open("CtrlAnimalHeatEntry", 3);
+            Assert.Equal("引流量(ml) 300", Row(screen));
+            Field<Button>(screen, "btnSave").PerformClick();
+            string shown = null;
+            Then(() =>
+            {
+                shown = Row(Top<FrmAnimalHeatEntry>());
+                Field<Button>(Top<FrmAnimalHeatEntry>(), "btnSave").PerformClick();
+            }, () => Top<FrmAnimalHeatEntry>().Close());
+            Open("FrmAnimalHeatEntry", 3);
+            Assert.Equal("引流量(ml) 300", shown);
+            Assert.Equal(new[] { "1:300" }, Signs(3, 18, Today));
+            Assert.Equal(new[] { "保存成功", "保存成功", "保存成功" }, Boxes);
+            Assert.Empty(Messages);
+        }
+
+        [Fact]
+        public void AReadingSavedInTheTemperatureEntryPageShowsOnItsChart()
+        {
+            Control page = Open("CtrlTemperatureTypeIn", 3);
+            AnimalHeatReportBase chart = Field<AnimalHeatReportBase>(Field<CtrlAnimalHeatReport>(page, "ctrlTzqx"), "animalHeatReport1");
+            Assert.Empty(chart.AnimalHeatPoints);
+            Find<TextBox>(page, "normaltemp_" + (int)TzlbEnum.TW + "_14_1").Text = "38.2";
+            Field<Button>(Field<CtrlAnimalHeatEntry>(page, "entry"), "btnSave").PerformClick();
+            Assert.Equal(new[] { "38.2" }, chart.AnimalHeatPoints.Select(p => p.Value));
             Assert.Equal(new[] { "保存成功" }, Boxes);
             Assert.Empty(Messages);
         }
