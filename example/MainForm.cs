@@ -60,7 +60,15 @@ namespace SignsHost
             screen.Dock = DockStyle.Fill;
             page.Controls.Add(screen);
             ResidentControl resident = screen as ResidentControl;
-            if (resident != null) resident.CloseForm = () => { tabs.TabPages.Remove(page); page.Dispose(); };
+            // Mono's TabControl throws when the page it removes holds the focus, and shows no page
+            // when the first one goes: the focus and the selection move off the page first.
+            if (resident != null) resident.CloseForm = () =>
+            {
+                tabs.Focus();
+                if (tabs.SelectedTab == page && tabs.TabCount > 1) tabs.SelectedIndex = tabs.SelectedIndex == 0 ? 1 : tabs.SelectedIndex - 1;
+                tabs.TabPages.Remove(page);
+                page.Dispose();
+            };
             tabs.TabPages.Add(page);
             tabs.SelectedTab = page;
             return screen;
