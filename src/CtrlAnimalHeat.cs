@@ -593,15 +593,15 @@ namespace Com.Obvivio.NursingStation.Signs
                 if (pane != null)
                 {
                     double x, y;
-                    // type selects the Y axis used to read the click (0, 1 or 2, set from the
-                    // context menu) and, through TzlbEnum, the sign category stored.
+                    // type selects both the Y axis used to read the click and the sign type id
+                    // stored. It is 0, 1 or 2, set from the context menu.
                     pane.ReverseTransform(pt1, false, false, type, out x, out y);
                     // Rounds the position to a whole hour and to one decimal place for the value.
                     x = Double.Parse(x.ToString("f0"));
                     y = Double.Parse(y.ToString("f1"));
                     pcEntity = new Bq_brtzxxDTO();
                     pcEntity.Zyid00 = currInpatient.Zyid00;
-                    pcEntity.Tzlbid = new[] { (int)TzlbEnum.TW, (int)TzlbEnum.MB, (int)TzlbEnum.HX }[type];
+                    pcEntity.Tzlbid = type;
                     // Converts the clicked hour offset into a record date and hour. For example, x
                     // = 53 gives 53/24 = 2.208…, and its first character "2" adds two days to the
                     // date in column 1. Then 53 % 24 = 5 is padded to "05".
@@ -653,7 +653,7 @@ namespace Com.Obvivio.NursingStation.Signs
         /// <param name="e"></param>
         private void 体温ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // These are the axis indices: 0 temperature, 1 pulse, 2 breathing.
+            // These ids must match the axis indices: 0 temperature, 1 pulse, 2 breathing.
             type = 0;
         }
 

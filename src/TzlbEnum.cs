@@ -3,8 +3,8 @@ namespace Com.Obvivio.NursingStation.Signs
 {
     public enum TzlbEnum
     {
-        TW = 1,
-        MB = 2,
-        HX = 3
+        TW = 0,
+        MB = 1,
+        HX = 2
     }
 }

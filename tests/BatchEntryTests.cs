@@ -20,6 +20,8 @@ namespace Signs.Tests
         // The texts of the MessageBox dialogs shown, each answered Yes (or OK).
         private readonly List<string> boxes = new List<string>();
         private readonly Timer answer = new Timer { Interval = 50 };
+        // The ids of temperature, pulse and breath.
+        private const int Tw = (int)TzlbEnum.TW, Mb = (int)TzlbEnum.MB, Hx = (int)TzlbEnum.HX;
 
         public BatchEntryTests()
         {
@@ -90,24 +92,24 @@ namespace Signs.Tests
             CtrlBatchEntry screen = OpenBatchEntry(2);
             DataGridViewX grid = Field<DataGridViewX>(screen, "dgvList");
             Assert.Equal(new[] { "王建国", "陈秀英", "刘洋" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["XM0000"].Value));
-            grid.Rows[0].Cells["clm1"].Value = "42.6";
-            grid.Rows[0].Cells["clm2"].Value = "76";
-            grid.Rows[2].Cells["clm1"].Value = "37.5";
+            grid.Rows[0].Cells["clm" + Tw].Value = "42.6";
+            grid.Rows[0].Cells["clm" + Mb].Value = "76";
+            grid.Rows[2].Cells["clm" + Tw].Value = "37.5";
             Field<ButtonItem>(screen, "btnSave").PerformClick();
             Assert.Equal(new[] { "体温应输入34-42.5之间的值" }, boxes);
-            Assert.Same(grid.Rows[0].Cells["clm1"], grid.CurrentCell);
+            Assert.Same(grid.Rows[0].Cells["clm" + Tw], grid.CurrentCell);
             Assert.Empty(Saved("20261211"));
 
-            grid.Rows[0].Cells["clm1"].Value = "36.8";
+            grid.Rows[0].Cells["clm" + Tw].Value = "36.8";
             Field<ButtonItem>(screen, "btnSave").PerformClick();
-            Assert.Equal(new[] { "1 1 10 36.8", "1 2 10 76", "3 1 10 37.5" }, Saved("20261211"));
-            Assert.Equal(new object[] { "36.8", null, "37.5" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["clm1"].Value));
+            Assert.Equal(new[] { $"1 {Tw} 10 36.8", $"1 {Mb} 10 76", $"3 {Tw} 10 37.5" }, Saved("20261211"));
+            Assert.Equal(new object[] { "36.8", null, "37.5" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["clm" + Tw].Value));
             Assert.Equal("王建国 20261211 10 36.8 76", History(screen));
-            grid.Rows[0].Cells["clm2"].Value = "";
+            grid.Rows[0].Cells["clm" + Mb].Value = "";
             Field<ButtonItem>(screen, "btnSave").PerformClick();
-            Assert.Equal(new[] { "1 1 10 36.8", "3 1 10 37.5" }, Saved("20261211"));
+            Assert.Equal(new[] { $"1 {Tw} 10 36.8", $"3 {Tw} 10 37.5" }, Saved("20261211"));
             Assert.Equal("王建国 20261211 10 36.8 ", History(screen));
-            grid.CurrentCell = grid.Rows[2].Cells["clm2"];
+            grid.CurrentCell = grid.Rows[2].Cells["clm" + Mb];
             Assert.Equal("刘洋 20261211 10 37.5 ", History(screen));
             Assert.Equal(new[] { "体温应输入34-42.5之间的值", "保存成功", "保存成功" }, boxes);
             Assert.Equal(new[] { "1 增加数据：时刻:10值:76/", "3 删除数据：时刻:10值:76/" }, Server.Query("select CZLX00, substr(BZ0000, instr(BZ0000, '20261211') + 8) from BQ_HLCZRZ"
@@ -118,7 +120,7 @@ namespace Signs.Tests
         private static string History(CtrlBatchEntry screen)
         {
             DataGridViewRow row = Field<DataGridViewX>(screen, "dgvHistoryList").Rows[0];
-            return Field<LabelX>(screen, "lblXm").Text + " " + string.Join(" ", new[] { "dgvHistoryListJlrq00", "dgvHistoryListJlsj00", "dgvHistoryList1", "dgvHistoryList2" }.Select(c => row.Cells[c].Value));
+            return Field<LabelX>(screen, "lblXm").Text + " " + string.Join(" ", new[] { "dgvHistoryListJlrq00", "dgvHistoryListJlsj00", "dgvHistoryList" + Tw, "dgvHistoryList" + Mb }.Select(c => row.Cells[c].Value));
         }
 
         // A filter box lists only its patients, and the type column names each patient's groups
@@ -132,10 +134,10 @@ namespace Signs.Tests
         public void FilterBoxesListTheirPatients(string boxNames, string listed)
         {
             Server.Execute("delete from BQ_YJYZ00; insert into BQ_YJYZ00 (ZYID00, ZLXMJC, YZZT00) values (3, '病危', 2), (2, '病危', 9)", null);
-            Save(1, 1, "20261209", "10", "38.6");
+            Save(1, Tw, "20261209", "10", "38.6");
             Save(2, 5, "20261210", "02", "120/80");
             Save(3, 5, "20261210", "02", "130/95");
-            Save(3, 1, "20261207", "10", "38.6");
+            Save(3, Tw, "20261207", "10", "38.6");
             CtrlBatchEntry screen = OpenBatchEntry(2);
             Field<CheckBox>(screen, "rbQy").Checked = false;
             CheckBox[] ticked = boxNames.Split(',').Select(name => Field<CheckBox>(screen, name)).ToArray();
@@ -149,16 +151,17 @@ namespace Signs.Tests
         // A value is saved at the time of its slot (the category's readings a day: 6 at each slot,
         // 2 morning and evening) and shows again in the slots of that time only.
         [Theory]
-        [InlineData("clm1", 2, "10", 2, 3)]
-        [InlineData("clm5", 1, "02", 0, 3)]
-        [InlineData("clm5", 4, "06", 5, 2)]
-        public void ValuesBindToTheirTimeSlot(string column, int slot, string savedAt, int shownAt, int notShownAt)
+        [InlineData(Tw, 2, "10", 2, 3)]
+        [InlineData(5, 1, "02", 0, 3)]
+        [InlineData(5, 4, "06", 5, 2)]
+        public void ValuesBindToTheirTimeSlot(int tzlbid, int slot, string savedAt, int shownAt, int notShownAt)
         {
+            string column = "clm" + tzlbid;
             CtrlBatchEntry screen = OpenBatchEntry(slot);
             DataGridViewX grid = Field<DataGridViewX>(screen, "dgvList");
             grid.Rows[0].Cells[column].Value = "37";
             Field<ButtonItem>(screen, "btnSave").PerformClick();
-            Assert.Equal(new[] { "1 " + column.Substring(3) + " " + savedAt + " 37" }, Saved("20261211"));
+            Assert.Equal(new[] { "1 " + tzlbid + " " + savedAt + " 37" }, Saved("20261211"));
             Field<ComboBoxEx>(screen, "cmbJlsj").SelectedIndex = shownAt;
             Assert.Equal("37", grid.Rows[0].Cells[column].Value);
             Field<ComboBoxEx>(screen, "cmbJlsj").SelectedIndex = notShownAt;
@@ -184,9 +187,9 @@ namespace Signs.Tests
         public void SummaryPrintShowsEachTickedPatientsSlotsAndIntakeAndOutput()
         {
             SaveIntakeAndOutput();
-            Save(3, 1, "20261211", "10", "37.5");
-            Save(3, 1, "20261211", "14", "38");
-            Save(3, 2, "20261211", "10", "88");
+            Save(3, Tw, "20261211", "10", "37.5");
+            Save(3, Tw, "20261211", "14", "38");
+            Save(3, Mb, "20261211", "10", "88");
             CtrlBatchEntry screen = OpenBatchEntry(2);
             Field<DataGridViewX>(screen, "dgvList").Rows[0].Cells["Check"].Value = "0";
             Field<ButtonItem>(screen, "btn_printHz").PerformClick();
@@ -221,7 +224,7 @@ namespace Signs.Tests
             DataGridViewX grid = Field<DataGridViewX>(screen, "dataGridViewX1");
             Field<NumericUpDown>(screen, "numUdSj").Value = 10;
             Field<DateTimeInput>(screen, "dttRq").Value = new DateTime(2026, 12, 1);
-            Assert.Equal("37.2", grid.Rows[0].Cells["column1"].Value);
+            Assert.Equal("37.2", grid.Rows[0].Cells["column" + Tw].Value);
             Field<NumericUpDown>(screen, "numUdSj").Value = 8;
             Field<DateTimeInput>(screen, "dttRq").Value = new DateTime(2026, 12, 11);
             string shown = null;
@@ -229,16 +232,16 @@ namespace Signs.Tests
             {
                 Field<NumericUpDown>(f, "numUdSj").Value = 8;
                 Field<DateTimePicker>(f, "dttRq").Value = new DateTime(2026, 12, 11);
-                shown = Convert.ToString(Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells["column3"].Value);
+                shown = Convert.ToString(Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells["column" + Hx].Value);
             };
             InDialog("FrmAnimalHeatEdit", () => Field<ButtonItem>(screen, "btnAdd").PerformClick(), at8,
-                f => Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells["column3"].Value = "18",
+                f => Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells["column" + Hx].Value = "18",
                 f => Field<ButtonItem>(f, "btnSave").PerformClick(),
-                f => Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells["column3"].Value = "20",
+                f => Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells["column" + Hx].Value = "20",
                 f => Field<ButtonItem>(f, "btnSave").PerformClick(),
                 f => Field<ButtonItem>(f, "BtnClose").PerformClick());
-            Assert.Equal(new[] { "3 3 8 20" }, Saved("20261211"));
-            Assert.Equal("20", grid.Rows[2].Cells["column3"].Value);
+            Assert.Equal(new[] { $"3 {Hx} 8 20" }, Saved("20261211"));
+            Assert.Equal("20", grid.Rows[2].Cells["column" + Hx].Value);
             Assert.Equal("", shown);
 
             InDialog("FrmAnimalHeatEdit", () => Field<ButtonItem>(screen, "btnUpdate").PerformClick(), at8,
@@ -247,8 +250,24 @@ namespace Signs.Tests
                 f => Field<ButtonItem>(f, "BtnClose").PerformClick());
             Assert.Equal("20", shown);
             Assert.Empty(Saved("20261211"));
-            Assert.Null(grid.Rows[2].Cells["column3"].Value);
+            Assert.Null(grid.Rows[2].Cells["column" + Hx].Value);
             Assert.Equal(new[] { "保存成功", "保存成功", "是否删除？" }, boxes);
+        }
+
+        // The editor refuses a value that is no number as that of its category, and saves good ones.
+        [Fact]
+        public void BatchAddEditorRefusesAWrongValueAsItsCategorys()
+        {
+            FrmBatchAdd screen = (FrmBatchAdd)Main.Open("FrmBatchAdd", null);
+            Func<int, string, Action<Form>> type = (tzlbid, value) => f => Field<DataGridViewX>(f, "dataGridViewX1").Rows[2].Cells["column" + tzlbid].Value = value;
+            Action<Form> save = f => Field<ButtonItem>(f, "btnSave").PerformClick();
+            InDialog("FrmAnimalHeatEdit", () => Field<ButtonItem>(screen, "btnAdd").PerformClick(),
+                f => { Field<NumericUpDown>(f, "numUdSj").Value = 8; Field<DateTimePicker>(f, "dttRq").Value = new DateTime(2026, 12, 11); },
+                type(Tw, "xyz"), type(Hx, "abc"), save, type(Tw, "36.9"), save, type(Hx, "18"), save,
+                f => Field<ButtonItem>(f, "BtnClose").PerformClick());
+            Assert.Equal(new[] { "体温输入错误！", "呼吸输入错误！" }, Messages);
+            Assert.Equal(new[] { $"3 {Tw} 8 36.9", $"3 {Hx} 8 18" }, Saved("20261211"));
+            Assert.Equal(new[] { "保存成功" }, boxes);
         }
     }
 }

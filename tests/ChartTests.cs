@@ -109,7 +109,7 @@ namespace Signs.Tests
             {
                 entry = Top<FrmAnimalHeatEntry>();
                 entered = Field<DateTimePicker>(entry, "dtStart").Value.Date;
-                Find<TextBox>(entry, "normaltemp_1_14_1").Text = "37.6";
+                Find<TextBox>(entry, "normaltemp_" + (int)TzlbEnum.TW + "_14_1").Text = "37.6";
                 Field<Button>(entry, "btnSave").PerformClick();
             }, () => entry.Close());
             ClickAt(chart, chart.SlotX(3, 0), chart.ValueToY(chart.TemperatureScale, 37));

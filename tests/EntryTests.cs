@@ -19,6 +19,7 @@ namespace Signs.Tests
     public class DayEntryTests : DialogTest
     {
         private static readonly string Today = SystemUtil.Now.ToString("yyyyMMdd");
+        private static readonly int Mb = (int)TzlbEnum.MB;
 
         [Fact]
         public void DaySlotsAreSavedAndShownAgainAndAPulseOutOfRangeIsRefused()
@@ -26,26 +27,26 @@ namespace Signs.Tests
             Then(() =>
             {
                 FrmAnimalHeatEntry form = Top<FrmAnimalHeatEntry>();
-                Find<TextBox>(form, "pulse_2_2_1").Text = "80";
-                Find<TextBox>(form, "pulse_2_6_1").Text = "86";
-                Find<TextBox>(form, "pulse_2_10_1").Text = "90";
-                Find<TextBox>(form, "pulse_2_14_1").Text = "200";
+                Find<TextBox>(form, "pulse_" + Mb + "_2_1").Text = "80";
+                Find<TextBox>(form, "pulse_" + Mb + "_6_1").Text = "86";
+                Find<TextBox>(form, "pulse_" + Mb + "_10_1").Text = "90";
+                Find<TextBox>(form, "pulse_" + Mb + "_14_1").Text = "200";
                 Field<Button>(form, "btnSave").PerformClick();
             }, () =>
             {
-                Assert.Empty(Signs(1, 2, Today));
+                Assert.Empty(Signs(1, (int)TzlbEnum.MB, Today));
                 FrmAnimalHeatEntry form = Top<FrmAnimalHeatEntry>();
-                Find<TextBox>(form, "pulse_2_14_1").Text = "";
+                Find<TextBox>(form, "pulse_" + Mb + "_14_1").Text = "";
                 Field<Button>(form, "btnSave").PerformClick();
             }, () => Top<FrmAnimalHeatEntry>().Close());
             Open("FrmAnimalHeatEntry", 1);
             Assert.Equal(new[] { "脉搏应输入20-180之间的值", "保存成功" }, Boxes);
-            Assert.Equal(new[] { "2:80", "6:86", "10:90" }, Signs(1, 2, Today));
+            Assert.Equal(new[] { "2:80", "6:86", "10:90" }, Signs(1, (int)TzlbEnum.MB, Today));
             string[] shown = null;
             Then(() =>
             {
                 FrmAnimalHeatEntry form = Top<FrmAnimalHeatEntry>();
-                shown = new[] { "pulse_2_2_1", "pulse_2_6_1", "pulse_2_10_1", "pulse_2_14_1" }.Select(n => Find<TextBox>(form, n).Text).ToArray();
+                shown = new[] { "pulse_" + Mb + "_2_1", "pulse_" + Mb + "_6_1", "pulse_" + Mb + "_10_1", "pulse_" + Mb + "_14_1" }.Select(n => Find<TextBox>(form, n).Text).ToArray();
                 form.Close();
             });
             Open("FrmAnimalHeatEntry", 1);
@@ -164,10 +165,10 @@ namespace Signs.Tests
             Press(Field<TextBox>(selector, "box"), Keys.Enter);
             Assert.Equal("引流量(ml)", Find<ComboBoxEx>(screen, "cbo0").Text);
             Find<TextBox>(screen, "txt_18_1_0").Text = "300";
-            Find<TextBox>(screen, "normaltemp_1_14_1").Text = "37.6";
+            Find<TextBox>(screen, "normaltemp_" + (int)TzlbEnum.TW + "_14_1").Text = "37.6";
             Field<Button>(screen, "btnSave").PerformClick();
             Assert.Equal(new[] { "1:300" }, Signs(3, 18, Today));
-            Assert.Equal(new[] { "14:37.6" }, Signs(3, 1, Today));
+            Assert.Equal(new[] { "14:37.6" }, Signs(3, (int)TzlbEnum.TW, Today));
             Assert.Equal(new[] { "保存成功" }, Boxes);
             Assert.Empty(Messages);
         }

@@ -26,7 +26,7 @@ namespace Signs.Tests
         public void AShiftListsItsPatientsTheEntryFollowsTheSelectedOneAndTheListPrints()
         {
             string today = SystemUtil.Now.ToString("yyyyMMdd");
-            new SignsHander().SaveBRTZXX(new ArrayList { new Bq_brtzxxDTO { Zyid00 = 3, Tzlbid = 1, Jlrq00 = today, Jlsj00 = "6", Tznr00 = "38.6", Lrr000 = 1001 } });
+            new SignsHander().SaveBRTZXX(new ArrayList { new Bq_brtzxxDTO { Zyid00 = 3, Tzlbid = (int)TzlbEnum.TW, Jlrq00 = today, Jlsj00 = "6", Tznr00 = "38.6", Lrr000 = 1001 } });
             Control screen = Open("CtrlAnimalHeatExchange", null);
             DataGridViewX list = Field<DataGridViewX>(screen, "dgvList");
             Assert.Equal(new[] { "01 王建国", "02 陈秀英", "03 刘洋" }, Rows(list));
@@ -35,7 +35,7 @@ namespace Signs.Tests
             list.CurrentCell = list.Rows[1].Cells[0];
             CtrlAnimalHeatEntry entry = Field<CtrlAnimalHeatEntry>(screen, "AnimalHeatEntry");
             Assert.Equal("刘洋", Field<Control>(entry, "lblXm").Text);
-            Assert.Equal("38.6", Find<TextBox>(entry, "normaltemp_1_6_1").Text);
+            Assert.Equal("38.6", Find<TextBox>(entry, "normaltemp_" + (int)TzlbEnum.TW + "_6_1").Text);
             AnimalHeatReportBase chart = Field<AnimalHeatReportBase>(Field<CtrlAnimalHeatReport>(screen, "ctrlTzqx"), "animalHeatReport1");
             Assert.Equal(new[] { "38.6" }, chart.AnimalHeatPoints.Select(p => p.Value));
             DataTable[] printed = null;

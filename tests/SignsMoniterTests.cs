@@ -26,7 +26,7 @@ namespace Signs.Tests
         [Fact]
         public void QueryListsThePatientsRecordsOfTheRangeAndCategory()
         {
-            new SignsHander().SaveBRTZXX(new ArrayList { Record(3, "20261211", 1, "37.5"), Record(3, "20261211", 2, "88"), Record(3, "20261215", 1, "36.9") });
+            new SignsHander().SaveBRTZXX(new ArrayList { Record(3, "20261211", (int)TzlbEnum.TW, "37.5"), Record(3, "20261211", (int)TzlbEnum.MB, "88"), Record(3, "20261215", (int)TzlbEnum.TW, "36.9") });
             CtrlSignsMoniter screen = (CtrlSignsMoniter)Main.Open("CtrlSignsMoniter", null);
             CtrlPatientTree tree = Field<CtrlPatientTree>(screen, "PatientTree");
             Assert.Equal(new[] { "01 王建国", "02 陈秀英", "03 刘洋" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
@@ -50,19 +50,19 @@ namespace Signs.Tests
         public void DayRecordsKeepToThePatientTheWholeDaysAndTheCategory()
         {
             SignsHander handler = new SignsHander();
-            handler.SaveBRTZXX(new ArrayList { Record(3, "20261210", 1, "37.0"), Record(3, "20261211", 1, "37.5"), Record(2, "20261211", 1, "36.5"), Record(3, "20261211", 3, "20") });
+            handler.SaveBRTZXX(new ArrayList { Record(3, "20261210", (int)TzlbEnum.TW, "37.0"), Record(3, "20261211", (int)TzlbEnum.TW, "37.5"), Record(2, "20261211", (int)TzlbEnum.TW, "36.5"), Record(3, "20261211", (int)TzlbEnum.HX, "20") });
             Bq_brtzxxExtDTO query = new Bq_brtzxxExtDTO { Zyid00 = 3, Jlrq00start = "20261211", Jlrq00end = "20261211" };
             Assert.Equal(new[] { "37.5", "20" }, handler.GetBrtzxxDailyRecord(query).Cast<Bq_brtzxxExtDTO>().Select(r => r.Tznr00));
-            query.Tzlbid = 3;
+            query.Tzlbid = (int)TzlbEnum.HX;
             Assert.Equal(new[] { "20" }, handler.GetBrtzxxDailyRecord(query).Cast<Bq_brtzxxExtDTO>().Select(r => r.Tznr00));
         }
 
         [Fact]
         public void ComboxListPutsTheGivenFirstItemBeforeTheRows()
         {
-            ArrayList withAll = CommonHandler.getComboxList("TZLBMC", "TZLBID", "BQ_TZLB00", " where HLDLB0='0' and TZLBID < 3", "全部", "-1", 0);
-            Assert.Equal(new[] { "全部:-1", "体温:1", "脉搏:2" }, withAll.Cast<NameValueEntity>().Select(e => e.Name + ":" + e.Value));
-            Assert.Equal(2, CommonHandler.getComboxList("TZLBMC", "TZLBID", "BQ_TZLB00", " where TZLBID < 3").Count);
+            ArrayList withAll = CommonHandler.getComboxList("TZLBMC", "TZLBID", "BQ_TZLB00", " where HLDLB0='0' and TZLBMC in ('体温', '脉搏')", "全部", "-1", 0);
+            Assert.Equal(new[] { "全部:-1", "体温:" + (int)TzlbEnum.TW, "脉搏:" + (int)TzlbEnum.MB }, withAll.Cast<NameValueEntity>().Select(e => e.Name + ":" + e.Value));
+            Assert.Equal(2, CommonHandler.getComboxList("TZLBMC", "TZLBID", "BQ_TZLB00", " where TZLBMC in ('体温', '脉搏')").Count);
         }
     }
 

@@ -33,11 +33,11 @@ namespace Signs.Tests
         public void RecordAddedInCtrlSignsIsListedAndDeleted()
         {
             CtrlSigns signs = (CtrlSigns)Main.Open("CtrlSigns", 3);
-            OnAdd(new DateTime(2026, 12, 12), "14", 2, "88");
+            OnAdd(new DateTime(2026, 12, 12), "14", (int)TzlbEnum.MB, "88");
             Field<ButtonItem>(signs, "btnAdd").PerformClick();
             DataGridViewX grid = Field<DataGridViewX>(signs, "dataGridViewX1");
             DataGridViewRow row = grid.Rows[0];
-            Assert.Equal("20261212 14 88", row.Cells["Bq_brtzxx_jlrq00"].Value + " " + row.Cells["Bq_brtzxx_jlsj00"].Value + " " + row.Cells["column2"].Value);
+            Assert.Equal("20261212 14 88", row.Cells["Bq_brtzxx_jlrq00"].Value + " " + row.Cells["Bq_brtzxx_jlsj00"].Value + " " + row.Cells["column" + (int)TzlbEnum.MB].Value);
             grid.CurrentCell = row.Cells[0];
             Field<ButtonItem>(signs, "btnDelete").PerformClick();
             Assert.True(grid.Rows.Cast<DataGridViewRow>().All(r => r.IsNewRow));
@@ -57,7 +57,7 @@ namespace Signs.Tests
             CtrlAnimalHeat screen = (CtrlAnimalHeat)Main.Open("CtrlAnimalHeat", 3);
             DataGridView grid = Field<DataGridView>(screen, "dataGridView1");
             DateTime second = DateTime.Parse((string)grid[2, 0].Value);
-            OnAdd(second, "06", 1, "37.8");
+            OnAdd(second, "06", (int)TzlbEnum.TW, "37.8");
             Field<ButtonX>(screen, "butxAdd").PerformClick();
             OnAdd(second, "10", 4, "96");
             Field<ButtonX>(screen, "butxAdd").PerformClick();

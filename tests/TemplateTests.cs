@@ -13,6 +13,9 @@ namespace Signs.Tests
     // Job 5: template upkeep, and the quoting of a template into a patient's records (job 6).
     public class TemplateTests : DialogTest
     {
+        // The item columns of temperature, pulse and breath.
+        private static readonly string Tw = "column" + (int)TzlbEnum.TW, Mb = "column" + (int)TzlbEnum.MB, Hx = "column" + (int)TzlbEnum.HX;
+
         private CtrlTemplatemgr OpenManager(string page)
         {
             Control screen = Main.Open(page, null);
@@ -47,12 +50,12 @@ namespace Signs.Tests
             {
                 Field<NumericUpDown>(input, "numSj").Value = 14;
                 DataGridViewX items = Field<DataGridViewX>(input, "dgvTemplate");
-                items.Rows[0].Cells["column1"].Value = "37.0";
-                items.Rows[0].Cells["column2"].Value = "90";
+                items.Rows[0].Cells[Tw].Value = "37.0";
+                items.Rows[0].Cells[Mb].Value = "90";
                 Field<ButtonItem>(input, "btnSave").PerformClick();
             });
             Field<ButtonItem>(manager, "btnAdd").PerformClick();
-            Assert.Equal(new[] { "14 37.0 90 " }, Rows(Field<DataGridViewX>(manager, "dgvTemplate"), "Bq_tzmb00_sj0000", "column1", "column2", "column3"));
+            Assert.Equal(new[] { "14 37.0 90 " }, Rows(Field<DataGridViewX>(manager, "dgvTemplate"), "Bq_tzmb00_sj0000", Tw, Mb, Hx));
 
             CtrlSigns signs = (CtrlSigns)Main.Open("CtrlSigns", 3);
             OnDialog<FrmTemplateQuote>(quote =>
@@ -65,7 +68,7 @@ namespace Signs.Tests
             Field<ButtonItem>(signs, "buttonItem1").PerformClick();
             Field<ButtonItem>(signs, "btnSave").PerformClick();
             Assert.Equal(new[] { "保存成功！", "保存成功！", "保存成功" }, Boxes);
-            Assert.Contains("20261212 14 37.0 90 ", Rows(Field<DataGridViewX>(signs, "dataGridViewX1"), "Bq_brtzxx_jlrq00", "Bq_brtzxx_jlsj00", "column1", "column2", "column3"));
+            Assert.Contains("20261212 14 37.0 90 ", Rows(Field<DataGridViewX>(signs, "dataGridViewX1"), "Bq_brtzxx_jlrq00", "Bq_brtzxx_jlsj00", Tw, Mb, Hx));
             Assert.Empty(Messages);
         }
 
@@ -78,12 +81,12 @@ namespace Signs.Tests
             OnDialog<FrmTemplateInput>(input =>
             {
                 status = (string)Field<ComboBoxEx>(input, "cmbZt").SelectedValue;
-                Field<DataGridViewX>(input, "dgvTemplate").Rows[0].Cells["column1"].Value = "37.2";
+                Field<DataGridViewX>(input, "dgvTemplate").Rows[0].Cells[Tw].Value = "37.2";
                 Field<ButtonItem>(input, "btnSave").PerformClick();
             });
             Field<ButtonItem>(manager, "btnEdit").PerformClick();
             Assert.Equal("1", status);
-            Assert.Equal(new[] { "6 1 37.2 80 18" }, Rows(Field<DataGridViewX>(manager, "dgvTemplate"), "Bq_tzmb00_sj0000", "Bq_tzmb00_yxbz00", "column1", "column2", "column3"));
+            Assert.Equal(new[] { "6 1 37.2 80 18" }, Rows(Field<DataGridViewX>(manager, "dgvTemplate"), "Bq_tzmb00_sj0000", "Bq_tzmb00_yxbz00", Tw, Mb, Hx));
             Assert.Equal(3L, Server.Scalar("select count(*) from BQ_TZMBMX", null));
         }
 
@@ -104,7 +107,7 @@ namespace Signs.Tests
             });
             var picker = (Com.Obvivio.NursingStation.NsOfficeEditor.FrmAnimalHeatTemplate_Show)Main.Open("FrmAnimalHeatTemplate_Show", null);
             Assert.Equal(new[] { "常规体征 2", "本病区 1", "本人 0" }, listed);
-            Assert.Equal("6 36.5 80 18", string.Join(" ", new[] { "Bq_tzmb00_sj0000", "column1", "column2", "column3" }.Select(c => picker.listRow.Single().Cells[c].Value)));
+            Assert.Equal("6 36.5 80 18", string.Join(" ", new[] { "Bq_tzmb00_sj0000", Tw, Mb, Hx }.Select(c => picker.listRow.Single().Cells[c].Value)));
             Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), picker.currentTimeStr);
         }
 
