@@ -149,6 +149,24 @@ namespace DevComponents.DotNetBar.Controls
             base.OnCellFormatting(e);
         }
 
+        // Mono's grid keeps the shown text of an edited combo cell as its value; the value is that
+        // of the column's item of that name, as Windows gives it.
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            DataGridViewComboBoxColumn combo = e.ColumnIndex < 0 ? null : Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (combo != null && combo.DataSource is System.Collections.IList && IsCurrentCellInEditMode && CurrentCell.RowIndex == e.RowIndex)
+            {
+                DataGridViewCell cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
+                foreach (object item in (System.Collections.IList)combo.DataSource)
+                    if (Equals(System.Convert.ToString(Member(item, combo.DisplayMember)), System.Convert.ToString(cell.Value)) && !Equals(Member(item, combo.ValueMember), cell.Value))
+                    {
+                        cell.Value = Member(item, combo.ValueMember);
+                        return;
+                    }
+            }
+            base.OnCellValueChanged(e);
+        }
+
         private static object Member(object item, string name)
         {
             return string.IsNullOrEmpty(name) ? item : item.GetType().GetProperty(name).GetValue(item, null);
