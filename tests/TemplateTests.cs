@@ -112,7 +112,8 @@ namespace Signs.Tests
         }
 
         // Each page keeps its categories in its own class (MBLB00) and scope (MBGS00), lists only
-        // those, and closes with its own exit.
+        // those (a user's and a ward's: the nurse's own and her ward's), leaves another nurse's and
+        // another ward's as they were, and closes with its own exit.
         [Theory]
         [InlineData("FrmTemplateMgr_User", "0", "0")]
         [InlineData("FrmTemplateMgr_Dept", "0", "1")]
@@ -127,6 +128,7 @@ namespace Signs.Tests
             Assert.Equal(new object[] { mblb00, mbgs00, 101L, 1001L }, saved.ItemArray);
             string[] listed = page == "FrmTemplateMgr_Hos" ? new[] { "常规体征", "分类" + page } : new[] { "分类" + page };
             Assert.Equal(listed, Rows(Field<DataGridViewX>(manager, "dgvSort"), "Mbflmc"));
+            Assert.Equal(2L, Server.Scalar("select count(*) from BQ_TZMBFL where SYMBKS = 102 and SYMBYS = 1002 and CJR000 = 1002", null));
             Field<ButtonItem>(manager, "btnExit").PerformClick();
             Assert.Empty(Main.Tabs.TabPages);
         }
@@ -143,7 +145,7 @@ namespace Signs.Tests
             else
                 Field<ButtonItem>(manager, "btnSave").PerformClick();
             Assert.Equal(new[] { "名称和类别不能为空！" }, Boxes);
-            Assert.Equal(1L, Server.Scalar("select count(*) from BQ_TZMBFL", null));
+            Assert.Equal(3L, Server.Scalar("select count(*) from BQ_TZMBFL", null));
         }
     }
 }

@@ -138,8 +138,11 @@ namespace BackEnd
                     return Rows("select * from VIEW_TZMB_WITH_TZMBMX where BQ_TZMB00_MBFLID = @Bq_tzmb00_mbflid"
                         + " order by BQ_TZMB00_PLXH00, BQ_TZMBMX_MBID00, BQ_TZMBMX_TZLBID", request, ExtDto + "View_tzmb_with_tzmbmxExtDTO");
                 case "HS_BACK_MAINTENANCE_0002":
-                    return Rows("select * from BQ_TZMBFL where MBLB00 = @Mblb00 and (@Mbgs00 is null or MBGS00 = @Mbgs00)"
-                        + " and (@Yxbz00 is null or YXBZ00 = @Yxbz00) order by MBFLID", request, ExtDto + "Bq_tzmbflExtDTO");
+                    // A user's categories are the session nurse's own, a ward's those of her ward.
+                    return Rows("select * from BQ_TZMBFL where MBLB00 = @Mblb00 and (@Mbgs00 is null or MBGS00 = @Mbgs00) and (@Yxbz00 is null or YXBZ00 = @Yxbz00)"
+                        + " and (MBGS00 = '2' or (MBGS00 = '1' and SYMBKS = @Symbks) or (MBGS00 = '0' and SYMBYS = @Symbys)) order by MBFLID",
+                        new Hashtable { { "Mblb00", Get(request, "Mblb00") }, { "Mbgs00", Get(request, "Mbgs00") }, { "Yxbz00", Get(request, "Yxbz00") },
+                            { "Symbks", Session("getLoginBmbh00") }, { "Symbys", Session("getBm_ygbm00_ygbh00") } }, ExtDto + "Bq_tzmbflExtDTO");
                 case "HS_BACK_MAINTENANCE_0003":
                     return SaveTemplate((Hashtable)request);
                 case "HS_BACK_MAINTENANCE_0004":
@@ -161,6 +164,14 @@ namespace BackEnd
                     return null;
             }
             throw new BackEndException("未知的服务：" + code, code);
+        }
+
+        // The session's nurse or ward, which the hospital's server knows from the login: here the
+        // client's logged-in user.
+        private static object Session(string getter)
+        {
+            object user = FindType("Com.Obvivio.PubSystem.Common.Util.CommonUIUtil").GetMethod("GetCurUserContext").Invoke(null, null);
+            return user.GetType().GetMethod(getter).Invoke(user, null);
         }
     }
 }

@@ -67,3 +67,8 @@ insert into BQ_TZMBFL (MBFLID, MBFLMC, MBLB00, MBGS00, SYMBKS, SYMBYS, CJR000, Y
     (1, '常规体征', '0', '2', 101, 1001, 1001, '1', null);
 insert into BQ_TZMB00 (MBID00, MBFLID, SJ0000, PLXH00, YXBZ00) values (1, 1, '6', 1, '1');
 insert into BQ_TZMBMX (MBMXID, MBID00, TZLBID, TZNR00) values (1, 1, 0, '36.5'), (2, 1, 1, '80'), (3, 1, 2, '18');
+-- A nurse of another ward, 普外科病区, with a category of her own and one of her ward's.
+insert into BM_BMBM00 values (102, '普外科病区');
+insert into BM_YGBM00 values (1002, '赵护士', 102);
+insert into BQ_TZMBFL (MBFLID, MBFLMC, MBLB00, MBGS00, SYMBKS, SYMBYS, CJR000, YXBZ00, BZ0000) values
+    (2, '术后体征', '0', '0', 102, 1002, 1002, '1', null), (3, '普外科体征', '0', '1', 102, 1002, 1002, '1', null);
