@@ -72,3 +72,6 @@ insert into BM_BMBM00 values (102, '普外科病区');
 insert into BM_YGBM00 values (1002, '赵护士', 102);
 insert into BQ_TZMBFL (MBFLID, MBFLMC, MBLB00, MBGS00, SYMBKS, SYMBYS, CJR000, YXBZ00, BZ0000) values
     (2, '术后体征', '0', '0', 102, 1002, 1002, '1', null), (3, '普外科体征', '0', '1', 102, 1002, 1002, '1', null);
+-- The categories of the general nursing record (HLDLB0 '1'), the items of its templates.
+insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ, PXXSXH) values
+    (1001, '意识', null, '1', '0', null), (1002, '饮食', null, '1', '0', null), (1003, '病情观察', null, '1', '0', null);
