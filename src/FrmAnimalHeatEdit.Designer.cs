@@ -176,7 +176,7 @@ namespace Com.Obvivio.NursingStation.Signs
             // 
             // dttRq
             // 
-            this.dttRq.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dttRq.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dttRq.Location = new System.Drawing.Point(84, 6);
             this.dttRq.Name = "dttRq";
             this.dttRq.Size = new System.Drawing.Size(91, 21);
