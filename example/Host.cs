@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using BackEnd;
@@ -48,6 +49,27 @@ namespace SignsHost
             string today = SystemUtil.Now.ToString("yyyyMMdd");
             entry.AnimalHeatEntryChange(p.Zyid00, p.Rycwh0, p.Xm0000, p.Xb0000, p.Zyh000, today, today);
             return entry;
+        }
+
+        // Mono's print preview dialog has a tool bar (Controls[0]) whose print button only writes "do
+        // print here", where .NET's has a tool strip (Controls[1]) whose first button prints the
+        // document; and Mono's preview leaves its preview controller on the document. The dialog gets
+        // a hidden tool strip at Controls[1] whose first button prints, as .NET's does, and Mono's
+        // print button clicks that button with the printer's controller back on the document.
+        public static void MendPreview(PrintPreviewDialog preview)
+        {
+            ToolBar bar = preview.Controls[0] as ToolBar;
+            if (bar == null || preview.Controls[1] is ToolStrip) return;
+            ToolStrip strip = new ToolStrip { Visible = false };
+            strip.Items.Add(new ToolStripButton("打印", null, (s, e) => preview.Document.Print()));
+            preview.Controls.Add(strip);
+            preview.Controls.SetChildIndex(strip, 1);
+            bar.ButtonClick += (s, e) =>
+            {
+                if (!0.Equals(e.Button.Tag)) return;
+                preview.Document.PrintController = new StandardPrintController();
+                strip.Items[0].PerformClick();
+            };
         }
 
         // Opens the back end (made from its schema and seed when missing) and logs the nurse in.

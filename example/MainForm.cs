@@ -1,6 +1,7 @@
 // The host's main window: the module's screens, the ward's patients, and the opened screens.
 using System;
 using System.Collections;
+using System.Reflection;
 using System.Windows.Forms;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Common.Handler;
@@ -50,6 +51,9 @@ namespace SignsHost
             foreach (Vw_bq_zybrlb_ydhlDTO p in (ArrayList)patients.DataSource)
                 if (zyid00 != null && p.Zyid00 == zyid00) patient = p;
             Control screen = Host.Screens[name](patient);
+            // Its print preview dialogs are mended before its code may change their print button.
+            foreach (FieldInfo field in screen.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                if (field.FieldType == typeof(PrintPreviewDialog)) Host.MendPreview((PrintPreviewDialog)field.GetValue(screen));
             Form form = screen as Form;
             if (form != null)
             {
