@@ -181,7 +181,7 @@ namespace Signs.Tests
         }
 
         [Fact]
-        public void SummaryPrintShowsEachTickedPatientsSlotsAndIntakeAndOutput()
+        public void SummaryPrintShowsAndPrintsEachTickedPatientsSlotsAndIntakeAndOutput()
         {
             SaveIntakeAndOutput();
             Save(3, 1, "20261211", "10", "37.5");
@@ -192,9 +192,12 @@ namespace Signs.Tests
             Field<ButtonItem>(screen, "btn_printHz").PerformClick();
             Form preview = Application.OpenForms.Cast<Form>().Single(f => f.Text == "体征汇总单打印");
             DataTable table = Field<DataTable[]>(preview, "tables")[0];
+            string printed = Printed(() => preview.Controls.OfType<Button>().Single().PerformClick(), "pdftotext {0} -", t => t.Contains("体征汇总单打印"));
             preview.Close();
             Assert.Equal(new[] { "02 陈秀英 24小时总入量:0  出量:0", "03 刘洋 37.5 38 88 24小时总入量:800  出量:500  (其中尿量500ml)" },
                 table.Rows.Cast<DataRow>().Select(r => string.Join(" ", new[] { "CH0000", "XM0000", "TW0010", "TW0014", "MB0000", "CRL000" }.Select(c => r[c]).Where(v => v != DBNull.Value))));
+            // The cells print whole, a long one over as many lines as it needs.
+            Assert.Superset(new HashSet<string> { "刘洋", "37.5", "38", "88", "800", "500" }, new HashSet<string>(printed.Split(' ', '\n')));
             Assert.Empty(boxes);
         }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BackEnd;
 using com.obvivio.his.model.dto;
@@ -197,18 +198,20 @@ namespace Signs.Tests
         [Fact]
         public void ThePagePrintsFromItsPreview()
         {
-            FirstPage("CtrlAnimalHeatReport", 1);
+            AnimalHeatReportBase chart = FirstPage("CtrlAnimalHeatReport", 1);
             int printed = 0;
             Then(() =>
             {
                 PrintPreviewDialog preview = Top<PrintPreviewDialog>();
-                // Mono's preview draws the page, but its print button only writes "do print here":
-                // the document is printed as .NET's print button does.
+                // A click on the print button of Mono's preview, once it has drawn the page.
+                preview.PrintPreviewControl.Refresh();
                 preview.Document.PrintPage += (s, e) => printed++;
-                preview.Document.Print();
+                ToolBar bar = preview.Controls.OfType<ToolBar>().Single();
+                typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { new ToolBarButtonClickEventArgs(bar.Buttons[0]) });
                 preview.Close();
             });
-            Click("btnPrint");
+            // The page prints as an image of the chart.
+            Assert.NotNull(Printed(() => Click("btnPrint"), "pdfimages -list {0}", t => Regex.IsMatch(t, "image +" + chart.Width + " +" + chart.Height + " ")));
             Assert.Equal(1, printed);
             Assert.Empty(Messages);
         }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BackEnd;
@@ -44,6 +46,29 @@ namespace Signs.Tests
             Main.Dispose();
             Server.Close();
             File.Delete(Server.DatabasePath);
+        }
+
+        // What a poppler command ("pdftotext {0} -", "pdfimages -list {0}") reads from the first PDF
+        // that the printer lands in ~/PDF after print runs (waiting up to a minute) and that mine
+        // accepts, as others may print at the same time; null if none.
+        protected static string Printed(Action print, string command, Func<string, bool> mine)
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(dir);
+            HashSet<string> before = new HashSet<string>(Directory.GetFiles(dir));
+            print();
+            for (int i = 0; i < 120; i++, System.Threading.Thread.Sleep(500))
+                foreach (string file in Directory.GetFiles(dir).Where(f => !before.Contains(f)))
+                {
+                    string[] run = string.Format(command, "-q \"" + file + "\"").Split(new[] { ' ' }, 2);
+                    using (Process read = Process.Start(new ProcessStartInfo(run[0], run[1]) { UseShellExecute = false, RedirectStandardOutput = true }))
+                    {
+                        string printed = read.StandardOutput.ReadToEnd();
+                        read.WaitForExit();
+                        if (read.ExitCode == 0 && mine(printed)) return printed;
+                    }
+                }
+            return null;
         }
 
         // A private field of a screen, such as one of its designer's controls.
