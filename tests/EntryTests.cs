@@ -36,14 +36,14 @@ namespace Signs.Tests
                 Field<Button>(form, "btnSave").PerformClick();
             }, () =>
             {
-                Assert.Empty(Signs(1, (int)TzlbEnum.MB, Today));
+                Assert.Empty(Signs(1, Mb, Today));
                 FrmAnimalHeatEntry form = Top<FrmAnimalHeatEntry>();
                 Find<TextBox>(form, "pulse_" + Mb + "_14_1").Text = "";
                 Field<Button>(form, "btnSave").PerformClick();
             }, () => Top<FrmAnimalHeatEntry>().Close());
             Open("FrmAnimalHeatEntry", 1);
             Assert.Equal(new[] { "脉搏应输入20-180之间的值", "保存成功" }, Boxes);
-            Assert.Equal(new[] { "2:80", "6:86", "10:90" }, Signs(1, (int)TzlbEnum.MB, Today));
+            Assert.Equal(new[] { "2:80", "6:86", "10:90" }, Signs(1, Mb, Today));
             string[] shown = null;
             Then(() =>
             {
@@ -63,7 +63,7 @@ namespace Signs.Tests
             Then(() =>
             {
                 FrmAnimalHeatEntry form = Top<FrmAnimalHeatEntry>();
-                Control row = Find<TableLayoutPanel>(form, ((int)TzlbEnum.MB).ToString());
+                Control row = Find<TableLayoutPanel>(form, Mb.ToString());
                 Label[] headers = Enumerable.Range(0, 6).Select(i => Field<Label>(form, "lbl" + i)).ToArray();
                 hours = headers.Select(h => h.Text).ToArray();
                 foreach (Label header in headers)
@@ -76,7 +76,7 @@ namespace Signs.Tests
                 form.Close();
             });
             Open("FrmAnimalHeatEntry", 1);
-            Assert.Equal(hours.Select(h => h + ":" + (60 + int.Parse(h))), Signs(1, (int)TzlbEnum.MB, Today));
+            Assert.Equal(hours.Select(h => h + ":" + (60 + int.Parse(h))), Signs(1, Mb, Today));
             Assert.Equal(new[] { "保存成功" }, Boxes);
         }
     }
