@@ -65,10 +65,12 @@ namespace SignsHost
             page.Controls.Add(screen);
             ResidentControl resident = screen as ResidentControl;
             // Mono's TabControl throws when the page it removes holds the focus, and shows no page
-            // when the first one goes: the focus and the selection move off the page first.
+            // when the first one goes: the focus, the window's active control (which a grid's end
+            // of a cell edit leaves on the page) and the selection move off the page first.
             if (resident != null) resident.CloseForm = () =>
             {
                 tabs.Focus();
+                ActiveControl = tabs;
                 if (tabs.SelectedTab == page && tabs.TabCount > 1) tabs.SelectedIndex = tabs.SelectedIndex == 0 ? 1 : tabs.SelectedIndex - 1;
                 tabs.TabPages.Remove(page);
                 page.Dispose();

@@ -26,5 +26,21 @@ namespace Signs.Tests
             Assert.Empty(Messages);
             Assert.Empty(Boxes);
         }
+
+        // 退出 closes the screen's tab, the only one, while a value is being typed into its grid.
+        [Fact]
+        public void ExitDuringACellEditClosesTheTab()
+        {
+            Control screen = Main.Open("FrmBatchAdd", null);
+            Main.Activate();
+            DataGridView grid = Field<DataGridView>(screen, "dataGridViewX1");
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[1].Cells[3];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "37";
+            Application.DoEvents();
+            Field<ToolStripItem>(screen, "btnExit").PerformClick();
+            Assert.Empty(Main.Tabs.TabPages);
+        }
     }
 }
