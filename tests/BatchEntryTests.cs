@@ -257,6 +257,17 @@ namespace Signs.Tests
             Assert.Equal(new[] { "保存成功", "保存成功", "是否删除？" }, boxes);
         }
 
+        // The grid's columns, sized to their cells, fit the names again after the hour refills it.
+        [Fact]
+        public void BatchAddShowsWholeNamesAfterTheHourChanges()
+        {
+            FrmBatchAdd screen = (FrmBatchAdd)Main.Open("FrmBatchAdd", null);
+            DataGridViewX grid = Field<DataGridViewX>(screen, "dataGridViewX1");
+            Field<NumericUpDown>(screen, "numUdSj").Value = 10;
+            Assert.Equal("王建国", grid.Rows[0].Cells["xm"].Value);
+            Assert.True(grid.Columns["xm"].Width >= grid.Rows[0].Cells["xm"].PreferredSize.Width);
+        }
+
         // The editor refuses a value that is no number as that of its category, and saves good ones.
         [Fact]
         public void BatchAddEditorRefusesAWrongValueAsItsCategorys()

@@ -177,6 +177,11 @@ namespace DevComponents.DotNetBar.Controls
                     }
             }
             base.OnCellValueChanged(e);
+            // Mono's grid sizes its columns to their cells only as it is first shown; a column that
+            // sizes to its cells follows each changed cell, as Windows' does.
+            DataGridViewAutoSizeColumnMode mode = e.ColumnIndex < 0 ? DataGridViewAutoSizeColumnMode.None : Columns[e.ColumnIndex].InheritedAutoSizeMode;
+            if (mode == DataGridViewAutoSizeColumnMode.AllCells || mode == DataGridViewAutoSizeColumnMode.AllCellsExceptHeader || mode == DataGridViewAutoSizeColumnMode.DisplayedCells || mode == DataGridViewAutoSizeColumnMode.DisplayedCellsExceptHeader)
+                AutoResizeColumn(e.ColumnIndex, mode);
         }
 
         private static object Member(object item, string name)
