@@ -91,6 +91,27 @@ namespace Signs.Tests
             Assert.Empty(Messages);
         }
 
+        // The chart's days stand on the grid's date columns (within 2 px), and each reading in its
+        // date's column, in the time slot (2, 6, 10, 14, 18, 22) of its hour.
+        [Fact]
+        public void TheChartsReadingsStandInTheirDateAndTimeColumns()
+        {
+            CtrlAnimalHeat screen = (CtrlAnimalHeat)Main.Open("CtrlAnimalHeat", 1);
+            Field<ButtonX>(screen, "btnFirstWeek").PerformClick();
+            DataGridView grid = Field<DataGridView>(screen, "dataGridView1");
+            ZedGraphControl chart = Field<ZedGraphControl>(screen, "zedGraphControl1");
+            chart.Refresh();
+            Func<int, Rectangle> column = j => grid.RectangleToScreen(grid.GetCellDisplayRectangle(j, 0, false));
+            Func<double, float> at = x => chart.PointToScreen(Point.Empty).X + chart.GraphPane.XAxis.Scale.Transform(x);
+            for (int j = 1; j <= 7; j++) Assert.InRange(at(24 * (j - 1)) - column(j).Left, -2, 2);
+            string[] placed = chart.GraphPane.CurveList.SelectMany(c => Enumerable.Range(0, c.Points.Count).Select(i => c.Points[i])).Select(p =>
+            {
+                int j = Enumerable.Range(1, 7).First(k => at(p.X) < column(k).Right);
+                return p.Y + "@" + grid[j, 0].Value + " " + (4 * (int)((at(p.X) - column(j).Left) * 6 / column(j).Width) + 2);
+            }).ToArray();
+            Assert.Equal(new[] { "37.2@2026-12-01 10", "38.1@2026-12-02 6", "80@2026-12-01 10", "18@2026-12-01 10" }, placed);
+        }
+
         private static string[] Week(DataGridView grid)
         {
             return Enumerable.Range(1, 7).Select(i => grid[i, 0].Value + "/" + grid[i, 1].Value).ToArray();
