@@ -214,6 +214,14 @@ namespace Signs.Tests
             return row.Controls[0].Text + " " + row.Controls[1].Text;
         }
 
+        // The day box reads as on the users' Chinese Windows, whose culture the program runs in.
+        [Fact]
+        public void TheDayBoxShowsTheDateInChinese()
+        {
+            Control screen = Open("CtrlAnimalHeatEntry", 3);
+            Assert.Equal(SystemUtil.Now.ToString("yyyy年M月d日"), Field<DateTimePicker>(screen, "dtStart").Text);
+        }
+
         [Fact]
         public void ACategoryChosenInTheSelectorAndASlotAreSavedForThePatientAndShownAgainByBothEntries()
         {
