@@ -263,7 +263,9 @@ namespace Signs.Tests
         {
             FrmBatchAdd screen = (FrmBatchAdd)Main.Open("FrmBatchAdd", null);
             DataGridViewX grid = Field<DataGridViewX>(screen, "dataGridViewX1");
+            Application.DoEvents();
             Field<NumericUpDown>(screen, "numUdSj").Value = 10;
+            Application.DoEvents();
             Assert.Equal("王建国", grid.Rows[0].Cells["xm"].Value);
             Assert.True(grid.Columns["xm"].Width >= grid.Rows[0].Cells["xm"].PreferredSize.Width);
         }

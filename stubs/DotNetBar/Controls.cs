@@ -177,11 +177,28 @@ namespace DevComponents.DotNetBar.Controls
                     }
             }
             base.OnCellValueChanged(e);
-            // Mono's grid sizes its columns to their cells only as it is first shown; a column that
-            // sizes to its cells follows each changed cell, as Windows' does.
-            DataGridViewAutoSizeColumnMode mode = e.ColumnIndex < 0 ? DataGridViewAutoSizeColumnMode.None : Columns[e.ColumnIndex].InheritedAutoSizeMode;
-            if (mode == DataGridViewAutoSizeColumnMode.AllCells || mode == DataGridViewAutoSizeColumnMode.AllCellsExceptHeader || mode == DataGridViewAutoSizeColumnMode.DisplayedCells || mode == DataGridViewAutoSizeColumnMode.DisplayedCellsExceptHeader)
-                AutoResizeColumn(e.ColumnIndex, mode);
+            if (!fitting && IsHandleCreated)
+            {
+                fitting = true;
+                BeginInvoke((MethodInvoker)FitColumns);
+            }
+        }
+
+        // Mono's grid sizes its columns to their cells only as it is first shown; the columns that
+        // size to their cells follow their changed cells, as Windows' do, once, when the code that
+        // changes them has run (a refill changes every cell).
+        private bool fitting;
+
+        private void FitColumns()
+        {
+            fitting = false;
+            if (closing) return;
+            foreach (DataGridViewColumn column in Columns)
+            {
+                DataGridViewAutoSizeColumnMode mode = column.InheritedAutoSizeMode;
+                if (mode == DataGridViewAutoSizeColumnMode.AllCells || mode == DataGridViewAutoSizeColumnMode.AllCellsExceptHeader || mode == DataGridViewAutoSizeColumnMode.DisplayedCells || mode == DataGridViewAutoSizeColumnMode.DisplayedCellsExceptHeader)
+                    AutoResizeColumn(column.Index, mode);
+            }
         }
 
         private static object Member(object item, string name)
