@@ -106,6 +106,7 @@ namespace Com.Obvivio.NursingStation.NsOfficeEditor
                 cmbState.DisplayMember = "Name";
                 cmbState.ValueMember = "Value";
                 InitData();
+                GetField();//-----20150401--获取体征类别，作为列
             }
             catch (Exception ex)
             {
