@@ -261,7 +261,7 @@ namespace Com.Obvivio.NursingStation.Signs
                     {
                         // The surgery day number for each column uses the same week offset as the
                         // hospital day row.
-                        dataGridView1.Rows[2].Cells[i].Value = Convert.ToInt32(dt.Subtract(ssrq00).Days) + i - week;
+                        dataGridView1.Rows[2].Cells[i].Value = Convert.ToInt32(dt.Date.Subtract(ssrq00.Date).Days) + i - week;
                     }
                 }
                 //获取体征类别
@@ -628,8 +628,11 @@ namespace Com.Obvivio.NursingStation.Signs
             {
                 // Runs even after an exception. It looks up the stored record at the clicked date
                 // and hour, and shows delete and edit only when one exists.
-                pcEntity = signsHander.GetBRTZXX(pcEntity);
-                if (pcEntity.Id0000 == null)
+                if (pcEntity != null)
+                {
+                    pcEntity = signsHander.GetBRTZXX(pcEntity);
+                }
+                if (pcEntity == null || pcEntity.Id0000 == null)
                 {
                     this.删除ToolStripMenuItem.Visible = false;
                     this.修改ToolStripMenuItem.Visible = false;
