@@ -1117,6 +1117,7 @@ namespace Com.Obvivio.NursingStation.Signs
                                     }
                                     else if (i!=0)
                                     {
+                                        bool clash = false;
                                         for (int x = 0; x < i; x++)
                                         {
                                             Vw_bq_jsxx00ExtDTO rr = (Vw_bq_jsxx00ExtDTO)ysList[x];
@@ -1124,6 +1125,7 @@ namespace Com.Obvivio.NursingStation.Signs
                                             string tempTime1 = rr.Yecssj;
                                             if (tempDate1 == tempDate2 && TimeCheck(tempTime1, tempTime))
                                             {
+                                                clash = true;
                                                 int hour = 0;
                                                 if (Int32.TryParse(tempTime.Substring(0, 2), out hour))
                                                 {
@@ -1141,8 +1143,11 @@ namespace Com.Obvivio.NursingStation.Signs
                                                 {
                                                     animalHeatReport1.AddInHisTimeInfo(tempTime, InHisType.ChildBirth, ct);
                                                 }
+                                                break;
                                             }
                                         }
+                                        if (!clash)
+                                            animalHeatReport1.AddInHisTimeInfo(tempTime, InHisType.ChildBirth, ct);
                                     }
                                     else
                                     {
@@ -2056,6 +2061,15 @@ namespace Com.Obvivio.NursingStation.Signs
                                     {
                                         case "体温":
                                             animalHeatReport1.AddAnimalHeatPoint(entity.Bq_brtzxx_tznr00, index, entity.Bq_brtzxx_jlsj00.Trim(), 0, entity.Bq_brtzxx_bz0000);
+                                            continue;
+                                        case "复核后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(entity.Bq_brtzxx_tznr00, index, entity.Bq_brtzxx_jlsj00.Trim(), 2, entity.Bq_brtzxx_bz0000);
+                                            continue;
+                                        case "常规降温后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(entity.Bq_brtzxx_tznr00, index, entity.Bq_brtzxx_jlsj00.Trim(), 3, entity.Bq_brtzxx_bz0000);
+                                            continue;
+                                        case "发热复核体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(entity.Bq_brtzxx_tznr00, index, entity.Bq_brtzxx_jlsj00.Trim(), 4, entity.Bq_brtzxx_bz0000);
                                             continue;
                                         case "发热体温":
                                             animalHeatReport1.AddAnimalHeatPoint(entity.Bq_brtzxx_tznr00, index, entity.Bq_brtzxx_jlsj00.Trim(), -1, entity.Bq_brtzxx_bz0000);
