@@ -500,6 +500,12 @@ namespace Com.Obvivio.NursingStation.Signs
             //优先使用病人信息视图中的信息
             this.outDate = "";
             this.outDateTime = "";
+            this.inDate = "";
+            this.inDateTime = "";
+            this.turnInDate = "";
+            this.turnInTime = "";
+            this.turnOutDate = "";
+            this.turnOutTime = "";
             this.dieDate = "";
             this.dieTime = "";
             // Actual discharge date and time from zy_brxxb0, used in place of the values cached on
@@ -2687,6 +2693,7 @@ namespace Com.Obvivio.NursingStation.Signs
                             this.pcEntity.Tzlbid = this.animalHeatReport1.TimeValueInfo.VatalType;
                             this.pcEntity.Jlrq00 = this.animalHeatReport1.TimeValueInfo.Date.Replace(".", "").Replace("-", "");
                             this.pcEntity.Jlsj00 = this.animalHeatReport1.TimeValueInfo.Time.PadLeft(2, '0');
+                            this.pcEntity.Yexm00 = this.yexm00 == "" ? null : this.yexm00;
                             this.pcEntity.Lrr000 = int.Parse(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00().ToString());
                             this.pcEntity.Lrrq00 = System.DateTime.Now.ToString("yyyyMMdd");
                             this.pcEntity.Lrsj00 = System.DateTime.Now.ToString("HH:mm:ss");
