@@ -1780,8 +1780,11 @@ namespace Com.Obvivio.NursingStation.Signs
                                                 {
                                                     animalHeatReport1.AddInHisTimeInfo(otime, InHisType.CHILDBIRTH, dayTemp);//除去与入院相同重复显示标记
                                                 }
+                                                break;
                                             }
                                         }
+                                        if (k0 == i)
+                                            animalHeatReport1.AddInHisTimeInfo(otime, InHisType.CHILDBIRTH, dayTemp);//除去与入院相同重复显示标记
                                     }
                                     else
                                         animalHeatReport1.AddInHisTimeInfo(otime, InHisType.CHILDBIRTH, dayTemp);//除去与入院相同重复显示标记
