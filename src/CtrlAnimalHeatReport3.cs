@@ -430,6 +430,10 @@ namespace Com.Obvivio.NursingStation.Signs
             outDateTime = "";
             dieDate = "";
             dieTime = "";
+            turnInDate = "";
+            turnInTime = "";
+            turnOutDate = "";
+            turnOutTime = "";
             ArrayList list = CommonHandler.getComboxList("sjcyrq", "sjcysj", "zy_brxxb0", " where zyid00=" + inpatient.Zyid00, null, null, 0);
             string sjcyrq = inpatient.Sjcyrq;
             string sjcysj = inpatient.Sjcysj;
@@ -1807,6 +1811,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> datalist = new List<string>();
                             foreach (Bq_tzlb00DTO tzlbDTO in tlist)
                             {
+                                if (tzlbDTO.Kstyxm != null && tzlbDTO.Kstyxm != "" && !("," + tzlbDTO.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                    continue;
                                 if (tzlbDTO.Tzlbmc == "血压")
                                 {
                                     date = dtInHospital.AddDays((weekNumber - 1) * 7 + i);
@@ -2106,6 +2112,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> datalist = new List<string>();
                             foreach (Bq_tzlb00DTO tzlbDTO in tlist)
                             {
+                                if (tzlbDTO.Kstyxm != null && tzlbDTO.Kstyxm != "" && !("," + tzlbDTO.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                    continue;
                                 if (tzlbDTO.Tzlbmc == "血压")
                                 {
                                     date = dtInHospital.AddDays((weekNumber - 1) * 7 + i);
