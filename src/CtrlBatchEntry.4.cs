@@ -407,6 +407,10 @@ namespace Com.Obvivio.NursingStation.Signs
                 {
                     zdlbh = "17";
                 }
+                else if (rbXy.Checked)
+                {
+                    zdlbh = "29";
+                }
 
                 // "All patients" returns the input list untouched.
                 if (zdlbh=="-1")
@@ -416,6 +420,8 @@ namespace Com.Obvivio.NursingStation.Signs
 
                 // If no button is checked, the code stays empty and Substring throws. The catch
                 // then shows the message and an empty list is returned.
+                filterPatientList = new ArrayList();
+                filterPatientZyids = "";
                 string fzlb = zdlbh.Substring(0, 1);
                 string lxmc = zdlbh.Substring(1, 1);
                 if (fzlb == "1")
@@ -531,7 +537,7 @@ namespace Com.Obvivio.NursingStation.Signs
                     // order and are not repeated.
                     foreach (Vw_bq_zybrlb_ydhlDTO d in list)
                     {
-                        if (filterPatientZyids.Contains(d.Zyid00 + ","))
+                        if (("," + filterPatientZyids).Contains("," + d.Zyid00 + ","))
                         {
                             resultlist.Add(d);
                 }
@@ -711,8 +717,8 @@ namespace Com.Obvivio.NursingStation.Signs
                                     mrbr+="," + v.Name;
                                 }
                             }
-                            // The match is by substring on the joined id text.
-                            if (!mrbr.Contains(xhDTO.Zyid00.ToString()))
+                            // The id is matched whole in the comma-joined text.
+                            if (!(mrbr + ",").Contains("," + xhDTO.Zyid00 + ","))
                             {
                                 continue;
                             }
@@ -724,7 +730,7 @@ namespace Com.Obvivio.NursingStation.Signs
 
                     // The id string guards against adding the same patient twice when several
                     // groups match. Each id is stored with a trailing comma.
-                    if (!filterPatientZyids.Contains(xhDTO.Zyid00 + ","))
+                    if (!("," + filterPatientZyids).Contains("," + xhDTO.Zyid00 + ","))
                 {
                         filterPatientZyids += xhDTO.Zyid00 + ",";
                         filterPatientList.Add(xhDTO);
