@@ -112,7 +112,7 @@ namespace Com.Obvivio.NursingStation.Signs
                     {
                         if (type == "8" && fs.Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                         {
-                            if (!filterPatientZyids.Contains(vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
+                            if (!("," + filterPatientZyids).Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                             {
                                 this.filterPatientZyids += vw_bq_zybrlb_ydhlDTO.Zyid00 + ",";
                                 this.filterPatientList.Add(vw_bq_zybrlb_ydhlDTO);
@@ -125,7 +125,7 @@ namespace Com.Obvivio.NursingStation.Signs
                         if ((type == "2" && tempred.Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                            && !fs.Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                         {
-                            if (!filterPatientZyids.Contains(vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
+                            if (!("," + filterPatientZyids).Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                             {
                                 this.filterPatientZyids += vw_bq_zybrlb_ydhlDTO.Zyid00 + ",";
                                 this.filterPatientList.Add(vw_bq_zybrlb_ydhlDTO);
@@ -137,7 +137,7 @@ namespace Com.Obvivio.NursingStation.Signs
                             && !tempred.Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ",")
                             && !fs.Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                         {
-                            if (!filterPatientZyids.Contains(vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
+                            if (!("," + filterPatientZyids).Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                             {
                                 this.filterPatientZyids += vw_bq_zybrlb_ydhlDTO.Zyid00 + ",";
                                 this.filterPatientList.Add(vw_bq_zybrlb_ydhlDTO);
@@ -149,7 +149,7 @@ namespace Com.Obvivio.NursingStation.Signs
                             && !tempyellow.Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ",")
                             && !fs.Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                         {
-                            if (!filterPatientZyids.Contains(vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
+                            if (!("," + filterPatientZyids).Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                             {
                                 this.filterPatientZyids += vw_bq_zybrlb_ydhlDTO.Zyid00 + ",";
                                 this.filterPatientList.Add(vw_bq_zybrlb_ydhlDTO);
@@ -199,7 +199,7 @@ namespace Com.Obvivio.NursingStation.Signs
                         if (!todayEmptyRecord.Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ",")
                             && stringdate.CompareTo(vw_bq_zybrlb_ydhlDTO.Ryrq00) > 0)
                         {
-                            if (!filterPatientZyids.Contains(vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
+                            if (!("," + filterPatientZyids).Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                             {
                                 this.filterPatientZyids += vw_bq_zybrlb_ydhlDTO.Zyid00 + ",";
                                 this.filterPatientList.Add(vw_bq_zybrlb_ydhlDTO);
@@ -229,7 +229,7 @@ namespace Com.Obvivio.NursingStation.Signs
                     {
                         if (criticalRecord.Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                         {
-                            if (!filterPatientZyids.Contains(vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
+                            if (!("," + filterPatientZyids).Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                             {
                                 this.filterPatientZyids += vw_bq_zybrlb_ydhlDTO.Zyid00 + ",";
                                 this.filterPatientList.Add(vw_bq_zybrlb_ydhlDTO);
@@ -271,7 +271,7 @@ namespace Com.Obvivio.NursingStation.Signs
                     {
                         if (notrock.Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                         {
-                            if (!filterPatientZyids.Contains(vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
+                            if (!("," + filterPatientZyids).Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                             {
                                 this.filterPatientZyids += vw_bq_zybrlb_ydhlDTO.Zyid00 + ",";
                                 this.filterPatientList.Add(vw_bq_zybrlb_ydhlDTO);
@@ -313,7 +313,7 @@ namespace Com.Obvivio.NursingStation.Signs
                     {
                         if (notrock.Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                         {
-                            if (!filterPatientZyids.Contains(vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
+                            if (!("," + filterPatientZyids).Contains("," + vw_bq_zybrlb_ydhlDTO.Zyid00 + ","))
                             {
                                 this.filterPatientZyids += vw_bq_zybrlb_ydhlDTO.Zyid00 + ",";
                                 this.filterPatientList.Add(vw_bq_zybrlb_ydhlDTO);
@@ -371,8 +371,9 @@ namespace Com.Obvivio.NursingStation.Signs
             {
                 //转换成Tab键
                 SendKeys.Send("{Tab}");
+                return true;
             }
-            // The Return key is still passed to the base class after the Tab has been queued.
+            // Other keys are passed to the base class.
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
