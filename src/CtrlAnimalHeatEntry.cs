@@ -30,6 +30,8 @@ namespace Com.Obvivio.NursingStation.Signs
         private ArrayList inDiethXxList = new ArrayList();
         //存放死亡出院时间类别值集合
         private ArrayList inDiethLbList = new ArrayList();
+        //存放未显示的自由录入体征
+        private ArrayList hiddenFreeList = new ArrayList();
         //存放病人当前病区信息
         private Bq_brldxxDTO brldxxDto = new Bq_brldxxDTO();
         private ArrayList resultBrldxx = new ArrayList();
@@ -508,6 +510,7 @@ namespace Com.Obvivio.NursingStation.Signs
                 // Clearing happens after both queries, so if a query throws, the catch below
                 // leaves the previous day's values on screen.
                 ClearData();
+                hiddenFreeList.Clear();
 
                 if (tzObjectMergency != null)
                 {
@@ -599,9 +602,13 @@ namespace Com.Obvivio.NursingStation.Signs
                 {
                     ArrayList arrlers = (ArrayList)tzObject;
                     // At most changeCount (7) free records are shown, in the order they are
-                    // returned. Extra records stay on the back end, but the next save of the day
-                    // sends only what is on screen.
+                    // returned. The others are kept aside, and the next save of the day sends
+                    // them again with what is on screen.
                     int count = arrlers.Count > changeCount ? changeCount : arrlers.Count;
+                    for (int i = count; i < arrlers.Count; i++)
+                    {
+                        hiddenFreeList.Add(arrlers[i]);
+                    }
                     int j = 0;
                     for (int i = 0; i < count; i++)
                     {
@@ -794,6 +801,23 @@ namespace Com.Obvivio.NursingStation.Signs
                                 dtoList.Add(db);
                             }
                         }
+                    }
+                }
+                for (int i = 0; i < hiddenFreeList.Count; i++)
+                {
+                    Bq_brtzxxExtDTO dto = (Bq_brtzxxExtDTO)hiddenFreeList[i];
+                    if (dtStart.Value.ToString("yyyyMMdd") == dto.Jlrq00)
+                    {
+                        Bq_brtzxxDTO db = new Bq_brtzxxDTO();
+                        db.Zyid00 = dto.Zyid00;
+                        db.Tznr00 = dto.Tznr00;
+                        db.Tzlbid = dto.Tzlbid;
+                        db.Jlrq00 = dto.Jlrq00;
+                        db.Jlsj00 = dto.Jlsj00;
+                        db.Lrr000 = dto.Lrr000;
+                        db.Lrrq00 = dto.Lrrq00;
+                        db.Lrsj00 = dto.Lrsj00;
+                        dtoList.Add(db);
                     }
                 }
 

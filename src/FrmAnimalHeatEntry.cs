@@ -34,6 +34,7 @@ namespace Com.Obvivio.NursingStation.Signs
         private int changeCount = 7;//录入行数
         ArrayList inDiethXxList = new ArrayList();
         ArrayList inDiethLbList = new ArrayList();
+        ArrayList hiddenFreeList = new ArrayList();
         private Bq_brldxxDTO brldxxDto = new Bq_brldxxDTO();
         ArrayList resultBrldxx = new ArrayList();
         private string yexm00 = "";
@@ -564,6 +565,7 @@ namespace Com.Obvivio.NursingStation.Signs
                 Object objAll = GetOutPutDataFromService.GetSelectObject("HS_BACK_VITAL_0019", dto) as Object;
 
                 ClearData();
+                hiddenFreeList.Clear();
 
                 int count=0;
 
@@ -687,6 +689,10 @@ namespace Com.Obvivio.NursingStation.Signs
                     // Only the first changeCount free rows can be shown. Any extra stored
                     // free-entry rows for the day are not displayed.
                     count = result.Count > changeCount ? changeCount : result.Count;
+                    for (int i = count; i < result.Count; i++)
+                    {
+                        hiddenFreeList.Add(result[i]);
+                    }
                     for (int i = 0; i < count; i++)
                     {
                         #region 未添加过的数据绑定：默认表
@@ -891,6 +897,28 @@ namespace Com.Obvivio.NursingStation.Signs
                     }
                 }
                 #endregion
+                if (hiddenFreeList != null)
+                {
+                    for (int i = 0; i < hiddenFreeList.Count; i++)
+                    {
+                        Bq_brtzxxExtDTO aDto = (Bq_brtzxxExtDTO)hiddenFreeList[i];
+                        if (dtStart.Value.ToString("yyyyMMdd") == aDto.Jlrq00)
+                        {
+                            Bq_brtzxxDTO dto = new Bq_brtzxxDTO();
+                            dto.Zyid00 = aDto.Zyid00;
+                            dto.Tznr00 = aDto.Tznr00;
+                            dto.Tzlbid = aDto.Tzlbid;
+                            dto.Jlrq00 = aDto.Jlrq00;
+                            dto.Jlsj00 = aDto.Jlsj00;
+                            dto.Lrr000 = aDto.Lrr000;
+                            dto.Lrrq00 = aDto.Lrrq00;
+                            dto.Lrsj00 = aDto.Lrsj00;
+                            dto.Yexm00 = yexm00;
+                            dto.Bz0000 = aDto.Bz0000;
+                            result.Add(dto);
+                        }
+                    }
+                }
                 int? z = null;
                 string oldValue = "";
                 string newValue = "";
