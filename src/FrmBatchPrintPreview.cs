@@ -2139,7 +2139,7 @@ namespace Com.Obvivio.NursingStation.Signs
                 {
                     // The working form belongs to the thread that opened it, so closing it is
                     // marshalled with Invoke.
-                    this.Invoke(new Action<string>((s) => {
+                    frmWorking.Invoke(new Action<string>((s) => {
                         frmWorking.DialogResult = DialogResult.OK;
                         frmWorking.Close();
                         if (!frmWorking.IsDisposed)
