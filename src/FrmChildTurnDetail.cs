@@ -177,8 +177,20 @@ namespace Com.Obvivio.NursingStation.Signs
                     child.Tznr00 = dttTime.Value.ToString("yyyy-MM-dd HH:mm:ss");
                     child.Tzlbid =  Convert.ToInt32(state);
                     child.Jlrq00 = date;
-                    // An edit always sends sequence "00", whatever sequence the stored row had.
-                    child.Jlsj00 = "00";
+                    // An edit keeps the stored sequence on the same day. A move to another day takes
+                    // the next sequence for that type and day.
+                    string jlsj = Convert.ToString(dgvList.CurrentRow.Cells[JLSJ00.Name].Value);
+                    if (!date.Equals(Convert.ToString(dgvList.CurrentRow.Cells[JLRQ00.Name].Value)))
+                    {
+                        int sxh = -1;
+                        for (int i = 0; i < dgvList.Rows.Count; i++)
+                        {
+                            if (state.Equals(Convert.ToString(dgvList.Rows[i].Cells[TZLBID.Name].Value)) && date.Equals(Convert.ToString(dgvList.Rows[i].Cells[JLRQ00.Name].Value)) && sxh <= Convert.ToInt32(dgvList.Rows[i].Cells[JLSJ00.Name].Value))
+                                sxh = Convert.ToInt32(dgvList.Rows[i].Cells[JLSJ00.Name].Value);
+                        }
+                        jlsj = (sxh + 1).ToString().PadLeft(2, '0');
+                    }
+                    child.Jlsj00 = jlsj;
                     child.Lrr000 = int.Parse(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00().ToString());
                     child.Yexm00 = yexm00;
                     list.Add(child);
