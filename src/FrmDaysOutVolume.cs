@@ -363,9 +363,9 @@ namespace Com.Obvivio.NursingStation.Signs
                             showArr2 = Convert.ToString(((Com.Obvivio.NursingStation.Entity.Common.NameValueEntity)listBreath[i]).Value).Replace("\r\n", "&").Split('&');
                             showArr3 = Convert.ToString(((Com.Obvivio.NursingStation.Entity.Common.NameValueEntity)listBreath[i]).Name).Replace("\r\n", "&").Split('&');
 
-                            // Values and names split in parallel, so the value part must have at
-                            // least as many lines as the name part or indexing throws.
-                            for (int j = 0; j < showArr3.Length; j++)
+                            // Values and names split in parallel; pairing stops at the shorter of
+                            // the two parts.
+                            for (int j = 0; j < showArr3.Length && j < showArr2.Length; j++)
                             {
                                 if (decimal.TryParse(showArr2[j], out dinBreath))
                                 {
