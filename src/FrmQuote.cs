@@ -196,7 +196,7 @@ namespace Com.Obvivio.NursingStation.Signs
                 {
                     // Measure records are concatenated, because several can match the same
                     // category.
-                    str17 = str17 + entity01.Name;
+                    str17 = (str17 == null) ? entity01.Name : (str17 + "," + entity01.Name);
                 }
                 else if (entity01.Value.ToString() == this.ReadValue("CLMTZLBID", str22, this.configureFile).Split(new char[] { ',' })[0].Trim())
                 {
