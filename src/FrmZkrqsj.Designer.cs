@@ -115,7 +115,7 @@ namespace Com.Obvivio.NursingStation.Signs
             this.dttDateTime.ButtonFreeText.Shortcut = DevComponents.DotNetBar.eShortcut.None;
             this.dttDateTime.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dttDateTime.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.All;
-            this.dttDateTime.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.dttDateTime.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.dttDateTime.InputHorizontalAlignment = DevComponents.Editors.eHorizontalAlignment.Left;
             this.dttDateTime.Location = new System.Drawing.Point(21, 67);
             // 
