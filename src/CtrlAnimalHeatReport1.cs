@@ -2206,9 +2206,6 @@ namespace Com.Obvivio.NursingStation.Signs
                                 View_bq_brtzxx_tzlbExtDTO signDto = (View_bq_brtzxx_tzlbExtDTO)item;
                                 if (signDto.Bq_brtzxx_jlrq00 == dttemptwo.ToString("yyyyMMdd"))
                                 {
-                                    // This switch plots fewer temperature kinds than the full
-                                    // redraw. Rechecked, routine-cooling and fever-recheck
-                                    // readings are not drawn here.
                                     if (signDto.Bq_tzlb00_tzlbmc.Contains("体温") || signDto.Bq_tzlb00_tzlbmc == "脉搏" || signDto.Bq_tzlb00_tzlbmc == "心率" || signDto.Bq_tzlb00_tzlbmc == "呼吸")
                                     {
                                         switch (signDto.Bq_tzlb00_tzlbmc)
@@ -2218,6 +2215,15 @@ namespace Com.Obvivio.NursingStation.Signs
                                                 break;
                                             case "发热体温":
                                                 this.animalHeatReport1.AddAnimalHeatPoint(signDto.Bq_brtzxx_tznr00, rweekNumber, signDto.Bq_brtzxx_jlsj00.Trim(), -1);
+                                                break;
+                                            case "复核后体温":
+                                                this.animalHeatReport1.AddAnimalHeatPoint(signDto.Bq_brtzxx_tznr00, rweekNumber, signDto.Bq_brtzxx_jlsj00.Trim(), 2);
+                                                break;
+                                            case "常规降温后体温":
+                                                this.animalHeatReport1.AddAnimalHeatPoint(signDto.Bq_brtzxx_tznr00, rweekNumber, signDto.Bq_brtzxx_jlsj00.Trim(), 3);
+                                                break;
+                                            case "发热复核体温":
+                                                this.animalHeatReport1.AddAnimalHeatPoint(signDto.Bq_brtzxx_tznr00, rweekNumber, signDto.Bq_brtzxx_jlsj00.Trim(), 4);
                                                 break;
                                             case "降温后体温":
                                                 this.animalHeatReport1.AddAnimalHeatPoint(signDto.Bq_brtzxx_tznr00, rweekNumber, signDto.Bq_brtzxx_jlsj00.Trim(), 1);

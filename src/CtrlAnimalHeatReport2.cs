@@ -2720,14 +2720,21 @@ namespace Com.Obvivio.NursingStation.Signs
                                     switch (tempDto.Bq_tzlb00_tzlbmc)
                                     {
                                         case "体温":
-                                            // This case list is shorter than the one in
-                                            // InitAnimalHeatData and ignores ImportPainScore.
-                                            // Edits made in one place are not picked up by the
-                                            // other.
+                                            // Unlike InitAnimalHeatData, this ignores
+                                            // ImportPainScore.
                                             animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), 0, tempDto.Bq_brtzxx_bz0000);
+                                            break;
+                                        case "复核后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), 2, tempDto.Bq_brtzxx_bz0000);
                                             break;
                                         case "发热体温":
                                             animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), -1, tempDto.Bq_brtzxx_bz0000);
+                                            break;
+                                        case "发热复核体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), 4, tempDto.Bq_brtzxx_bz0000);
+                                            break;
+                                        case "常规降温后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), 3, tempDto.Bq_brtzxx_bz0000);
                                             break;
                                         case "降温后体温":
                                             animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), 1, tempDto.Bq_brtzxx_bz0000);

@@ -2060,6 +2060,18 @@ namespace Com.Obvivio.NursingStation.Signs
                                             animalHeatReport1.AddAnimalHeatPoint(view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_tznr00,
                                                 weekdaynum, view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_jlsj00.Trim(), -1);
                                             break;
+                                        case "复核后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_tznr00,
+                                                weekdaynum, view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_jlsj00.Trim(), 2);
+                                            break;
+                                        case "常规降温后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_tznr00,
+                                                weekdaynum, view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_jlsj00.Trim(), 3);
+                                            break;
+                                        case "发热复核体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_tznr00,
+                                                weekdaynum, view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_jlsj00.Trim(), 4);
+                                            break;
                                         case "降温后体温":
                                             animalHeatReport1.AddAnimalHeatPoint(view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_tznr00,
                                                 weekdaynum, view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_jlsj00.Trim(), 1);
