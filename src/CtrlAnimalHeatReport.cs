@@ -2503,6 +2503,7 @@ namespace Com.Obvivio.NursingStation.Signs
                                 pcEntity.Tzlbid = animalHeatReport1.TimeValueInfo.VatalType;
                                 pcEntity.Jlrq00 = animalHeatReport1.TimeValueInfo.Date.ToString().Replace(".", "").Replace("-", "");
                                 pcEntity.Jlsj00 = animalHeatReport1.TimeValueInfo.Time.ToString().PadLeft(2, '0');
+                                pcEntity.Yexm00 = yexm00 == "" ? null : yexm00;
                                 pcEntity.Lrr000 = System.Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
                                 pcEntity.Lrrq00 = DateTime.Now.ToString("yyyyMMdd");
                                 pcEntity.Lrsj00 = DateTime.Now.ToString("HH:mm:ss");

@@ -3211,6 +3211,7 @@ namespace Com.Obvivio.NursingStation.Signs
                             pcEntity.Jlrq00 = animalHeatReport1.TimeValueInfo.Date.Replace(".", "").Replace("-", "");
                             // The slot is padded to two digits the same way as on delete.
                             pcEntity.Jlsj00 = animalHeatReport1.TimeValueInfo.Time.PadLeft(2, '0');
+                            pcEntity.Yexm00 = yexm00 == "" ? null : yexm00;
                             pcEntity.Lrr000 = Int32.Parse(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00().ToString());
                             pcEntity.Lrrq00 = System.DateTime.Now.ToString("yyyyMMdd");
                             pcEntity.Lrsj00 = System.DateTime.Now.ToString("HH:mm:ss");

@@ -2475,6 +2475,7 @@ namespace Com.Obvivio.NursingStation.Signs
                             pcEntity.Tzlbid = animalHeatReport1.TimeValueInfo.VatalType;
                             pcEntity.Jlrq00 = animalHeatReport1.TimeValueInfo.Date.Replace(".", "").Replace("-", "");
                             pcEntity.Jlsj00 = animalHeatReport1.TimeValueInfo.Time.PadLeft(2, '0');
+                            pcEntity.Yexm00 = yexm00 == "" ? null : yexm00;
                             // The employee number must be numeric, because Int32.Parse throws
                             // otherwise.
                             pcEntity.Lrr000 = Int32.Parse(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00().ToString());
