@@ -416,6 +416,12 @@ namespace Com.Obvivio.NursingStation.Signs
             //出院时间
             outDate = "";
             outDateTime = "";
+            inDate = "";
+            inDateTime = "";
+            turnInDate = "";
+            turnInTime = "";
+            turnOutDate = "";
+            turnOutTime = "";
             dieDate = "";
             dieTime = "";
             // The discharge date and time come first from the patient table row; they override the

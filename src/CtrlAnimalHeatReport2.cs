@@ -979,10 +979,16 @@ namespace Com.Obvivio.NursingStation.Signs
         {
             #region 获取出院数据
 
-            // Discharge and death are cleared first, so a refresh after a discharge or death was
-            // undone does not keep the old marker.
+            // Discharge, death, admission and transfers are cleared first, so neither a refresh
+            // after a discharge or death was undone nor another patient keeps the old marker.
             outDate = "";
             outDateTime = "";
+            inDate = "";
+            inDateTime = "";
+            turnInDate = "";
+            turnInTime = "";
+            turnOutDate = "";
+            turnOutTime = "";
 
             dieDate = "";
             dieTime = "";

@@ -430,6 +430,8 @@ namespace Com.Obvivio.NursingStation.Signs
             outDateTime = "";
             dieDate = "";
             dieTime = "";
+            inDate = "";
+            inDateTime = "";
             turnInDate = "";
             turnInTime = "";
             turnOutDate = "";

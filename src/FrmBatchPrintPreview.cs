@@ -592,6 +592,8 @@ namespace Com.Obvivio.NursingStation.Signs
         {
             outDate = "";
             outDateTime = "";
+            inDate = "";
+            inDateTime = "";
             dieDate = "";
             dieTime = "";
             //实际出院时间
