@@ -1819,6 +1819,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> osList = new List<string>();
                             foreach (Bq_tzlb00DTO entity in allList)
                             {
+                                if (entity.Kstyxm != null && entity.Kstyxm != "" && !("," + entity.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                    continue;
                                 if (entity.Tzlbmc == "血压")
                                 {
                                     tempDate = dtInHospital.AddDays((weekNumber - 1) * 7 + i);
@@ -2140,6 +2142,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> osList = new List<string>();
                             foreach (Bq_tzlb00DTO entity in allList)
                             {
+                                if (entity.Kstyxm != null && entity.Kstyxm != "" && !("," + entity.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                    continue;
                                 if (entity.Tzlbmc == "血压")
                                 {
                                     tempDate = dtInHospital.AddDays((weekNumber - 1) * 7 + i);

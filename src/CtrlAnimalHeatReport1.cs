@@ -1954,6 +1954,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> strs = new List<string>();
                             foreach (Bq_tzlb00DTO st in tzlblist)
                             {
+                                if (st.Kstyxm != null && st.Kstyxm != "" && !("," + st.Kstyxm + ",").Contains("," + this.inpatient.Dqks00 + ","))
+                                    continue;
                                 if (st.Tzlbmc == "血压")
                                 {
                                     dttemp = this.dtInHospital.AddDays((this.weekNumber - 1) * 7 + i);
@@ -2283,6 +2285,8 @@ namespace Com.Obvivio.NursingStation.Signs
                                 List<string> strs = new List<string>();
                                 foreach (Bq_tzlb00DTO st in tzlblist)
                                 {
+                                    if (st.Kstyxm != null && st.Kstyxm != "" && !("," + st.Kstyxm + ",").Contains("," + this.inpatient.Dqks00 + ","))
+                                        continue;
                                     if (st.Tzlbmc == "血压")
                                     {
                                         dttemp = this.dtInHospital.AddDays((this.weekNumber - 1) * 7 + i);

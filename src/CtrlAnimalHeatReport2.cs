@@ -2398,6 +2398,8 @@ namespace Com.Obvivio.NursingStation.Signs
                                 List<string> tzlbCodeList = new List<string>();
                                 foreach (Bq_tzlb00DTO temp in secondList)
                                 {
+                                    if (temp.Kstyxm != null && temp.Kstyxm != "" && !("," + temp.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                        continue;
                                     // For each day, each category in resultTzlbList gives exactly
                                     // one string in list order, so the position in tzlbCodeList is
                                     // the row on the chart.
@@ -2809,6 +2811,8 @@ namespace Com.Obvivio.NursingStation.Signs
                                 List<string> tzlbCodeList = new List<string>();
                                 foreach (Bq_tzlb00DTO temp in secondList)
                                 {
+                                    if (temp.Kstyxm != null && temp.Kstyxm != "" && !("," + temp.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                        continue;
                                     if (temp.Tzlbmc == "血压")
                                     {
                                         DateTime currListColumn = dtInHospital.AddDays((weekNumber - 1) * 7 + i);

@@ -1852,6 +1852,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> listStr = new List<string>();
                             foreach (com.obvivio.his.model.dto.Bq_tzlb00DTO tzlbInfo in tzlblist)
                             {
+                                if (tzlbInfo.Kstyxm != null && tzlbInfo.Kstyxm != "" && !("," + tzlbInfo.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                    continue;
 
                                 if (tzlbInfo.Tzlbmc == "血压")
                                 {
