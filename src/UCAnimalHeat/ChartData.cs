@@ -3,8 +3,9 @@ using System.Drawing;
 
 namespace UCAnimalHeat
 {
-    // The numbers are the VatalType reported for a clicked point.
-    public enum SignKind { Temperature = 1, Pulse = 2, Breath = 3, HeartRate = 4, Pain = 5, Nrs = 6 }
+    // The numbers are the VatalType reported for a clicked point, which the pages save and look up
+    // as its sign category id (TzlbEnum: 0 temperature, 1 pulse, 2 breathing; 4 heart rate).
+    public enum SignKind { Temperature = 0, Pulse = 1, Breath = 2, HeartRate = 4, Pain = 5, Nrs = 6 }
 
     // The point under the mouse in edit mode: ValueType 1 a clicked reading, 0 a reading copied
     // to another slot, -1 a reading to delete; Date is the column date, Time the slot hour.
