@@ -148,6 +148,20 @@ namespace Signs.Tests
             Assert.Empty(boxes);
         }
 
+        // A patient whose id ends a listed patient's id (3 and 13) is not listed with that patient.
+        [Fact]
+        public void AFilterBoxListsNoOtherPatientWhoseIdEndsAListedOnesId()
+        {
+            Server.Execute("insert into ZY_BRXXB0 (ZYID00, ZYH000, XM0000, XB0000, BRNL00, RYCWH0, DQBQ00, DQKS00, BRZT00, RYRQ00, RYSJ00, SJRYRQ, SJRYSJ, HLJB00)"
+                + " values (13, 'Z0013', '赵敏', '女', '40岁', '13', 101, 201, '20', '20261210', '10:00', '2026-12-10 10:00:00', '10:00', '三级');"
+                + " delete from BQ_YJYZ00; insert into BQ_YJYZ00 (ZYID00, ZLXMJC, YZZT00) values (13, '病危', 2)", null);
+            CtrlBatchEntry screen = OpenBatchEntry(2);
+            Field<CheckBox>(screen, "rbQy").Checked = false;
+            Field<CheckBox>(screen, "rbBw").Checked = true;
+            Assert.Equal(new object[] { "赵敏" }, Field<DataGridViewX>(screen, "dgvList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["XM0000"].Value));
+            Assert.Empty(boxes);
+        }
+
         // A value is saved at the time of its slot (the category's readings a day: 6 at each slot,
         // 2 morning and evening) and shows again in the slots of that time only.
         [Theory]

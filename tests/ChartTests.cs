@@ -80,6 +80,26 @@ namespace Signs.Tests
             typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(chart, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)x, (int)y, 0) });
         }
 
+        // A point of the chart dragged with the left button from x to x2 in edit mode.
+        private static void Drag(AnimalHeatReportBase chart, float x, float x2, float y)
+        {
+            chart.IsEditMode = "1";
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(chart, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)x, (int)y, 0) });
+            ClickAt(chart, x2, y);
+        }
+
+        // A reading dragged to another slot is copied there, and the page drawn again keeps the
+        // rechecked temperature.
+        [Fact]
+        public void AReadingDraggedToAnotherSlotIsCopiedAndTheRecheckedTemperatureStays()
+        {
+            Server.Execute("insert into BQ_TZLB00 (TZLBID, TZLBMC, DW0000, HLDLB0, SFMRTZ) values (34, '复核后体温', '℃', '0', '0'); insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00) values (1, 34, '20261202', '14', '37.5')", null);
+            AnimalHeatReportBase chart = FirstPage("CtrlAnimalHeatReport", 1);
+            Drag(chart, chart.SlotX(1, 2), chart.SlotX(1, 3), chart.ValueToY(chart.TemperatureScale, 37.2));
+            Assert.Equal(new[] { "37.2@0/2", "37.2@0/3", "37.5@1/3", "38.1@1/1" }, Placed(chart, chart.AnimalHeatPoints).OrderBy(p => p));
+            Assert.Empty(Messages);
+        }
+
         [Theory]
         [InlineData(1, 2, null, "转入—十五时二十分@1/3", "手术—十时@2/2")]
         [InlineData(2, 2, null, "出院—十时@0/2")]
@@ -204,6 +224,35 @@ namespace Signs.Tests
             Click("btnChildTurn");
             Assert.Equal(new[] { "婴儿转出 2026-12-08 10:00:00" }, listed);
             Assert.Equal(new[] { "出生—八时三十分@0/2", "出院—十时@6/2", "转出—十时@2/2" }, Events(chart));
+        }
+
+        // A sign type limited to other departments has no row, and the values under the chart stay
+        // under their own rows.
+        [Theory]
+        [InlineData("CtrlAnimalHeatReport")]
+        [InlineData("CtrlAnimalHeatReport1")]
+        [InlineData("CtrlAnimalHeatReport2")]
+        [InlineData("CtrlAnimalHeatReport3")]
+        public void ATypeOfOtherDepartmentsHasNoRowAndTheValuesStayUnderTheirRows(string name)
+        {
+            Server.Execute("update BQ_TZLB00 set KSTYXM = '301,302' where TZLBMC = '体重'; insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00) values (1, 7, '20261203', '10', '2')", null);
+            AnimalHeatReportBase chart = FirstPage(name, 1);
+            Assert.Equal(new[] { "血压(mmHg)", "大便次数(次)", "尿量(ml)" }, chart.SignLabels);
+            Assert.Equal("2", chart.SignsInfos[2][1]);
+        }
+
+        // In edit mode a newborn's reading dragged to the next slot is copied there for the newborn.
+        [Fact]
+        public void AReadingDraggedOnANewbornsChartIsCopiedForTheNewborn()
+        {
+            Server.Execute("insert into BQ_JSXX00 (ZYID00, YEXM00, YECSRQ, YECSSJ, FMFS00, SFTWXS) values (2, '陈秀英之女', '2026-12-06', '08:30:00', '顺产', '1');"
+                + " insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, YEXM00) values (2, 0, '20261206', '10', '36.8', '陈秀英之女')", null);
+            AnimalHeatReportBase chart = FirstPage("CtrlAnimalHeatReport1", 2);
+            Field<ComboBoxEx>(screen, "cmbList").SelectedIndex = 1;
+            Click("btnFirstWeek");
+            Drag(chart, chart.SlotX(1, 2), chart.SlotX(1, 3), chart.ValueToY(chart.TemperatureScale, 36.8));
+            Assert.Equal(new[] { "36.8@0/2", "36.8@0/3" }, Placed(chart, chart.AnimalHeatPoints));
+            Assert.Empty(Messages);
         }
 
         [Fact]

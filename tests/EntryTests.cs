@@ -264,6 +264,20 @@ namespace Signs.Tests
             Assert.Empty(Messages);
         }
 
+        // Eight free records of a day: the one past the seven rows shown is kept by each entry's save.
+        [Fact]
+        public void TheFreeRecordsOfADayPastTheRowsShownAreKeptByTheDaysSaveInBothEntries()
+        {
+            Server.Execute("insert into BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, SFMRTZ, PXXSXH) values (30, '胸围', '0', '0', 30), (31, '头围', '0', '0', 31), (32, '腰围', '0', '0', 32), (33, '臀围', '0', '0', 33);"
+                + " insert into BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00) select 3, TZLBID, @d, '1', TZLBID from BQ_TZLB00 where SFMRTZ = '0' and PXXSXH is not null", new { d = Today });
+            Field<Button>(Open("CtrlAnimalHeatEntry", 3), "btnSave").PerformClick();
+            Assert.Equal(new[] { "1:33" }, Signs(3, 33, Today));
+            Then(() => Field<Button>(Top<FrmAnimalHeatEntry>(), "btnSave").PerformClick(), () => Top<FrmAnimalHeatEntry>().Close());
+            Open("FrmAnimalHeatEntry", 3);
+            Assert.Equal(new[] { "1:33" }, Signs(3, 33, Today));
+            Assert.Equal(new[] { "保存成功", "保存成功" }, Boxes);
+        }
+
         [Theory]
         [InlineData("量", "入量,出量,引流量")]
         [InlineData("cm", "腹围")]

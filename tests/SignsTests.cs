@@ -91,6 +91,18 @@ namespace Signs.Tests
             Assert.Empty(Messages);
         }
 
+        // A first click outside the plot offers neither change nor deletion, and fails nothing.
+        [Fact]
+        public void AFirstClickOutsideThePlotOffersNoChangeOrDeletion()
+        {
+            CtrlAnimalHeat screen = (CtrlAnimalHeat)Main.Open("CtrlAnimalHeat", 3);
+            ZedGraphControl chart = Field<ZedGraphControl>(screen, "zedGraphControl1");
+            chart.Refresh();
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(chart, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0) });
+            Assert.False(Field<ToolStripMenuItem>(screen, "删除ToolStripMenuItem").Available);
+            Assert.False(Field<ToolStripMenuItem>(screen, "修改ToolStripMenuItem").Available);
+        }
+
         // The chart's days stand on the grid's date columns (within 2 px), and each reading in its
         // date's column, in the time slot (2, 6, 10, 14, 18, 22) of its hour.
         [Fact]
