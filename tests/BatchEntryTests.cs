@@ -30,7 +30,7 @@ namespace Signs.Tests
                 foreach (Form form in Application.OpenForms)
                     if (form.GetType().Name == "MessageBoxForm")
                     {
-                        boxes.Add(Field<string>(form, "msgbox_text"));
+                        if (Answered.Add(form)) boxes.Add(Field<string>(form, "msgbox_text"));
                         form.DialogResult = DialogResult.Yes;
                         form.Close();
                         return;

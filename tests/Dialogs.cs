@@ -28,7 +28,7 @@ namespace Signs.Tests
                 foreach (Form form in Application.OpenForms)
                     if (form.GetType().Name == "MessageBoxForm")
                     {
-                        Boxes.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                        if (Answered.Add(form)) Boxes.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
                         form.DialogResult = DialogResult.Yes;
                         return;
                     }

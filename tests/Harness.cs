@@ -19,6 +19,9 @@ namespace Signs.Tests
         protected readonly MainForm Main;
         // The messages of the MessageBoxX dialogs shown, each closed with its OK button.
         protected readonly List<string> Messages = new List<string>();
+        // The message boxes answered: a window manager may leave one open after its first answer,
+        // and it is answered again, not counted again.
+        protected readonly HashSet<Form> Answered = new HashSet<Form>();
         private readonly Timer closer = new Timer { Interval = 50 };
 
         protected HostTest()
@@ -32,7 +35,7 @@ namespace Signs.Tests
                 foreach (Form form in Application.OpenForms)
                     if (form.Name == "MessageBoxX")
                     {
-                        Messages.Add(form.Controls["lblMessage"].Text);
+                        if (Answered.Add(form)) Messages.Add(form.Controls["lblMessage"].Text);
                         form.Close();
                         return;
                     }
