@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Signs.Tests
 {
-    // Job 8: the temperature chart pages.
+    // The temperature chart pages.
     public class ChartTests : DialogTest
     {
         private Control screen;
@@ -277,7 +277,7 @@ namespace Signs.Tests
         }
     }
 
-    // Job 9: the batch print of a range of chart pages.
+    // The batch print of a range of chart pages.
     public class BatchPrintTests : DialogTest
     {
         [Fact]

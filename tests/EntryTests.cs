@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Signs.Tests
 {
-    // Job 10: a patient's day entry.
+    // A patient's day entry.
     public class DayEntryTests : DialogTest
     {
         private static readonly string Today = SystemUtil.Now.ToString("yyyyMMdd");
@@ -189,7 +189,7 @@ namespace Signs.Tests
         }
     }
 
-    // Job 11: the ward temperature entry, with the dictionary selector for its free rows.
+    // The ward temperature entry, with the dictionary selector for its free rows.
     public class WardEntryTests : DialogTest
     {
         private static readonly string Today = SystemUtil.Now.ToString("yyyyMMdd");

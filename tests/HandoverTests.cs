@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Signs.Tests
 {
-    // Job 12: the handover.
+    // The handover.
     public class HandoverTests : DialogTest
     {
         private static string[] Rows(DataGridView list)

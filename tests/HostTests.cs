@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Signs.Tests
 {
-    // Job 1: the start.
+    // The start.
     public class HostTests : DialogTest
     {
         [Fact]

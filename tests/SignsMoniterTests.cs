@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Signs.Tests
 {
-    // Job 2: the ward signs query.
+    // The ward signs query.
     public class SignsMoniterTests : HostTest
     {
         private static Bq_brtzxxDTO Record(long zyid00, string jlrq00, int tzlbid, string tznr00)

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Signs.Tests
 {
-    // Job 5: template upkeep, and the quoting of a template into a patient's records (job 6).
+    // Template upkeep, and the quoting of a template into a patient's records.
     public class TemplateTests : DialogTest
     {
         // The item columns of temperature, pulse and breath.
