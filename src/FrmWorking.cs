@@ -1,5 +1,4 @@
 // The wait window shown while the batch print preview builds its pages, from a thread of its own.
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -24,15 +23,6 @@ namespace Com.Obvivio.NursingStation.Signs
         {
             Application.Run(this);
             return DialogResult;
-        }
-
-        // The waiting thread closes and disposes it; the disposal runs on the window's thread.
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && IsHandleCreated && InvokeRequired)
-                BeginInvoke(new Action(() => Dispose()));
-            else
-                base.Dispose(disposing);
         }
     }
 }
