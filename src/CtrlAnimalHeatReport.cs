@@ -416,6 +416,12 @@ namespace Com.Obvivio.NursingStation.Signs
             //出院时间
             outDate = "";
             outDateTime = "";
+            inDate = "";
+            inDateTime = "";
+            turnInDate = "";
+            turnInTime = "";
+            turnOutDate = "";
+            turnOutTime = "";
             dieDate = "";
             dieTime = "";
             // The discharge date and time come first from the patient table row; they override the
@@ -1117,6 +1123,7 @@ namespace Com.Obvivio.NursingStation.Signs
                                     }
                                     else if (i!=0)
                                     {
+                                        bool clash = false;
                                         for (int x = 0; x < i; x++)
                                         {
                                             Vw_bq_jsxx00ExtDTO rr = (Vw_bq_jsxx00ExtDTO)ysList[x];
@@ -1124,6 +1131,7 @@ namespace Com.Obvivio.NursingStation.Signs
                                             string tempTime1 = rr.Yecssj;
                                             if (tempDate1 == tempDate2 && TimeCheck(tempTime1, tempTime))
                                             {
+                                                clash = true;
                                                 int hour = 0;
                                                 if (Int32.TryParse(tempTime.Substring(0, 2), out hour))
                                                 {
@@ -1141,8 +1149,11 @@ namespace Com.Obvivio.NursingStation.Signs
                                                 {
                                                     animalHeatReport1.AddInHisTimeInfo(tempTime, InHisType.ChildBirth, ct);
                                                 }
+                                                break;
                                             }
                                         }
+                                        if (!clash)
+                                            animalHeatReport1.AddInHisTimeInfo(tempTime, InHisType.ChildBirth, ct);
                                     }
                                     else
                                     {
@@ -1808,6 +1819,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> osList = new List<string>();
                             foreach (Bq_tzlb00DTO entity in allList)
                             {
+                                if (entity.Kstyxm != null && entity.Kstyxm != "" && !("," + entity.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                    continue;
                                 if (entity.Tzlbmc == "血压")
                                 {
                                     tempDate = dtInHospital.AddDays((weekNumber - 1) * 7 + i);
@@ -2057,6 +2070,15 @@ namespace Com.Obvivio.NursingStation.Signs
                                         case "体温":
                                             animalHeatReport1.AddAnimalHeatPoint(entity.Bq_brtzxx_tznr00, index, entity.Bq_brtzxx_jlsj00.Trim(), 0, entity.Bq_brtzxx_bz0000);
                                             continue;
+                                        case "复核后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(entity.Bq_brtzxx_tznr00, index, entity.Bq_brtzxx_jlsj00.Trim(), 2, entity.Bq_brtzxx_bz0000);
+                                            continue;
+                                        case "常规降温后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(entity.Bq_brtzxx_tznr00, index, entity.Bq_brtzxx_jlsj00.Trim(), 3, entity.Bq_brtzxx_bz0000);
+                                            continue;
+                                        case "发热复核体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(entity.Bq_brtzxx_tznr00, index, entity.Bq_brtzxx_jlsj00.Trim(), 4, entity.Bq_brtzxx_bz0000);
+                                            continue;
                                         case "发热体温":
                                             animalHeatReport1.AddAnimalHeatPoint(entity.Bq_brtzxx_tznr00, index, entity.Bq_brtzxx_jlsj00.Trim(), -1, entity.Bq_brtzxx_bz0000);
                                             continue;
@@ -2120,6 +2142,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> osList = new List<string>();
                             foreach (Bq_tzlb00DTO entity in allList)
                             {
+                                if (entity.Kstyxm != null && entity.Kstyxm != "" && !("," + entity.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                    continue;
                                 if (entity.Tzlbmc == "血压")
                                 {
                                     tempDate = dtInHospital.AddDays((weekNumber - 1) * 7 + i);
@@ -2489,6 +2513,7 @@ namespace Com.Obvivio.NursingStation.Signs
                                 pcEntity.Tzlbid = animalHeatReport1.TimeValueInfo.VatalType;
                                 pcEntity.Jlrq00 = animalHeatReport1.TimeValueInfo.Date.ToString().Replace(".", "").Replace("-", "");
                                 pcEntity.Jlsj00 = animalHeatReport1.TimeValueInfo.Time.ToString().PadLeft(2, '0');
+                                pcEntity.Yexm00 = yexm00 == "" ? null : yexm00;
                                 pcEntity.Lrr000 = System.Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
                                 pcEntity.Lrrq00 = DateTime.Now.ToString("yyyyMMdd");
                                 pcEntity.Lrsj00 = DateTime.Now.ToString("HH:mm:ss");

@@ -500,6 +500,12 @@ namespace Com.Obvivio.NursingStation.Signs
             //优先使用病人信息视图中的信息
             this.outDate = "";
             this.outDateTime = "";
+            this.inDate = "";
+            this.inDateTime = "";
+            this.turnInDate = "";
+            this.turnInTime = "";
+            this.turnOutDate = "";
+            this.turnOutTime = "";
             this.dieDate = "";
             this.dieTime = "";
             // Actual discharge date and time from zy_brxxb0, used in place of the values cached on
@@ -1948,6 +1954,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> strs = new List<string>();
                             foreach (Bq_tzlb00DTO st in tzlblist)
                             {
+                                if (st.Kstyxm != null && st.Kstyxm != "" && !("," + st.Kstyxm + ",").Contains("," + this.inpatient.Dqks00 + ","))
+                                    continue;
                                 if (st.Tzlbmc == "血压")
                                 {
                                     dttemp = this.dtInHospital.AddDays((this.weekNumber - 1) * 7 + i);
@@ -2200,9 +2208,6 @@ namespace Com.Obvivio.NursingStation.Signs
                                 View_bq_brtzxx_tzlbExtDTO signDto = (View_bq_brtzxx_tzlbExtDTO)item;
                                 if (signDto.Bq_brtzxx_jlrq00 == dttemptwo.ToString("yyyyMMdd"))
                                 {
-                                    // This switch plots fewer temperature kinds than the full
-                                    // redraw. Rechecked, routine-cooling and fever-recheck
-                                    // readings are not drawn here.
                                     if (signDto.Bq_tzlb00_tzlbmc.Contains("体温") || signDto.Bq_tzlb00_tzlbmc == "脉搏" || signDto.Bq_tzlb00_tzlbmc == "心率" || signDto.Bq_tzlb00_tzlbmc == "呼吸")
                                     {
                                         switch (signDto.Bq_tzlb00_tzlbmc)
@@ -2212,6 +2217,15 @@ namespace Com.Obvivio.NursingStation.Signs
                                                 break;
                                             case "发热体温":
                                                 this.animalHeatReport1.AddAnimalHeatPoint(signDto.Bq_brtzxx_tznr00, rweekNumber, signDto.Bq_brtzxx_jlsj00.Trim(), -1);
+                                                break;
+                                            case "复核后体温":
+                                                this.animalHeatReport1.AddAnimalHeatPoint(signDto.Bq_brtzxx_tznr00, rweekNumber, signDto.Bq_brtzxx_jlsj00.Trim(), 2);
+                                                break;
+                                            case "常规降温后体温":
+                                                this.animalHeatReport1.AddAnimalHeatPoint(signDto.Bq_brtzxx_tznr00, rweekNumber, signDto.Bq_brtzxx_jlsj00.Trim(), 3);
+                                                break;
+                                            case "发热复核体温":
+                                                this.animalHeatReport1.AddAnimalHeatPoint(signDto.Bq_brtzxx_tznr00, rweekNumber, signDto.Bq_brtzxx_jlsj00.Trim(), 4);
                                                 break;
                                             case "降温后体温":
                                                 this.animalHeatReport1.AddAnimalHeatPoint(signDto.Bq_brtzxx_tznr00, rweekNumber, signDto.Bq_brtzxx_jlsj00.Trim(), 1);
@@ -2271,6 +2285,8 @@ namespace Com.Obvivio.NursingStation.Signs
                                 List<string> strs = new List<string>();
                                 foreach (Bq_tzlb00DTO st in tzlblist)
                                 {
+                                    if (st.Kstyxm != null && st.Kstyxm != "" && !("," + st.Kstyxm + ",").Contains("," + this.inpatient.Dqks00 + ","))
+                                        continue;
                                     if (st.Tzlbmc == "血压")
                                     {
                                         dttemp = this.dtInHospital.AddDays((this.weekNumber - 1) * 7 + i);
@@ -2687,6 +2703,7 @@ namespace Com.Obvivio.NursingStation.Signs
                             this.pcEntity.Tzlbid = this.animalHeatReport1.TimeValueInfo.VatalType;
                             this.pcEntity.Jlrq00 = this.animalHeatReport1.TimeValueInfo.Date.Replace(".", "").Replace("-", "");
                             this.pcEntity.Jlsj00 = this.animalHeatReport1.TimeValueInfo.Time.PadLeft(2, '0');
+                            this.pcEntity.Yexm00 = this.yexm00 == "" ? null : this.yexm00;
                             this.pcEntity.Lrr000 = int.Parse(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00().ToString());
                             this.pcEntity.Lrrq00 = System.DateTime.Now.ToString("yyyyMMdd");
                             this.pcEntity.Lrsj00 = System.DateTime.Now.ToString("HH:mm:ss");

@@ -979,10 +979,16 @@ namespace Com.Obvivio.NursingStation.Signs
         {
             #region 获取出院数据
 
-            // Discharge and death are cleared first, so a refresh after a discharge or death was
-            // undone does not keep the old marker.
+            // Discharge, death, admission and transfers are cleared first, so neither a refresh
+            // after a discharge or death was undone nor another patient keeps the old marker.
             outDate = "";
             outDateTime = "";
+            inDate = "";
+            inDateTime = "";
+            turnInDate = "";
+            turnInTime = "";
+            turnOutDate = "";
+            turnOutTime = "";
 
             dieDate = "";
             dieTime = "";
@@ -1780,8 +1786,11 @@ namespace Com.Obvivio.NursingStation.Signs
                                                 {
                                                     animalHeatReport1.AddInHisTimeInfo(otime, InHisType.CHILDBIRTH, dayTemp);//除去与入院相同重复显示标记
                                                 }
+                                                break;
                                             }
                                         }
+                                        if (k0 == i)
+                                            animalHeatReport1.AddInHisTimeInfo(otime, InHisType.CHILDBIRTH, dayTemp);//除去与入院相同重复显示标记
                                     }
                                     else
                                         animalHeatReport1.AddInHisTimeInfo(otime, InHisType.CHILDBIRTH, dayTemp);//除去与入院相同重复显示标记
@@ -2389,6 +2398,8 @@ namespace Com.Obvivio.NursingStation.Signs
                                 List<string> tzlbCodeList = new List<string>();
                                 foreach (Bq_tzlb00DTO temp in secondList)
                                 {
+                                    if (temp.Kstyxm != null && temp.Kstyxm != "" && !("," + temp.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                        continue;
                                     // For each day, each category in resultTzlbList gives exactly
                                     // one string in list order, so the position in tzlbCodeList is
                                     // the row on the chart.
@@ -2717,14 +2728,21 @@ namespace Com.Obvivio.NursingStation.Signs
                                     switch (tempDto.Bq_tzlb00_tzlbmc)
                                     {
                                         case "体温":
-                                            // This case list is shorter than the one in
-                                            // InitAnimalHeatData and ignores ImportPainScore.
-                                            // Edits made in one place are not picked up by the
-                                            // other.
+                                            // Unlike InitAnimalHeatData, this ignores
+                                            // ImportPainScore.
                                             animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), 0, tempDto.Bq_brtzxx_bz0000);
+                                            break;
+                                        case "复核后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), 2, tempDto.Bq_brtzxx_bz0000);
                                             break;
                                         case "发热体温":
                                             animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), -1, tempDto.Bq_brtzxx_bz0000);
+                                            break;
+                                        case "发热复核体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), 4, tempDto.Bq_brtzxx_bz0000);
+                                            break;
+                                        case "常规降温后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), 3, tempDto.Bq_brtzxx_bz0000);
                                             break;
                                         case "降温后体温":
                                             animalHeatReport1.AddAnimalHeatPoint(tempDto.Bq_brtzxx_tznr00, day, tempDto.Bq_brtzxx_jlsj00.Trim(), 1, tempDto.Bq_brtzxx_bz0000);
@@ -2793,6 +2811,8 @@ namespace Com.Obvivio.NursingStation.Signs
                                 List<string> tzlbCodeList = new List<string>();
                                 foreach (Bq_tzlb00DTO temp in secondList)
                                 {
+                                    if (temp.Kstyxm != null && temp.Kstyxm != "" && !("," + temp.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                        continue;
                                     if (temp.Tzlbmc == "血压")
                                     {
                                         DateTime currListColumn = dtInHospital.AddDays((weekNumber - 1) * 7 + i);
@@ -3201,6 +3221,7 @@ namespace Com.Obvivio.NursingStation.Signs
                             pcEntity.Jlrq00 = animalHeatReport1.TimeValueInfo.Date.Replace(".", "").Replace("-", "");
                             // The slot is padded to two digits the same way as on delete.
                             pcEntity.Jlsj00 = animalHeatReport1.TimeValueInfo.Time.PadLeft(2, '0');
+                            pcEntity.Yexm00 = yexm00 == "" ? null : yexm00;
                             pcEntity.Lrr000 = Int32.Parse(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00().ToString());
                             pcEntity.Lrrq00 = System.DateTime.Now.ToString("yyyyMMdd");
                             pcEntity.Lrsj00 = System.DateTime.Now.ToString("HH:mm:ss");

@@ -430,6 +430,12 @@ namespace Com.Obvivio.NursingStation.Signs
             outDateTime = "";
             dieDate = "";
             dieTime = "";
+            inDate = "";
+            inDateTime = "";
+            turnInDate = "";
+            turnInTime = "";
+            turnOutDate = "";
+            turnOutTime = "";
             ArrayList list = CommonHandler.getComboxList("sjcyrq", "sjcysj", "zy_brxxb0", " where zyid00=" + inpatient.Zyid00, null, null, 0);
             string sjcyrq = inpatient.Sjcyrq;
             string sjcysj = inpatient.Sjcysj;
@@ -1807,6 +1813,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> datalist = new List<string>();
                             foreach (Bq_tzlb00DTO tzlbDTO in tlist)
                             {
+                                if (tzlbDTO.Kstyxm != null && tzlbDTO.Kstyxm != "" && !("," + tzlbDTO.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                    continue;
                                 if (tzlbDTO.Tzlbmc == "血压")
                                 {
                                     date = dtInHospital.AddDays((weekNumber - 1) * 7 + i);
@@ -2054,6 +2062,18 @@ namespace Com.Obvivio.NursingStation.Signs
                                             animalHeatReport1.AddAnimalHeatPoint(view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_tznr00,
                                                 weekdaynum, view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_jlsj00.Trim(), -1);
                                             break;
+                                        case "复核后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_tznr00,
+                                                weekdaynum, view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_jlsj00.Trim(), 2);
+                                            break;
+                                        case "常规降温后体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_tznr00,
+                                                weekdaynum, view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_jlsj00.Trim(), 3);
+                                            break;
+                                        case "发热复核体温":
+                                            animalHeatReport1.AddAnimalHeatPoint(view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_tznr00,
+                                                weekdaynum, view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_jlsj00.Trim(), 4);
+                                            break;
                                         case "降温后体温":
                                             animalHeatReport1.AddAnimalHeatPoint(view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_tznr00,
                                                 weekdaynum, view_bq_brtzxx_tzlbExtDTO.Bq_brtzxx_jlsj00.Trim(), 1);
@@ -2106,6 +2126,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> datalist = new List<string>();
                             foreach (Bq_tzlb00DTO tzlbDTO in tlist)
                             {
+                                if (tzlbDTO.Kstyxm != null && tzlbDTO.Kstyxm != "" && !("," + tzlbDTO.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                    continue;
                                 if (tzlbDTO.Tzlbmc == "血压")
                                 {
                                     date = dtInHospital.AddDays((weekNumber - 1) * 7 + i);
@@ -2455,6 +2477,7 @@ namespace Com.Obvivio.NursingStation.Signs
                             pcEntity.Tzlbid = animalHeatReport1.TimeValueInfo.VatalType;
                             pcEntity.Jlrq00 = animalHeatReport1.TimeValueInfo.Date.Replace(".", "").Replace("-", "");
                             pcEntity.Jlsj00 = animalHeatReport1.TimeValueInfo.Time.PadLeft(2, '0');
+                            pcEntity.Yexm00 = yexm00 == "" ? null : yexm00;
                             // The employee number must be numeric, because Int32.Parse throws
                             // otherwise.
                             pcEntity.Lrr000 = Int32.Parse(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00().ToString());

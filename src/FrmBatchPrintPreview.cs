@@ -592,6 +592,8 @@ namespace Com.Obvivio.NursingStation.Signs
         {
             outDate = "";
             outDateTime = "";
+            inDate = "";
+            inDateTime = "";
             dieDate = "";
             dieTime = "";
             //实际出院时间
@@ -1850,6 +1852,8 @@ namespace Com.Obvivio.NursingStation.Signs
                             List<string> listStr = new List<string>();
                             foreach (com.obvivio.his.model.dto.Bq_tzlb00DTO tzlbInfo in tzlblist)
                             {
+                                if (tzlbInfo.Kstyxm != null && tzlbInfo.Kstyxm != "" && !("," + tzlbInfo.Kstyxm + ",").Contains("," + inpatient.Dqks00 + ","))
+                                    continue;
 
                                 if (tzlbInfo.Tzlbmc == "血压")
                                 {
@@ -2139,7 +2143,7 @@ namespace Com.Obvivio.NursingStation.Signs
                 {
                     // The working form belongs to the thread that opened it, so closing it is
                     // marshalled with Invoke.
-                    this.Invoke(new Action<string>((s) => {
+                    frmWorking.Invoke(new Action<string>((s) => {
                         frmWorking.DialogResult = DialogResult.OK;
                         frmWorking.Close();
                         if (!frmWorking.IsDisposed)

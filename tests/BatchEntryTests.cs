@@ -30,7 +30,7 @@ namespace Signs.Tests
                 foreach (Form form in Application.OpenForms)
                     if (form.GetType().Name == "MessageBoxForm")
                     {
-                        boxes.Add(Field<string>(form, "msgbox_text"));
+                        if (Answered.Add(form)) boxes.Add(Field<string>(form, "msgbox_text"));
                         form.DialogResult = DialogResult.Yes;
                         form.Close();
                         return;
@@ -145,6 +145,20 @@ namespace Signs.Tests
                 box.Checked = true;
             Assert.Equal(listed, string.Join(",", Field<DataGridViewX>(screen, "dgvList").Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells["XM0000"].Value + " " + string.Join(" ", ticked.Select(b => b.Text).Where(t => Convert.ToString(r.Cells["BRLX00"].Value).Contains(t))))));
+            Assert.Empty(boxes);
+        }
+
+        // A patient whose id ends a listed patient's id (3 and 13) is not listed with that patient.
+        [Fact]
+        public void AFilterBoxListsNoOtherPatientWhoseIdEndsAListedOnesId()
+        {
+            Server.Execute("insert into ZY_BRXXB0 (ZYID00, ZYH000, XM0000, XB0000, BRNL00, RYCWH0, DQBQ00, DQKS00, BRZT00, RYRQ00, RYSJ00, SJRYRQ, SJRYSJ, HLJB00)"
+                + " values (13, 'Z0013', '赵敏', '女', '40岁', '13', 101, 201, '20', '20261210', '10:00', '2026-12-10 10:00:00', '10:00', '三级');"
+                + " delete from BQ_YJYZ00; insert into BQ_YJYZ00 (ZYID00, ZLXMJC, YZZT00) values (13, '病危', 2)", null);
+            CtrlBatchEntry screen = OpenBatchEntry(2);
+            Field<CheckBox>(screen, "rbQy").Checked = false;
+            Field<CheckBox>(screen, "rbBw").Checked = true;
+            Assert.Equal(new object[] { "赵敏" }, Field<DataGridViewX>(screen, "dgvList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["XM0000"].Value));
             Assert.Empty(boxes);
         }
 
