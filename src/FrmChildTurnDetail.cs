@@ -127,24 +127,7 @@ namespace Com.Obvivio.NursingStation.Signs
                     state = Convert.ToString(cmbState.SelectedValue);
                     date = dttTime.Value.ToString("yyyyMMdd");
                     time = dttTime.Value.ToString("HH:mm:ss");
-                    int sxh = -1;
-                    if (dgvList != null && dgvList.Rows.Count > 0)
-                    {
-                        for (int i = 0; i < dgvList.Rows.Count; i++)
-                        {
-                            // Only rows with the same transfer type and the same yyyyMMdd date
-                            // count toward the sequence. The JLSJ00 cell is compared as a number,
-                            // so a non-numeric value throws here and the save is abandoned.
-                            if (state.Equals(Convert.ToString(dgvList.Rows[i].Cells[TZLBID.Name].Value)) && date.Equals(Convert.ToString(dgvList.Rows[i].Cells[JLRQ00.Name].Value)))
-                            {
-                                if (sxh <= Convert.ToInt32(dgvList.Rows[i].Cells[JLSJ00.Name].Value))
-                                    sxh = Convert.ToInt32(dgvList.Rows[i].Cells[JLSJ00.Name].Value);
-                            }
-                        }
-                    }
-                    // The sequence starts at -1, so the first record for a type and day gets 0. If
-                    // rows already hold 0 and 3, the new one gets 4. Gaps are not filled.
-                    sxh = sxh + 1;
+                    int sxh = NextSequence(state, date);
 
                     Bq_brtzxxDTO child = new Bq_brtzxxDTO();
                     child.Zyid00 = Convert.ToInt64(zyid00);
@@ -181,15 +164,7 @@ namespace Com.Obvivio.NursingStation.Signs
                     // the next sequence for that type and day.
                     string jlsj = Convert.ToString(dgvList.CurrentRow.Cells[JLSJ00.Name].Value);
                     if (!date.Equals(Convert.ToString(dgvList.CurrentRow.Cells[JLRQ00.Name].Value)))
-                    {
-                        int sxh = -1;
-                        for (int i = 0; i < dgvList.Rows.Count; i++)
-                        {
-                            if (state.Equals(Convert.ToString(dgvList.Rows[i].Cells[TZLBID.Name].Value)) && date.Equals(Convert.ToString(dgvList.Rows[i].Cells[JLRQ00.Name].Value)) && sxh <= Convert.ToInt32(dgvList.Rows[i].Cells[JLSJ00.Name].Value))
-                                sxh = Convert.ToInt32(dgvList.Rows[i].Cells[JLSJ00.Name].Value);
-                        }
-                        jlsj = (sxh + 1).ToString().PadLeft(2, '0');
-                    }
+                        jlsj = NextSequence(state, date).ToString().PadLeft(2, '0');
                     child.Jlsj00 = jlsj;
                     child.Lrr000 = int.Parse(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00().ToString());
                     child.Yexm00 = yexm00;
@@ -215,6 +190,31 @@ namespace Com.Obvivio.NursingStation.Signs
             {
                 MessageBox.Show(ex.Message, "保存按钮事件", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        /// <summary>
+        /// The next sequence of a transfer type on a day: one past the highest listed.
+        /// </summary>
+        private int NextSequence(string state, string date)
+        {
+            int sxh = -1;
+            if (dgvList != null && dgvList.Rows.Count > 0)
+            {
+                for (int i = 0; i < dgvList.Rows.Count; i++)
+                {
+                    // Only rows with the same transfer type and the same yyyyMMdd date
+                    // count toward the sequence. The JLSJ00 cell is compared as a number,
+                    // so a non-numeric value throws here and the save is abandoned.
+                    if (state.Equals(Convert.ToString(dgvList.Rows[i].Cells[TZLBID.Name].Value)) && date.Equals(Convert.ToString(dgvList.Rows[i].Cells[JLRQ00.Name].Value)))
+                    {
+                        if (sxh <= Convert.ToInt32(dgvList.Rows[i].Cells[JLSJ00.Name].Value))
+                            sxh = Convert.ToInt32(dgvList.Rows[i].Cells[JLSJ00.Name].Value);
+                    }
+                }
+            }
+            // The sequence starts at -1, so the first record for a type and day gets 0. If
+            // rows already hold 0 and 3, the new one gets 4. Gaps are not filled.
+            return sxh + 1;
         }
 
         private void btnCanal_Click(object sender, EventArgs e)
