@@ -897,26 +897,23 @@ namespace Com.Obvivio.NursingStation.Signs
                     }
                 }
                 #endregion
-                if (hiddenFreeList != null)
+                for (int i = 0; i < hiddenFreeList.Count; i++)
                 {
-                    for (int i = 0; i < hiddenFreeList.Count; i++)
+                    Bq_brtzxxExtDTO aDto = (Bq_brtzxxExtDTO)hiddenFreeList[i];
+                    if (dtStart.Value.ToString("yyyyMMdd") == aDto.Jlrq00)
                     {
-                        Bq_brtzxxExtDTO aDto = (Bq_brtzxxExtDTO)hiddenFreeList[i];
-                        if (dtStart.Value.ToString("yyyyMMdd") == aDto.Jlrq00)
-                        {
-                            Bq_brtzxxDTO dto = new Bq_brtzxxDTO();
-                            dto.Zyid00 = aDto.Zyid00;
-                            dto.Tznr00 = aDto.Tznr00;
-                            dto.Tzlbid = aDto.Tzlbid;
-                            dto.Jlrq00 = aDto.Jlrq00;
-                            dto.Jlsj00 = aDto.Jlsj00;
-                            dto.Lrr000 = aDto.Lrr000;
-                            dto.Lrrq00 = aDto.Lrrq00;
-                            dto.Lrsj00 = aDto.Lrsj00;
-                            dto.Yexm00 = yexm00;
-                            dto.Bz0000 = aDto.Bz0000;
-                            result.Add(dto);
-                        }
+                        Bq_brtzxxDTO dto = new Bq_brtzxxDTO();
+                        dto.Zyid00 = aDto.Zyid00;
+                        dto.Tznr00 = aDto.Tznr00;
+                        dto.Tzlbid = aDto.Tzlbid;
+                        dto.Jlrq00 = aDto.Jlrq00;
+                        dto.Jlsj00 = aDto.Jlsj00;
+                        dto.Lrr000 = aDto.Lrr000;
+                        dto.Lrrq00 = aDto.Lrrq00;
+                        dto.Lrsj00 = aDto.Lrsj00;
+                        dto.Yexm00 = yexm00;
+                        dto.Bz0000 = aDto.Bz0000;
+                        result.Add(dto);
                     }
                 }
                 int? z = null;
