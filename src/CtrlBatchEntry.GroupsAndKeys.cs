@@ -300,11 +300,11 @@ namespace Com.Obvivio.NursingStation.Signs
                             string[] bpValues = System.Convert.ToString(noteEn.Name).Split('/');
                             // Readings must look like "systolic/diastolic" with both parts
                             // numeric; any other form is ignored. A patient is abnormal when
-                            // systolic is above 180 or diastolic is below 90, so for example
-                            // 120/80 is flagged.
+                            // systolic is above 180 or diastolic is above 90, so for example
+                            // 130/95 is flagged and 120/80 is not.
                             if (bpValues.Length > 1 && double.TryParse(bpValues[0], out tpNum) && double.TryParse(bpValues[1], out tpNum2))
                             {
-                                if (tpNum > 180 || tpNum2 < 90)
+                                if (tpNum > 180 || tpNum2 > 90)
                                     notrock = notrock + "," + currNote + ",";
                             }
                         }

@@ -129,7 +129,7 @@ namespace Signs.Tests
         [InlineData("rbLevel1", "陈秀英 一级护理")]
         [InlineData("rbBw", "刘洋 病危")]
         [InlineData("rbHot2", "王建国 发烧38.5")]
-        [InlineData("rbXy", "陈秀英 ")]
+        [InlineData("rbXy", "刘洋 ")]
         [InlineData("rbLevel1,rbBw", "陈秀英 一级护理,刘洋 病危")]
         public void FilterBoxesListTheirPatients(string boxNames, string listed)
         {
