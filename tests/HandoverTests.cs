@@ -3,8 +3,8 @@ using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using com.obvivio.his.model.dto;
 using BackEnd;
+using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Fr3printf;
 using Com.Obvivio.NursingStation.Signs;
 using Com.Obvivio.PubSystem.Common.Util;
@@ -58,7 +58,7 @@ namespace Signs.Tests
         {
             // 王建国's operation three days ago and 刘洋's transfer in yesterday, whatever today is.
             Server.Execute("update SS_YW0000 set SSRQ00 = @Operated where SSDH00 = 502; update BQ_BRLDXX set QSRQ00 = @TurnedIn where ZYID00 = 3 and QSZT00 = '转入'",
-                new Hashtable { { "Operated", SystemUtil.Now.AddDays(-3).ToString("yyyyMMdd") }, { "TurnedIn", SystemUtil.Now.AddDays(-1).ToString("yyyyMMdd") } });
+                new { Operated = SystemUtil.Now.AddDays(-3).ToString("yyyyMMdd"), TurnedIn = SystemUtil.Now.AddDays(-1).ToString("yyyyMMdd") });
             Control screen = Open("CtrlAnimalHeatExchange", null);
             DataGridViewX list = Field<DataGridViewX>(screen, "dgvList");
             Field<CheckBoxX>(screen, "cb14").Checked = true;
