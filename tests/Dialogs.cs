@@ -32,7 +32,10 @@ namespace Signs.Tests
                         form.DialogResult = DialogResult.Yes;
                         return;
                     }
-                if (steps.Count == 0 || pending || (running.Count > 0 && Application.OpenForms.Count <= running.Peek())) return;
+                // A step waits until the window manager has made the newest form the active one, as
+                // a user's click does: Mono ignores a Close while another modal form is active.
+                Form newest = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (steps.Count == 0 || pending || Form.ActiveForm != newest || (running.Count > 0 && Application.OpenForms.Count <= running.Peek())) return;
                 // Mono fires no timer again while its tick runs, so each step gets a timer of its
                 // own, and the steps after it can run in the dialogs it opens.
                 Action step = steps.Dequeue();
